@@ -1,0 +1,52 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Handles the second captain reply line, "convCaptain2", in the same way as reply 1.
+/// </summary>
+public class BtnCaptainReply2Script : MonoBehaviour
+{
+    /// <summary>
+    /// Highlights the reply in blue while the pointer is over it.
+    /// </summary>
+    public void OnMouseOver()
+    {
+        GameObject areaContainer = GameObject.Find("areaContainer");
+        GlobalVariables GlobalVariablesScript = areaContainer.GetComponent<GlobalVariables>();
+        GetObjectScript GetObjectScriptScript = areaContainer.GetComponent<GetObjectScript>();
+        GameObject lblTextOutput = GetObjectScriptScript.GetUIObject("lblTextOutput");
+        TextUpdateScript TextUpdateScriptScript = lblTextOutput.GetComponent<TextUpdateScript>();
+        GameObject txtCaptainDialogue = GetObjectScriptScript.GetObjectConversation("areaConversationCaptain", "convCaptain2");
+        Text txtClickUp = txtCaptainDialogue.GetComponent<Text>();
+        txtClickUp.color = Color.blue;
+    }
+
+    public void OnMouseDown()
+    {
+        GameObject areaContainer = GameObject.Find("areaContainer");
+        GlobalVariables GlobalVariablesScript = areaContainer.GetComponent<GlobalVariables>();
+        GetObjectScript GetObjectScriptScript = areaContainer.GetComponent<GetObjectScript>();
+        GameObject lblTextOutput = GetObjectScriptScript.GetUIObject("lblTextOutput");
+        TextUpdateScript TextUpdateScriptScript = lblTextOutput.GetComponent<TextUpdateScript>();
+        GameObject conversations = GameObject.Find("Conversations");
+        ConversationCaptainMain ConversationCaptainMainScript = conversations.GetComponent<ConversationCaptainMain>();
+        // Stores choice 2 first, so that ConversationCaptainGeneric acts on this reply.
+        GlobalVariablesScript.CaptainConversationChoice = 2;
+        ConversationCaptainMainScript.ConversationCaptainGeneric();
+    }
+
+    /// <summary>
+    /// Puts the reply back to its resting black colour.
+    /// </summary>
+    public void OnMouseLeave()
+    {
+        GameObject areaContainer = GameObject.Find("areaContainer");
+        GlobalVariables GlobalVariablesScript = areaContainer.GetComponent<GlobalVariables>();
+        GetObjectScript GetObjectScriptScript = areaContainer.GetComponent<GetObjectScript>();
+        GameObject lblTextOutput = GetObjectScriptScript.GetUIObject("lblTextOutput");
+        TextUpdateScript TextUpdateScriptScript = lblTextOutput.GetComponent<TextUpdateScript>();
+        GameObject txtCaptainDialogue = GetObjectScriptScript.GetObjectConversation("areaConversationCaptain", "convCaptain2");
+        Text txtClickUp = txtCaptainDialogue.GetComponent<Text>();
+        txtClickUp.color = Color.black;
+    }
+}

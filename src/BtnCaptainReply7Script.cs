@@ -1,0 +1,47 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Hover and click handler for the seventh captain reply line. It mirrors the fifth, with only the
+/// label name and choice number changed.
+/// </summary>
+public class BtnCaptainReply7Script : MonoBehaviour {
+    public void OnMouseOver() {
+        GameObject area = GameObject.Find("areaContainer");
+        GlobalVariables gv = area.GetComponent<GlobalVariables>();
+        GetObjectScript getObj = area.GetComponent<GetObjectScript>();
+        TextUpdateScript updTxt = getObj.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+
+        // Highlights this reply label while the pointer is over it.
+        GameObject obj = getObj.GetObjectConversation("areaConversationCaptain", "convCaptain7");
+        Text text = obj.GetComponent<Text>();
+        text.color = Color.blue;
+    }
+
+    public void OnMouseDown() {
+        GameObject area = GameObject.Find("areaContainer");
+        GlobalVariables gv = area.GetComponent<GlobalVariables>();
+        GetObjectScript getObj = area.GetComponent<GetObjectScript>();
+        TextUpdateScript updTxt = getObj.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+
+        GameObject conv = GameObject.Find("Conversations");
+        ConversationCaptainMain convCaptain = conv.GetComponent<ConversationCaptainMain>();
+
+        // This must be set before ConversationCaptainGeneric runs, since that method reads it to
+        // choose the Reply7 link.
+        gv.CaptainConversationChoice = 7;
+        convCaptain.ConversationCaptainGeneric();
+    }
+
+    public void OnMouseLeave() {
+        GameObject area = GameObject.Find("areaContainer");
+        GlobalVariables gv = area.GetComponent<GlobalVariables>();
+        GetObjectScript getObj = area.GetComponent<GetObjectScript>();
+        TextUpdateScript updTxt = getObj.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+
+        // Resets the highlight so only the hovered line stays blue.
+        GameObject obj = getObj.GetObjectConversation("areaConversationCaptain", "convCaptain7");
+        Text text = obj.GetComponent<Text>();
+        text.color = Color.black;
+    }
+}

@@ -1,0 +1,61 @@
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.SceneManagement;
+
+/// <summary>
+/// Reply button 2 for the good ending. It turns convEpilogueGood2 blue while the mouse is over it
+/// and black when the mouse leaves.
+/// </summary>
+public class BtnEpilogueGoodReply2Script : MonoBehaviour {
+
+	public void OnMouseOver () {
+
+		GameObject areaContainer = GameObject.Find ("areaContainer");
+		GameObject Conversations = GameObject.Find ("Conversations");
+		GlobalVariables GlobalVariables1 = areaContainer.GetComponent<GlobalVariables>();
+		GetObjectScript GetObjectScript1 = areaContainer.GetComponent<GetObjectScript>();
+		TextUpdateScript TextUpdateScript1 = GetObjectScript1.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
+		LoadPhraseClass LoadPhraseClass1 = Conversations.GetComponent<LoadPhraseClass> ();
+
+		GameObject convEpilogueGood2 = GetObjectScript1.GetObjectConversation ("areaConversationEpilogueGood", "convEpilogueGood2");
+		Text convEpilogueGood2text = convEpilogueGood2.GetComponent<Text> ();
+
+		convEpilogueGood2text.GetComponent<Text> ().color = Color.blue;	
+	}
+
+	/// <summary>
+	/// The choice is written before ConversationEpilogueGoodGeneric runs, because that method reads
+	/// EpilogueGoodConversationChoice to decide which reply to follow. This button always reports
+	/// 2.
+	/// </summary>
+	public void OnMouseDown () {
+		GameObject areaContainer = GameObject.Find ("areaContainer");
+		GlobalVariables GlobalVariables1 = areaContainer.GetComponent<GlobalVariables>();
+		GetObjectScript GetObjectScript1 = areaContainer.GetComponent<GetObjectScript>();
+		TextUpdateScript TextUpdateScript1 = GetObjectScript1.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
+
+		GameObject Conversations = GameObject.Find ("Conversations");
+		ConversationEpilogueGoodMain ConversationEpilogueGoodMain1 = Conversations.GetComponent<ConversationEpilogueGoodMain> ();
+
+
+		GlobalVariables1.EpilogueGoodConversationChoice = 2;			
+		ConversationEpilogueGoodMain1.ConversationEpilogueGoodGeneric ();
+	}
+
+	/// <summary>
+	/// Restoring black here keeps only the reply currently under the pointer highlighted.
+	/// </summary>
+	public void OnMouseLeave () {
+		
+		GameObject areaContainer = GameObject.Find ("areaContainer");
+		GlobalVariables GlobalVariables1 = areaContainer.GetComponent<GlobalVariables>();
+		GetObjectScript GetObjectScript1 = areaContainer.GetComponent<GetObjectScript>();
+		TextUpdateScript TextUpdateScript1 = GetObjectScript1.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
+
+		GameObject convEpilogueGood2 = GetObjectScript1.GetObjectConversation ("areaConversationEpilogueGood", "convEpilogueGood2");
+		Text convEpilogueGood2text = convEpilogueGood2.GetComponent<Text> ();
+
+		convEpilogueGood2text.GetComponent<Text> ().color = Color.black;
+	}
+
+}

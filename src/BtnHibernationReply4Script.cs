@@ -1,0 +1,68 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Reply 4 of seven; the mouse handlers only fire when this object has a collider.
+/// </summary>
+public class BtnHibernationReply4Script : MonoBehaviour
+{
+    /// <summary>
+    /// Called every frame while the pointer is over the collider, repeating every lookup below.
+    /// </summary>
+    public void OnMouseOver()
+    {
+        //Hibernation4
+        GameObject _areaContainer = GameObject.Find("areaContainer");
+
+
+        GlobalVariables _gameSettings = _areaContainer.GetComponent<GlobalVariables>();
+        GetObjectScript _getObject = _areaContainer.GetComponent<GetObjectScript>();
+
+        TextUpdateScript _lblOutput = _getObject.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+
+        // The label name has to match this script's reply number, here convHibernation4.
+        GameObject txt = _getObject.GetObjectConversation("areaConversationHibernation", "convHibernation4");
+        
+        Text lbl = txt.GetComponent<Text>();
+        lbl.color = Color.blue;
+    }
+
+
+
+    public void OnMouseDown()
+    {
+        //Hibernation Ship Reply 4
+        GameObject _areaContainer = GameObject.Find("areaContainer");
+        GlobalVariables _gameSettings = _areaContainer.GetComponent<GlobalVariables>();
+        GetObjectScript _getObject = _areaContainer.GetComponent<GetObjectScript>();
+        TextUpdateScript _lblOutput = _getObject.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+        GameObject _conversations = GameObject.Find("Conversations");
+        ConversationHibernationMain _loadConversation = _conversations.GetComponent<ConversationHibernationMain>();
+
+        //set global variable to choice
+        _gameSettings.HibernationConversationChoice = 4;
+
+        // The number 4 is stored first; this method is shared by all seven reply scripts.
+        _loadConversation.ConversationHibernationGeneric();
+
+    }
+
+    public void OnMouseLeave()
+    {
+        //Hibernation4
+        GameObject _areaContainer = GameObject.Find("areaContainer");
+
+
+        GlobalVariables _gameSettings = _areaContainer.GetComponent<GlobalVariables>();
+        GetObjectScript _getObject = _areaContainer.GetComponent<GetObjectScript>();
+
+        TextUpdateScript _lblOutput = _getObject.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+
+        GameObject txt = _getObject.GetObjectConversation("areaConversationHibernation", "convHibernation4");
+
+        Text lbl = txt.GetComponent<Text>();
+        // Undoes the blue set in OnMouseOver on the same label.
+        lbl.color = Color.black;
+
+    }
+}

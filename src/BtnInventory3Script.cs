@@ -1,0 +1,33 @@
+using UnityEngine;
+
+/// <summary>
+/// Hover and click handler for the third slot on the shown inventory page.
+/// </summary>
+public class BtnInventory3Script : MonoBehaviour
+{
+    void OnMouseOver()
+    {
+        GameObject areaContainer = GameObject.Find("areaContainer");
+        GlobalVariables GV = areaContainer.GetComponent<GlobalVariables>();
+        GetObjectScript GetObject = areaContainer.GetComponent<GetObjectScript>();
+        TextUpdateScript textUpdate = GetObject.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+        GameObject inventoryContainer = GameObject.Find("Inventory");
+        InventoryGeneric script = inventoryContainer.GetComponent<InventoryGeneric>();
+        // The global index is page * 5 + 3, so page 1 gives 8.
+        int i = GV.InventoryLayer * 5;
+        GV.InventoryCurrent = i + 3;
+        script.InventoryGenericMouseEnter();
+    }
+    void OnMouseDown()
+    {
+        GameObject areaContainer = GameObject.Find("areaContainer");
+        GlobalVariables GV = areaContainer.GetComponent<GlobalVariables>();
+        GetObjectScript GetObject = areaContainer.GetComponent<GetObjectScript>();
+        TextUpdateScript textUpdate = GetObject.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+        GameObject inventoryContainer = GameObject.Find("Inventory");
+        InventoryGeneric script = inventoryContainer.GetComponent<InventoryGeneric>();
+        int i = GV.InventoryLayer * 5;
+        GV.InventoryCurrent = i + 3;
+        script.InventoryGenericClick();
+    }
+}

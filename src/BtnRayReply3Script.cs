@@ -1,0 +1,64 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Reply button 3 of the Ray conversation. It has the same hover colouring as button 1 but targets
+/// the convRay3 label.
+/// </summary>
+public class BtnRayReply3Script : MonoBehaviour
+{
+    public void OnMouseOver()
+    {
+        GameObject AreaContainer = GameObject.Find("areaContainer");
+
+        GlobalVariables GV = AreaContainer.GetComponent<GlobalVariables>();
+        GetObjectScript GOS = AreaContainer.GetComponent<GetObjectScript>();
+        GameObject textUI = GOS.GetUIObject("lblTextOutput");
+        TextUpdateScript text = textUI.GetComponent<TextUpdateScript>();
+
+
+        GameObject LocationsConv3UI = GOS.GetObjectConversation("areaConversationRay", "convRay3");
+        Text LC1UI = LocationsConv3UI.GetComponent<Text>();
+
+
+        LC1UI.color = Color.blue;
+
+    }
+
+    public void OnMouseDown()
+    {
+        GameObject AreaContainer = GameObject.Find("areaContainer");
+
+        GlobalVariables GV = AreaContainer.GetComponent<GlobalVariables>();
+        GetObjectScript GOS = AreaContainer.GetComponent<GetObjectScript>();
+        GameObject textUI = GOS.GetUIObject("lblTextOutput");
+        TextUpdateScript text = textUI.GetComponent<TextUpdateScript>();
+
+        GameObject ConversationsObj = GameObject.Find("Conversations");
+        ConversationRayMain ConvRayMain = ConversationsObj.GetComponent<ConversationRayMain>();
+
+        // Must be set before ConversationRayGeneric is called, because that method decides from
+        // RayConversationChoice. Here it marks reply slot 3.
+        GV.RayConversationChoice = 3;
+        ConvRayMain.ConversationRayGeneric();
+    }
+
+    public void OnMouseLeave()
+    {
+        GameObject AreaContainer = GameObject.Find("areaContainer");
+
+        GlobalVariables GV = AreaContainer.GetComponent<GlobalVariables>();
+        GetObjectScript GOS = AreaContainer.GetComponent<GetObjectScript>();
+        GameObject textUI = GOS.GetUIObject("lblTextOutput");
+        TextUpdateScript text = textUI.GetComponent<TextUpdateScript>();
+
+
+        // The local is named LC1UI but holds the convRay3 label, so only the third reply resets to
+        // black.
+        GameObject LocationsConv3UI = GOS.GetObjectConversation("areaConversationRay", "convRay3");
+        Text LC1UI = LocationsConv3UI.GetComponent<Text>();
+
+
+        LC1UI.color = Color.black;
+    }
+}

@@ -1,0 +1,47 @@
+using JetBrains.Annotations;
+using UnityEngine;
+using UnityEngine.UI;
+
+public class BtnRayReply6Script : MonoBehaviour
+{
+    public void OnMouseOver()
+    {
+        var goContainer = GameObject.Find("areaContainer");
+        var globalVars = goContainer.GetComponent<GlobalVariables>();
+        var getObjectScript = goContainer.GetComponent<GetObjectScript>();
+        var lblText = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+
+        var reply6 = getObjectScript.GetObjectConversation("areaConversationRay", "convRay6");
+        var reply6Text = reply6.GetComponent<Text>();
+        // Hover highlight for the sixth reply; it turns back to black in OnMouseLeave.
+        reply6Text.color = Color.blue; //это и для мыши тоже
+    }
+
+    public void OnMouseDown()
+    {
+        var goContainer = GameObject.Find("areaContainer");
+        var globalVars = goContainer.GetComponent<GlobalVariables>();
+        var getObjectScript = goContainer.GetComponent<GetObjectScript>();
+        var lblText = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+        var goConversations = GameObject.Find("Conversations");
+        var mainScript = goConversations.GetComponent<ConversationRayMain>();
+
+        // Set before ConversationRayGeneric, which reads this value; a reply with empty text is
+        // ignored there.
+        globalVars.RayConversationChoice = 6;
+        mainScript.ConversationRayGeneric();
+    }
+
+    public void OnMouseLeave()
+    {
+        var goContainer = GameObject.Find("areaContainer");
+        var globalVars = goContainer.GetComponent<GlobalVariables>();
+        var getObjectScript = goContainer.GetComponent<GetObjectScript>();
+        var lblText = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+
+        var reply6 = getObjectScript.GetObjectConversation("areaConversationRay", "convRay6");
+        var reply6Text = reply6.GetComponent<Text>();
+        // Back to the resting colour so only the hovered reply is highlighted.
+        reply6Text.color = Color.black; //это и для мыши тоже
+    }
+}

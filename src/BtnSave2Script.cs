@@ -1,0 +1,52 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Slot 2 button: records the slot, then asks before overwriting or saves straight away when the
+/// slot holds the "X" marker.
+/// </summary>
+public class BtnSave2Script : MonoBehaviour {
+	public void OnMouseDown()
+	{
+		GameObject areaContainerObject = GameObject.Find("areaContainer");
+		GlobalVariables globalVariablesScript = areaContainerObject.GetComponent<GlobalVariables>();
+		GetObjectScript getObjectScript = areaContainerObject.GetComponent<GetObjectScript>();
+		TextUpdateScript lblTextOutputScript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+		AreaContainerScript areaContainerScript = areaContainerObject.GetComponent<AreaContainerScript>();
+
+        string projectPath = Application.dataPath;
+        globalVariablesScript.SaveSlotPath = projectPath + "\\StreamingAssets\\Saves\\save_2.txt";
+        globalVariablesScript.SaveSlot = 2;
+
+        // Throws if save_2.txt is missing; an empty file causes an index error. An empty slot has
+        // "X" on its first line.
+        string[] tempStringArray = System.IO.File.ReadAllLines(globalVariablesScript.SaveSlotPath);
+
+        areaContainerScript.DeactivateArea("areaSave");
+
+        if (tempStringArray[0] != "X")
+        {
+            Debug.Log("Save 2");
+            areaContainerScript.ActivateArea("areaConfirmSave");
+        }
+        else
+        {			
+            // An empty slot skips the confirmation and saves after 0.5 s.
+            Invoke("tmrConfirmSaveOkEnd", 0.5f);
+        }
+	}	
+	
+    public void tmrConfirmSaveOkEnd()
+    {
+		GameObject areaContainerObject = GameObject.Find("areaContainer");
+		AreaContainerScript areaContainerScript = areaContainerObject.GetComponent<AreaContainerScript>();
+		GetObjectScript getObjectScript = areaContainerObject.GetComponent<GetObjectScript>();
+		
+		areaContainerScript.ActivateArea("areaSave");
+		// GetObjectMenu is called after ActivateArea because the confirm area has to be active for
+		// its script to be reached and run the save.
+		areaContainerScript.ActivateArea("areaConfirmSave");	
+		AreaConfirmSaveMainScript areaConfirmSaveMainScriptScript = getObjectScript.GetObjectMenu("areaConfirmSave").GetComponent<AreaConfirmSaveMainScript>();
+		areaConfirmSaveMainScriptScript.tmrConfirmSaveOkEnd();
+    }
+}

@@ -1,0 +1,67 @@
+using UnityEngine;
+
+/// <summary>
+/// Toggles the Use action; a second click ends it from either the Use state or the UseWith state.
+/// </summary>
+public class BtnUseScript : MonoBehaviour
+{
+    void OnMouseDown()
+    {
+        GameObject areaContainer = GameObject.Find("areaContainer");
+        GameObject inventoryContainer = GameObject.Find("Inventory");
+        GlobalVariables GV = areaContainer.GetComponent<GlobalVariables>();
+        GetObjectScript GetUIObject = areaContainer.GetComponent<GetObjectScript>();
+        InventoryVisual script = inventoryContainer.GetComponent<InventoryVisual>();
+        TextUpdateScript textUpdate = GetUIObject.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+        BooleansScript Booleans = areaContainer.GetComponent<BooleansScript>();
+
+        // UseWith is the state after an item is picked for Use, so both states count as the action
+        // being active.
+        if (GV.Act == "Use" || GV.Act == "UseWith")
+        {
+            // The action state is reset before switching back to Examine so a picked item does not
+            // carry over.
+            script.ActionsReset();
+            GV.Act = "Examine";
+            textUpdate.ShowTextOutput("");
+            if (!Booleans.CheckStoryElements("SpacesuitOn"))
+            {
+                GetUIObject.GetUIObject("imgUseActive").SetActive(false);
+                GetUIObject.GetUIObject("imgInventoryActive1").SetActive(false);
+                GetUIObject.GetUIObject("imgInventoryActive2").SetActive(false);
+                GetUIObject.GetUIObject("imgInventoryActive3").SetActive(false);
+                GetUIObject.GetUIObject("imgInventoryActive4").SetActive(false);
+                GetUIObject.GetUIObject("imgInventoryActive5").SetActive(false);
+            }
+            else
+            {
+                GetUIObject.GetUIObject("imgUseSuitActive").SetActive(false);
+                GetUIObject.GetUIObject("imgTakeSuitActive").SetActive(false);
+                GetUIObject.GetUIObject("imgOpenSuitActive").SetActive(false);
+
+                GetUIObject.GetUIObject("imgSuitItemSlot1").SetActive(false);
+                GetUIObject.GetUIObject("imgSuitItemSlot2").SetActive(false);
+            }
+            
+        }
+        else
+        {
+            // Starting Use leaves the inventory highlights alone, since the next step is picking
+            // an item.
+            GV.Act = "Use";
+            textUpdate.ShowTextOutput("USE");
+            if (!Booleans.CheckStoryElements("SpacesuitOn"))
+            {
+                GetUIObject.GetUIObject("imgUseActive").SetActive(true);
+                GetUIObject.GetUIObject("imgTakeActive").SetActive(false);
+                GetUIObject.GetUIObject("imgOpenCloseActive").SetActive(false);
+            }
+            else
+            {
+                GetUIObject.GetUIObject("imgUseSuitActive").SetActive(true);
+                GetUIObject.GetUIObject("imgTakeSuitActive").SetActive(false);
+                GetUIObject.GetUIObject("imgOpenSuitActive").SetActive(false);
+            }
+        }
+    }
+}
