@@ -184,6 +184,21 @@ public class AreaCaptainQuartersMainScript : MonoBehaviour
     }
 
     /// <summary>
+    /// Like tmrBetaDemoEndDeath, looks up the shared components and does nothing with them.
+    /// </summary>
+    public void tmrCaptainQuartersFirst()
+    {
+        GameObject areaContainer = GameObject.Find("areaContainer");
+        GameObject commonSoundsObj = GameObject.Find("Common_Sounds");
+        GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
+        AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
+        GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+        TextUpdateScript textUpdateScript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+        BooleansScript booleansScript = areaContainer.GetComponent<BooleansScript>();
+        DefineAllAudioScript defineAllAudioScript = commonSoundsObj.GetComponent<DefineAllAudioScript>();
+    }
+
+    /// <summary>
     /// Looks up the shared components and does nothing with them.
     /// </summary>
     public void tmrBetaDemoEndDeath()

@@ -34,4 +34,18 @@ public class AreaGardenMainScript : MonoBehaviour {
         }
 
 	}
+
+    /// <summary>
+    /// Called by name through Invoke. The garden has no door image, so it only plays the door
+    /// sound and gives the cursor back.
+    /// </summary>
+    public void tmrGardenDoorsClosing() {
+
+        GameObject commonSounds = GameObject.Find("Common_Sounds");
+        DefineAllAudioScript ctlAudio = commonSounds.GetComponent<DefineAllAudioScript>();
+
+        ctlAudio.PlaySoundOrVoice("sndGlobal_UpperDeck_door_closes");
+        Cursor.lockState = CursorLockMode.None;
+        Cursor.visible = true;
+    }
 }

@@ -18,8 +18,20 @@ public class BtnBackCreditsScript : MonoBehaviour
 
 		getObjectScript.GetObjectMenu("imgBackCredits").SetActive(true);
 
-		// Invoke looks for tmrBackCreditsStart on this component. If no method of that name exists
-		// here, Unity only logs a warning at runtime and the timer never fires.
+		// Invoke looks for tmrBackCreditsStart on this component by name.
 		Invoke ("tmrBackCreditsStart", 0.5f);
+	}
+
+	/// <summary>
+	/// Hides the highlight image again and hands the return to the menu to BtnCreditsBackScript,
+	/// which does that job in full.
+	/// </summary>
+	public void tmrBackCreditsStart() {
+		GameObject areaContainer = GameObject.Find("areaContainer");
+		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+
+		getObjectScript.GetObjectMenu("imgBackCredits").SetActive(false);
+		BtnCreditsBackScript[] creditsBack = FindObjectsOfType(typeof(BtnCreditsBackScript)) as BtnCreditsBackScript[];
+		creditsBack[0].OnMouseDown();
 	}
 }

@@ -6,7 +6,7 @@ using UnityEngine.UI;
 /// Builds the whole main computer conversation, one phrase per address, into the shared list held
 /// on the global variables component.
 /// </summary>
-public class ConversationMainAIMain : MonoBehaviour
+public partial class ConversationMainAIMain : MonoBehaviour
 {
     public void DefineMainAITextConversation()
     {

@@ -8,7 +8,7 @@ using System.Collections.Generic;
 /// follows the chosen reply to its linked phrase, and decides where the player goes when the
 /// dialogue ends.
 /// </summary>
-public class ConversationMainAIMain : MonoBehaviour
+public partial class ConversationMainAIMain : MonoBehaviour
 {
     public ConversationMainAIMain()
     {

@@ -351,10 +351,9 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
 
         // Story flags are plain strings. Later checks depend on these exact spellings.
         globalVariables.StoryElements.Add("VeraAndNavaEscaped");
-        // Both items are added before RefreshInventory, so one refresh shows both. The returned
-        // success flags are not checked, and the story flags below are added regardless.
-        bool addResult = inventoryActions.AddItemToInventory("itm_neo_physics_lab_access_card");
-        bool addResult2 = inventoryActions.AddItemToInventory("itm_mini_disc_antimatter_container");
+        // Both items are added before RefreshInventory, so one refresh shows both.
+        inventoryActions.AddItemToInventory("itm_neo_physics_lab_access_card");
+        inventoryActions.AddItemToInventory("itm_mini_disc_antimatter_container");
         inventoryVisual.RefreshInventory();
         globalVariables.StoryElements.Add("TookNeoPhysicsLabAccessCard");
         globalVariables.StoryElements.Add("TookAntimatterContainingMinidisc");

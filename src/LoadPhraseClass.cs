@@ -377,7 +377,7 @@ public class LoadPhraseClass : MonoBehaviour
                         thisAreaContainer.ActivateArea("areaVideo");
 
                         // Video Setup
-                        VideoPlayerScript thisVideo = thisAreaContainer.GetVideo("movSocketRobot");
+                        GameObject thisVideo = thisAreaContainer.GetVideo("movSocketRobot");
 
                         MovSocketRobotScript thisMovSocketRobotScript = thisVideo.GetComponent<MovSocketRobotScript>();
                         // The cutscene script's started flag is set before playback begins, so
@@ -1677,7 +1677,7 @@ public class LoadPhraseClass : MonoBehaviour
                         Cursor.lockState = CursorLockMode.None;
                         Cursor.visible = true;
 
-                        VideoPlayerScript thisVideo = thisAreaContainer.GetVideo("movPeriDragged");
+                        GameObject thisVideo = thisAreaContainer.GetVideo("movPeriDragged");
 
                         MovPeriDraggedScript thisMovPeriDraggedScript = thisVideo.GetComponent<MovPeriDraggedScript>();
                         thisMovPeriDraggedScript.started = true;
@@ -1971,7 +1971,7 @@ public class LoadPhraseClass : MonoBehaviour
                         thisAreaContainer.ActivateArea("areaVideo");
 
                         // Video Setup
-                        VideoPlayerScript thisVideo = thisAreaContainer.GetVideo("movMedicalGas");
+                        GameObject thisVideo = thisAreaContainer.GetVideo("movMedicalGas");
 
                         MovMedicalGasScript thisMovMedicalGasScript = thisVideo.GetComponent<MovMedicalGasScript>();
                         // The flag is raised before PlayVideo, as with the other cutscenes.

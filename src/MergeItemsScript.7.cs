@@ -2,7 +2,7 @@ using UnityEngine;
 
 //A variety of scripts that are attached to the common scripts (nongame-singular add-on)
 
-public class MergeItemsScript : MonoBehaviour
+public partial class MergeItemsScript : MonoBehaviour
 {
 
 	//Aggregation of Items (Expansion)

@@ -150,6 +150,15 @@ public class ObjBunkerSmallComputerScript : MonoBehaviour
     }
 
     /// <summary>
+    /// Called by name through Invoke from the Take branch; passes on to
+    /// sndSmallComputer_MediaEnded.
+    /// </summary>
+    public void sndBunkerComputerTaken_MediaEnded()
+    {
+        sndSmallComputer_MediaEnded();
+    }
+
+    /// <summary>
     /// Called by name through Invoke from the Take branch.
     /// </summary>
     public void TookBunkerSmallComputer()

@@ -102,8 +102,8 @@ public class ObjBunkerTimeControlDeviceScript : MonoBehaviour
             GlobalVariables.StoryElements.Add("TookBunkerTimeControlDevice");
 
             DefineAllAudioScript.PlaySoundOrVoice("sndBunkerRemoteTaken");
-            // The name invoked here differs from sndTimeControlDevice_MediaEnded, which is defined
-            // in this class.
+            // Invoke looks the method up by name; sndBunkerRemoteTaken_MediaEnded passes on to
+            // sndTimeControlDevice_MediaEnded.
             Invoke("sndBunkerRemoteTaken_MediaEnded", 0.5f);
 
             // Clears the chosen action after pickup, as the small computer does.
@@ -141,6 +141,14 @@ public class ObjBunkerTimeControlDeviceScript : MonoBehaviour
         DefineAllAudioScript DefineAllAudioScript = Common_Sounds.GetComponent<DefineAllAudioScript>();
         BooleansScript Booleans = areaContainer.GetComponent<BooleansScript>();
         GlobalVariables GlobalVariables = areaContainer.GetComponent<GlobalVariables>();
+    }
+
+    /// <summary>
+    /// Invoked by name 0.5 seconds after Take; passes on to sndTimeControlDevice_MediaEnded.
+    /// </summary>
+    public void sndBunkerRemoteTaken_MediaEnded()
+    {
+        sndTimeControlDevice_MediaEnded();
     }
 
     /// <summary>

@@ -108,7 +108,7 @@ public class ObjLowerDeckElevatorLeftScript : MonoBehaviour {
 				daas.PlayVoiceover("vcoInteract_LowerDeck_I_cant_fit_in_the_elevator_while_in_space_suit");
 			}
 		} else if (gv.Act == "UseWith") {
-			GameObject itemInInventory_Used = ia.GetUsedItem();
+			ia.GetUsedItem();
 			// This block does not return. With the reactor fixed, this line is shown first, and
 			// the light check below is then false, so only the item block is reached. That block
 			// is skipped too because the reactor is fixed.

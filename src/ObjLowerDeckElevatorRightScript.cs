@@ -97,7 +97,7 @@ public class ObjLowerDeckElevatorRightScript : MonoBehaviour {
 				daas.PlayVoiceover("vcoInteract_LowerDeck_I_cant_fit_in_the_elevator_while_in_space_suit");
 			}
 		} else if (gv.Act == "UseWith") {
-			GameObject itemInInventory_Used = ia.GetUsedItem();
+			ia.GetUsedItem();
 			// Does not return, and when the reactor is fixed no item-specific remark follows.
 			if (bs.CheckStoryElements ("ReactorFixed")) {
 				tus.ShowTextOutput ("Elevator is working fine, I don't need to do anything");

@@ -112,7 +112,7 @@ public class ObjLowerDeckEngineeringBayScript : MonoBehaviour {
 				Invoke ("tmrLowerDeckEngineerBayDoorOpening", 0.5f);
 			}
 		} else if (gv.Act == "UseWith") {
-			GameObject itemInInventory_Used = ia.GetUsedItem();
+			ia.GetUsedItem();
 			if(!bs.CheckIfItemInInventory("itm_flashlight") && !bs.HaveLightSource() && !bs.CheckStoryElements("ReactorFixed")){
 				tus.ShowTextOutput("I won't see what I am doing");
 				daas.PlayVoiceover("vcoInteract__LowerDeck_I_wont_see_what_I_am_doing");

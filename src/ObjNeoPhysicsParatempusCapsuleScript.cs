@@ -173,6 +173,14 @@ public class ObjNeoPhysicsParatempusCapsuleScript : MonoBehaviour {
     }
 
     /// <summary>
+    /// Invoked by name 0.1 seconds after Take; passes on to TookNeoPhysicsParatempusCapsule.
+    /// </summary>
+    public void ParatempusCapsuleTaken()
+    {
+        TookNeoPhysicsParatempusCapsule();
+    }
+
+    /// <summary>
     /// Shows the pickup caption again when it is called.
     /// </summary>
     public void TookNeoPhysicsParatempusCapsule()

@@ -168,6 +168,14 @@ public class ObjNeoPhysicsRejuvinatorScript : MonoBehaviour {
     }
 
     /// <summary>
+    /// Invoked by name 0.1 seconds after Take; passes on to TookNeoPhysicsRejuvinator.
+    /// </summary>
+    public void RejuvinatorTaken()
+    {
+        TookNeoPhysicsRejuvinator();
+    }
+
+    /// <summary>
     /// Shows the pickup caption again when it is called.
     /// </summary>
     public void TookNeoPhysicsRejuvinator()

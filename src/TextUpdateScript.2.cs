@@ -325,4 +325,26 @@ public partial class TextUpdateScript : MonoBehaviour {
 		globalVariablesScript.EnglishToRussianUseWithSource.Add ("MiniDisc: Mirror Alloys","Мини-диск: Зеркальные Сплавы");
 		globalVariablesScript.EnglishToRussianUseWithSource.Add ("MiniDisc: The 'Veles' Corporation","Мини-диск: Корпорация «Велес»");
 	}
+
+	/// <summary>
+	/// Resets the table that ShowTextOutput reads for Russian. No lines are defined for it yet, so
+	/// every lookup falls back to the English text.
+	/// </summary>
+	public void DefineRussianDictionary()
+	{
+		GameObject areaContainer = GameObject.Find("areaContainer");
+		GlobalVariables globalVariablesScript = areaContainer.GetComponent<GlobalVariables>();
+		globalVariablesScript.EnglishToRussian.Clear ();
+	}
+
+	/// <summary>
+	/// Resets the table that the conversation scripts read for Russian. No lines are defined for it
+	/// yet, so every lookup falls back to the English text.
+	/// </summary>
+	public void DefineRussianDictionaryConversations()
+	{
+		GameObject areaContainer = GameObject.Find("areaContainer");
+		GlobalVariables globalVariablesScript = areaContainer.GetComponent<GlobalVariables>();
+		globalVariablesScript.EnglishToRussianConversations.Clear ();
+	}
 }
