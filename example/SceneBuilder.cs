@@ -75,34 +75,35 @@ public static class SceneBuilder
     public static void Build(Assembly game)
     {
         plan = plan ?? Read(game);
-        Dictionary<string, GameObject> made = new Dictionary<string, GameObject>();
-        foreach (string path in HandListed) Make(path, made);
+        made.Clear();
+        byName.Clear();
+        byPlainName.Clear();
+        foreach (string path in HandListed) Make(path);
         // A lookup in the wrong parent (the menu for areaMain) finds nothing in Unity either.
-        foreach (string path in plan.Paths.Where(p => !HandListed.Any(h => Last(h) == Last(p) && h != p))) Make(path, made);
-        foreach (string path in plan.Optional)
-            if (!made.Keys.Any(p => p.EndsWith("/" + Last(path)) || p == Last(path)))
-                Make(Last(path).StartsWith("feedarea") ? "areaContainer/areaCameraFeed/" + Last(path) : path, made);
+        foreach (string path in plan.Paths.Distinct().Where(p => !HandListed.Any(h => Last(h) == Last(p) && h != p))) Make(path);
+        foreach (string path in plan.Optional.Distinct())
+            if (!byName.ContainsKey(Last(path)))
+                Make(Last(path).StartsWith("feedarea") ? "areaContainer/areaCameraFeed/" + Last(path) : path);
 
         foreach (KeyValuePair<string, HashSet<Type>> c in plan.Components)
         {
-            GameObject target = made.Where(m => Last(m.Key) == c.Key).Select(m => m.Value).FirstOrDefault() ?? Make("areaContainer/" + c.Key, made);
+            GameObject target = byName.TryGetValue(c.Key, out GameObject found) ? found : Make("areaContainer/" + c.Key);
             foreach (Type t in c.Value) Attach(target, t);
         }
 
         // One object for each remaining behaviour (clickable objects, buttons, films, music), named as
         // the code names it: ObjPrisonDoorScript on "objPrisonDoor", MovBathingScript on "movBathing".
+        HashSet<Type> attached = new HashSet<Type>(made.Values.SelectMany(g => g.GetComponents<MonoBehaviour>()).Select(b => b.GetType()));
         List<GameObject> rooms = made.Where(m => m.Key.StartsWith("areaContainer/areaMain/area") && m.Key.Count(ch => ch == '/') == 2).Select(m => m.Value).ToList();
-        foreach (Type t in game.GetTypes().Where(t => typeof(MonoBehaviour).IsAssignableFrom(t) && !t.IsAbstract))
+        foreach (Type t in game.GetTypes().Where(t => typeof(MonoBehaviour).IsAssignableFrom(t) && !t.IsAbstract && !attached.Contains(t)))
         {
-            if (made.Values.Any(g => g.GetComponent(t) != null)) continue;
             string name = char.ToLower(t.Name[0]) + t.Name.Substring(1);
             if (name.EndsWith("Script")) name = name.Substring(0, name.Length - "Script".Length);
-            GameObject target = made.Where(m => Plain(Last(m.Key)) == Plain(name)).Select(m => m.Value).FirstOrDefault();
-            if (target == null)
+            if (!byPlainName.TryGetValue(Plain(name), out GameObject target))
             {
                 string prefix = name.StartsWith("obj") ? name.Substring(3) : name.StartsWith("btn") ? name.Substring(3) : name;
                 GameObject room = rooms.Where(r => prefix.StartsWith(r.name.Substring(4))).OrderByDescending(r => r.name.Length).FirstOrDefault();
-                target = Make((room != null ? "areaContainer/areaMain/" + room.name : "areaContainer/areaMain") + "/" + name, made);
+                target = Make((room != null ? "areaContainer/areaMain/" + room.name : "areaContainer/areaMain") + "/" + name);
             }
             Attach(target, t);
         }
@@ -115,12 +116,19 @@ public static class SceneBuilder
 
     private static string Last(string path) => path.Substring(path.LastIndexOf('/') + 1);
 
-    private static GameObject Make(string path, Dictionary<string, GameObject> made)
+    // The objects made, by path, and the first one of each name.
+    private static readonly Dictionary<string, GameObject> made = new Dictionary<string, GameObject>();
+    private static readonly Dictionary<string, GameObject> byName = new Dictionary<string, GameObject>();
+    private static readonly Dictionary<string, GameObject> byPlainName = new Dictionary<string, GameObject>();
+
+    private static GameObject Make(string path)
     {
         if (made.TryGetValue(path, out GameObject found)) return found;
         int slash = path.LastIndexOf('/');
         GameObject g = new GameObject(Last(path));
-        if (slash > 0) g.transform.SetParent(Make(path.Substring(0, slash), made).transform);
+        if (slash > 0) g.transform.SetParent(Make(path.Substring(0, slash)).transform);
+        if (!byName.ContainsKey(g.name)) byName[g.name] = g;
+        if (!byPlainName.ContainsKey(Plain(g.name))) byPlainName[Plain(g.name)] = g;
         // Every shown thing can carry a picture or a label.
         g.AddComponent<Image>();
         g.AddComponent<RawImage>();
