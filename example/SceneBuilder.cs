@@ -92,17 +92,24 @@ public static class SceneBuilder
         // One object for each remaining behaviour (clickable objects, buttons, films, music), named as
         // the code names it: ObjPrisonDoorScript on "objPrisonDoor", MovBathingScript on "movBathing".
         List<GameObject> rooms = made.Where(m => m.Key.StartsWith("areaContainer/areaMain/area") && m.Key.Count(ch => ch == '/') == 2).Select(m => m.Value).ToList();
+        List<GameObject> dialogs = made.Where(m => m.Key.StartsWith("areaContainer/area") && m.Key.Count(ch => ch == '/') == 1).Select(m => m.Value).ToList();
         foreach (Type t in game.GetTypes().Where(t => typeof(MonoBehaviour).IsAssignableFrom(t) && !t.IsAbstract))
         {
             if (made.Values.Any(g => g.GetComponent(t) != null)) continue;
             string name = char.ToLower(t.Name[0]) + t.Name.Substring(1);
             if (name.EndsWith("Script")) name = name.Substring(0, name.Length - "Script".Length);
             GameObject target = made.Where(m => Plain(Last(m.Key)) == Plain(name)).Select(m => m.Value).FirstOrDefault();
+            // A menu button's class adds "Game" (BtnOptionsGameScript on "btnOptions"); a button's class
+            // may leave out its area's name (BtnLanguageRusScript on "btnOptionsLanguageRus" in areaOptions).
+            target = target ?? made.Where(m => Plain(Last(m.Key)) + "game" == Plain(name) || (name.StartsWith("btn") && m.Key.Count(ch => ch == '/') == 2
+                && Plain(Last(m.Key)) == Plain("btn" + Last(m.Key.Substring(0, m.Key.LastIndexOf('/'))).Substring(4) + name.Substring(3)))).Select(m => m.Value).FirstOrDefault();
             if (target == null)
             {
                 string prefix = name.StartsWith("obj") ? name.Substring(3) : name.StartsWith("btn") ? name.Substring(3) : name;
-                GameObject room = rooms.Where(r => prefix.StartsWith(r.name.Substring(4))).OrderByDescending(r => r.name.Length).FirstOrDefault();
-                target = Make((room != null ? "areaContainer/areaMain/" + room.name : "areaContainer/areaMain") + "/" + name, made);
+                // A button of a dialog under areaContainer is named after it: btnOptionsAccept, btnConfirmQuitOk.
+                GameObject room = rooms.Where(r => prefix.StartsWith(r.name.Substring(4))).OrderByDescending(r => r.name.Length).FirstOrDefault()
+                    ?? dialogs.Where(r => prefix.StartsWith(r.name.Substring(4)) && prefix.Length > r.name.Length - 4).OrderByDescending(r => r.name.Length).FirstOrDefault();
+                target = Make((room != null ? PathOf(room, made) : "areaContainer/areaMain") + "/" + name, made);
             }
             Attach(target, t);
         }
@@ -110,6 +117,8 @@ public static class SceneBuilder
         // A film waits, hidden, until PlayVideo shows it; its behaviour starts then, as in Unity.
         foreach (Transform film in made["areaContainer/areaVideo"].transform) film.gameObject.SetActive(false);
     }
+
+    private static string PathOf(GameObject g, Dictionary<string, GameObject> made) => made.First(m => m.Value == g).Key;
 
     private static string Plain(string name) => name.Replace("_", "").ToLowerInvariant();
 

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Sound bar 10: a click sets the sound level to 10 and keeps the previous level for the On button.
+/// Sound bar 10: a click sets the sound level to 1 (full) and keeps the previous level for the On button.
 /// </summary>
 public class BtnOptionsSoundBar10Script : MonoBehaviour
 {
@@ -27,10 +27,10 @@ public class BtnOptionsSoundBar10Script : MonoBehaviour
         InventoryActions oInvenAct = oInventory.GetComponent<InventoryActions>();
         AudioVolumeScript oAudioScript = oContainer.GetComponent<AudioVolumeScript>();
 
-        // This must run before Current changes: from .4, Old ends .4, New and Current 10.
+        // This must run before Current changes: from .4, Old ends .4, New and Current 1.
         oGlobalScript.OldSoundVolume = oGlobalScript.CurrentSoundVolume;
-        oGlobalScript.NewSoundVolume = 10f;
-        oGlobalScript.CurrentSoundVolume = 10f;
+        oGlobalScript.NewSoundVolume = 1f;
+        oGlobalScript.CurrentSoundVolume = 1f;
         oAudioScript.UpdateAudioVolume();
     }
 }

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Voice bar 10: a click sets the voice level to 10 and keeps the previous level for later
+/// Voice bar 10: a click sets the voice level to 1 (full) and keeps the previous level for later
 /// restoring.
 /// </summary>
 public class BtnOptionsVoiceBar10Script : MonoBehaviour
@@ -28,10 +28,10 @@ public class BtnOptionsVoiceBar10Script : MonoBehaviour
         InventoryActions oInvenAct = oInventory.GetComponent<InventoryActions>();
         AudioVolumeScript oAudioScript = oContainer.GetComponent<AudioVolumeScript>();
 
-        // This must run before Current changes: from .4, Old ends .4, New and Current 10.
+        // This must run before Current changes: from .4, Old ends .4, New and Current 1.
         oGlobalScript.OldVoiceVolume = oGlobalScript.CurrentVoiceVolume;
-        oGlobalScript.NewVoiceVolume = 10f;
-        oGlobalScript.CurrentVoiceVolume = 10f;
+        oGlobalScript.NewVoiceVolume = 1f;
+        oGlobalScript.CurrentVoiceVolume = 1f;
         oAudioScript.UpdateAudioVolume();
     }
 }

@@ -55,10 +55,10 @@ public class BtnResumeGameScript : MonoBehaviour {
 			defineAllAudio.PlayMusic("musThemeMindControl");
 		} else if (getBooleans.CheckStoryElements("VisitedCaptainCabin")) {
 			defineAllAudio.PlayMusic("musTheme4");
-		} else if (getActions.PausedRoom == "LowerDeck" || getActions.PausedRoom == "Airlock" || getActions.PausedRoom == "ReactorRoom" || getActions.PausedRoom == "EngineeringBay" || getActions.PausedRoom == "JettisonRoom") {
-			if (getActions.PausedRoom == "areaReactorRoom" && getBooleans.CheckStoryElements("ReactorLampPlaced")) {
+		} else if (getActions.PausedRoom == "LowerDeck" || getActions.PausedRoom == "Airlock" || getActions.PausedRoom == "Reactor" || getActions.PausedRoom == "EngineeringBay" || getActions.PausedRoom == "Jettison") {
+			if (getActions.PausedRoom == "Reactor" && getBooleans.CheckStoryElements("ReactorLampPlaced")) {
 				defineAllAudio.PlayMusic("musTheme_lower_deck_light");
-			} else if (getActions.PausedRoom == "areaAirlock" && getBooleans.CheckStoryElements("AirlockLampPlaced")) {
+			} else if (getActions.PausedRoom == "Airlock" && getBooleans.CheckStoryElements("AirlockLampPlaced")) {
 				defineAllAudio.PlayMusic("musTheme_lower_deck_light");
 			} else if (!getBooleans.CheckStoryElements("ReactorFixed") && !getBooleans.HaveLightSource()) {
 				defineAllAudio.PlayMusic("musTheme_lower_deck_dark");
