@@ -60,6 +60,14 @@ public static class SceneBuilder
         "Common_Sounds/Rooms", "Steam Manager", "Eng", "Rus", "areaContainer/areaMenu/areaMenuEng",
     };
 
+    // Behaviours whose object sits on a screen of its own (a large area) rather than in a room.
+    private static readonly Dictionary<string, string> Screens = new Dictionary<string, string>
+    {
+        ["btnDatapadBack"] = "areaContainer/areaDatapad", ["btnDatapadOut"] = "areaContainer/areaDatapad",
+        ["objNoteBack"] = "areaContainer/areaNote", ["objNoteText"] = "areaContainer/areaNote",
+        ["endCameraFeed"] = "areaContainer/areaCameraFeed",
+    };
+
     private static Dictionary<short, OpCode> opCodes;
 
     public sealed class Plan
@@ -98,6 +106,7 @@ public static class SceneBuilder
             string name = char.ToLower(t.Name[0]) + t.Name.Substring(1);
             if (name.EndsWith("Script")) name = name.Substring(0, name.Length - "Script".Length);
             GameObject target = made.Where(m => Plain(Last(m.Key)) == Plain(name)).Select(m => m.Value).FirstOrDefault();
+            if (target == null && Screens.TryGetValue(name, out string screen)) target = Make(screen + "/" + name, made);
             if (target == null)
             {
                 string prefix = name.StartsWith("obj") ? name.Substring(3) : name.StartsWith("btn") ? name.Substring(3) : name;

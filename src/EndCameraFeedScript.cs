@@ -10,7 +10,7 @@ using UnityEngine.SceneManagement;
 public class EndCameraFeedScript : MonoBehaviour
 {
     // Ending of the video call
-    public void EndCameraFeed()
+    public void OnMouseDown()
     {
         // Bring in the GameObjects
         GameObject conversationContainer = GameObject.Find("Conversations");

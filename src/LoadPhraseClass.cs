@@ -550,7 +550,7 @@ public class LoadPhraseClass : MonoBehaviour
                                 thisGetObjectScript.GetObjectFeed("feedareaAlexandrasRoom", "imgAlexandrasRoomBook").SetActive(false);
                             }
 
-                            thisGetObjectScript.GetObjectRoom("feedareaAlexandrasRoom", "imgAlexandrasRoomDoor").SetActive(true);
+                            thisGetObjectScript.GetObjectFeed("feedareaAlexandrasRoom", "imgAlexandrasRoomDoor").SetActive(true);
 
                             thisGlobalVariables.PreCamera = p.id + "c";
                         }

@@ -101,6 +101,7 @@ public class ObjUpperDeckCaptainKeyboardScript : MonoBehaviour
                     }
                 }
 
+                globals.KeyboardUsed = "CaptainCabin";
                 AreaKeyboardMainScript currentArea = globalArea.GetComponent<AreaKeyboardMainScript>();
 
                 // Switches immediately, with no door delay, since no door opens here.
