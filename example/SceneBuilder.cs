@@ -60,6 +60,12 @@ public static class SceneBuilder
         "Common_Sounds/Rooms", "Steam Manager", "Eng", "Rus", "areaContainer/areaMenu/areaMenuEng",
     };
 
+    // Behaviours whose object sits on a screen of its own that its name does not tell.
+    private static readonly Dictionary<string, string> Screens = new Dictionary<string, string>
+    {
+        ["endCameraFeed"] = "areaContainer/areaCameraFeed",
+    };
+
     private static Dictionary<short, OpCode> opCodes;
 
     public sealed class Plan
@@ -105,6 +111,7 @@ public static class SceneBuilder
             // may leave out its area's name (BtnLanguageRusScript on "btnOptionsLanguageRus" in areaOptions).
             target = target ?? made.Where(m => Plain(Last(m.Key)) + "game" == Plain(name) || (name.StartsWith("btn") && m.Key.Count(ch => ch == '/') == 2
                 && Plain(Last(m.Key)) == Plain("btn" + Last(m.Key.Substring(0, m.Key.LastIndexOf('/'))).Substring(4) + name.Substring(3)))).Select(m => m.Value).FirstOrDefault();
+            if (target == null && Screens.TryGetValue(name, out string screen)) target = Make(screen + "/" + name);
             if (target == null)
             {
                 string prefix = name.StartsWith("obj") ? name.Substring(3) : name.StartsWith("btn") ? name.Substring(3) : name;
