@@ -79,7 +79,9 @@ public static class SceneBuilder
         foreach (string path in HandListed) Make(path, made);
         // A lookup in the wrong parent (the menu for areaMain) finds nothing in Unity either.
         foreach (string path in plan.Paths.Where(p => !HandListed.Any(h => Last(h) == Last(p) && h != p))) Make(path, made);
-        foreach (string path in plan.Optional)
+        // A name both found (GameObject.Find) and shown (ActivateArea) takes the shallower place, beside
+        // areaMain: the large areas (areaDeath, …) are shown while areaMain is hidden.
+        foreach (string path in plan.Optional.OrderBy(p => p.Count(ch => ch == '/')))
             if (!made.Keys.Any(p => p.EndsWith("/" + Last(path)) || p == Last(path)))
                 Make(Last(path).StartsWith("feedarea") ? "areaContainer/areaCameraFeed/" + Last(path) : path, made);
 

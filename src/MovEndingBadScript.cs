@@ -35,7 +35,7 @@ public class MovEndingBadScript : MonoBehaviour {
             GameObject areaContainer = GameObject.Find("areaContainer");
             GetObjectScript ctlGet = areaContainer.GetComponent<GetObjectScript>();
             AreaContainerScript ctlAreaContainer = areaContainer.GetComponent<AreaContainerScript>();
-            ctlAreaContainer.StopVideo("MovEndingBad");
+            ctlAreaContainer.StopVideo("movEndingBad");
             ctlAreaContainer.DeactivateArea("areaVideo");
             ctlAreaContainer.DeactivateArea("areaMain");
 

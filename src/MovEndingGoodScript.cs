@@ -34,7 +34,7 @@ public class MovEndingGoodScript : MonoBehaviour {
             GameObject areaContainer = GameObject.Find("areaContainer");
             GetObjectScript ctlGet = areaContainer.GetComponent<GetObjectScript>();
             AreaContainerScript ctlAreaContainer = areaContainer.GetComponent<AreaContainerScript>();
-            ctlAreaContainer.StopVideo("MovEndingGood");
+            ctlAreaContainer.StopVideo("movEndingGood");
             ctlAreaContainer.DeactivateArea("areaVideo");
             ctlAreaContainer.DeactivateArea("areaMain");
 

@@ -104,11 +104,11 @@ public class ObjDiningRoomVentScript : MonoBehaviour {
 					// clicks cannot reach room objects while the cutscene plays.
 					actCont.DeactivateArea ("areaMain");
 					actCont.ActivateArea ("areaVideo");
-					var movPe = actCont.GetVideo ("movPeriFallsDown").GetComponent<MovFallingFromTableScript> () as MovFallingFromTableScript;
+					var movPe = actCont.GetVideo ("movFallingFromTable").GetComponent<MovFallingFromTableScript> () as MovFallingFromTableScript;
 					// The started flag is set before PlayVideo, so the video script is already
 					// marked as running when playback begins.
 					movPe.started = true;
-					actCont.PlayVideo ("movPeriFallsDown");
+					actCont.PlayVideo ("movFallingFromTable");
 				} else if (strE.CheckStoryElements ("VeryHeavyCrateUsed") == true || strE.CheckStoryElements ("WiredVeryHeavyCrateUsed") == true) {
 					textOutput.ShowTextOutput ("Curses! It's attached with screws");
 					soundDefs.PlayVoiceover ("vcoInteract__Dining_room_Curses_Its_attached_with_screws");
@@ -157,9 +157,9 @@ public class ObjDiningRoomVentScript : MonoBehaviour {
 
 						actCont.DeactivateArea ("areaMain");
 						actCont.ActivateArea ("areaVideo");
-						var movP = actCont.GetVideo ("movPeriFallsDown").GetComponent ("MovFallingFromTableScript") as MovFallingFromTableScript;
+						var movP = actCont.GetVideo ("movFallingFromTable").GetComponent ("MovFallingFromTableScript") as MovFallingFromTableScript;
 						movP.started = true;
-						actCont.PlayVideo ("movPeriFallsDown");
+						actCont.PlayVideo ("movFallingFromTable");
 					} else if (strE.CheckStoryElements ("VeryHeavyCrateUsed") == true || strE.CheckStoryElements ("WiredVeryHeavyCrateUsed") == true) {
 						// The grate can only be unscrewed while standing on a very heavy crate.
 						// Other items there give no reply.
@@ -212,9 +212,9 @@ public class ObjDiningRoomVentScript : MonoBehaviour {
 						// gone.
 						actCont.DeactivateArea ("areaMain");
 						actCont.ActivateArea ("areaVideo");
-						var movP = actCont.GetVideo ("movPeriFallsDown").GetComponent ("MovFallingFromTableScript") as MovFallingFromTableScript;
+						var movP = actCont.GetVideo ("movFallingFromTable").GetComponent ("MovFallingFromTableScript") as MovFallingFromTableScript;
 						movP.started = true;
-						actCont.PlayVideo ("movPeriFallsDown");
+						actCont.PlayVideo ("movFallingFromTable");
 					} else if (strE.CheckStoryElements ("VeryHeavyCrateUsed") == true) {
 						actCont.DeactivateArea ("areaMain");
 						actCont.ActivateArea ("areaVideo");
