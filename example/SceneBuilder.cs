@@ -87,7 +87,9 @@ public static class SceneBuilder
         foreach (string path in HandListed) Make(path);
         // A lookup in the wrong parent (the menu for areaMain) finds nothing in Unity either.
         foreach (string path in plan.Paths.Distinct().Where(p => !HandListed.Any(h => Last(h) == Last(p) && h != p))) Make(path);
-        foreach (string path in plan.Optional.Distinct())
+        // A name both found (GameObject.Find) and shown (ActivateArea) takes the shallower place, beside
+        // areaMain: the large areas (areaDeath, …) are shown while areaMain is hidden.
+        foreach (string path in plan.Optional.Distinct().OrderBy(p => p.Count(ch => ch == '/')))
             if (!byName.ContainsKey(Last(path)))
                 Make(Last(path).StartsWith("feedarea") ? "areaContainer/areaCameraFeed/" + Last(path) : path);
 
