@@ -39,9 +39,9 @@ public class AreaConfirmLoadMainScript : MonoBehaviour
 		InventoryVisual inventoryvisual = inventory.GetComponent<InventoryVisual>();
 		InventoryActions inventoryActions = inventory.GetComponent<InventoryActions>();
 
-		// Deactivating the same area twice in a row has no extra effect beyond the first call.
+		// The dialog and the slot list behind it are closed, as the menu comes back.
 		areaContainerScript.DeactivateArea("areaConfirmLoad");
-		areaContainerScript.DeactivateArea("areaConfirmLoad");
+		areaContainerScript.DeactivateArea("areaLoad");
 
 		// The pause menu buttons hidden while the confirm dialog was open are shown again here.
 		getObjectScript.GetObjectMenu("btnResume_Game").SetActive(true);
