@@ -53,15 +53,11 @@ public static class SceneBuilder
     };
 
     // What the code reaches by walking a parent's children rather than by a name (the roots and
-    // the sound folders), the areas the code reads from a GlobalVariables field, and the menu's
-    // buttons that no lookup names, in the area that their click closes (the saved message is
-    // shown while areaMain is hidden, so it sits beside it).
+    // the sound folders), and a button that no lookup names, in the area that its click closes.
     private static readonly string[] HandListed =
     {
         "areaContainer/areaMain", "Inventory", "Conversations", "Common_Sounds/Music", "Common_Sounds/Global",
         "Common_Sounds/Rooms", "Steam Manager", "Eng", "Rus", "areaContainer/areaMenu/areaMenuEng",
-        "areaContainer/areaSave/btnSave1", "areaContainer/areaSave/btnSave2", "areaContainer/areaSave/btnSave3",
-        "areaContainer/areaSave/btnSave4", "areaContainer/areaSave/btnSave5", "areaContainer/areaLoad/btnLoadCancel",
         "areaContainer/areaGameSaved/btnBackSaved",
     };
 
