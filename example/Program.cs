@@ -53,7 +53,8 @@ public static class Program
     }
 
     public static MonoBehaviour Behaviour(string className) =>
-        Host.AllObjects().SelectMany(g => g.GetComponents<MonoBehaviour>()).FirstOrDefault(b => b.GetType().Name == className);
+        Host.AllObjects().SelectMany(g => g.GetComponents<MonoBehaviour>()).Where(b => b.GetType().Name == className)
+            .OrderByDescending(b => b.gameObject.activeInHierarchy).FirstOrDefault();
 
     /// <summary>The output line, the areas shown and the other labels shown.</summary>
     public static string Screen()

@@ -121,10 +121,22 @@ public static class SceneBuilder
                 // A button of a dialog under areaContainer is named after it: btnOptionsAccept, btnConfirmQuitOk.
                 GameObject room = rooms.Where(r => prefix.StartsWith(r.name.Substring(4))).OrderByDescending(r => r.name.Length).FirstOrDefault()
                     ?? dialogs.Where(r => prefix.StartsWith(r.name.Substring(4)) && prefix.Length > r.name.Length - 4).OrderByDescending(r => r.name.Length).FirstOrDefault();
-                target = Make((room != null ? made.First(m => m.Value == room).Key : "areaContainer/areaMain") + "/" + name);
+                string parent = room != null ? made.First(m => m.Value == room).Key : "areaContainer/areaMain";
+                // A Cyrillic key sits on the Russian keyboard.
+                if (name.Any(ch => ch > 127) && made.ContainsKey(parent + "Rus")) parent += "Rus";
+                target = Make(parent + "/" + name);
             }
             Attach(target, t);
         }
+
+        // A screen in Russian (areaMapRussian, areaCreditsRus, areaPosterRUS) is the twin of the
+        // English one, with the same behaviours on it and on its children.
+        foreach (KeyValuePair<string, GameObject> twin in made.Where(m => m.Key.StartsWith("areaContainer/area")).ToList())
+            foreach (string suffix in new[] { "Russian", "Rus", "RUS" })
+                if (twin.Key.EndsWith(suffix) && made.TryGetValue(twin.Key.Substring(0, twin.Key.Length - suffix.Length), out GameObject english))
+                    foreach (GameObject g in new[] { english }.Concat(english.transform.Cast<Transform>().Select(c => c.gameObject)))
+                        foreach (MonoBehaviour b in g.GetComponents<MonoBehaviour>())
+                            Attach(g == english ? twin.Value : Make(twin.Key + "/" + g.name), b.GetType());
 
         // A film waits, hidden, until PlayVideo shows it; its behaviour starts then, as in Unity.
         foreach (Transform film in made["areaContainer/areaVideo"].transform) film.gameObject.SetActive(false);
