@@ -67,6 +67,8 @@ public static class SceneBuilder
         public readonly List<string> Paths = new List<string>();
         public readonly List<string> Optional = new List<string>();
         public readonly Dictionary<string, HashSet<Type>> Components = new Dictionary<string, HashSet<Type>>();
+        // The conversation area whose labels a type's own code looks up (the reply buttons sit there).
+        public readonly Dictionary<Type, string> ConversationOf = new Dictionary<Type, string>();
     }
 
     private static Plan plan;
@@ -98,6 +100,8 @@ public static class SceneBuilder
             string name = char.ToLower(t.Name[0]) + t.Name.Substring(1);
             if (name.EndsWith("Script")) name = name.Substring(0, name.Length - "Script".Length);
             GameObject target = made.Where(m => Plain(Last(m.Key)) == Plain(name)).Select(m => m.Value).FirstOrDefault();
+            if (target == null && name.StartsWith("btn") && plan.ConversationOf.TryGetValue(t, out string conversation))
+                target = Make("Conversations/" + conversation + "/" + name, made);
             if (target == null)
             {
                 string prefix = name.StartsWith("obj") ? name.Substring(3) : name.StartsWith("btn") ? name.Substring(3) : name;
@@ -160,12 +164,12 @@ public static class SceneBuilder
             foreach (MethodBase m in type.GetMethods(all).Cast<MethodBase>().Concat(type.GetConstructors(all)))
             {
                 byte[] il = m.GetMethodBody()?.GetILAsByteArray();
-                if (il != null) ReadMethod(m.Module, il, result);
+                if (il != null) ReadMethod(m.Module, il, result, type);
             }
         return result;
     }
 
-    private static void ReadMethod(Module module, byte[] il, Plan result)
+    private static void ReadMethod(Module module, byte[] il, Plan result, Type type)
     {
         // A short abstract run of the stack: each slot holds a literal, a looked-up object's name, or null.
         List<string> stack = new List<string>();
@@ -224,6 +228,7 @@ public static class SceneBuilder
                     string path = string.Format(pattern.TrimStart('?'), args.Cast<object>().ToArray());
                     (pattern.StartsWith("?") ? result.Optional : result.Paths).Add(path);
                     pushed = "=" + Last(path);
+                    if (key == "GetObjectScript.GetObjectConversation" && !result.ConversationOf.ContainsKey(type)) result.ConversationOf[type] = args[0];
                 }
                 else if (callee.Name == "GetComponent" && callee.IsGenericMethod && target != null && target.StartsWith("="))
                 {

@@ -145,11 +145,10 @@ public class GlobalVariables : MonoBehaviour
     public float NewVoiceVolume;
     public float OldVoiceVolume;
     public int RupaTransitions;
-    public int MaxRupaTransitions;
+    public int MaxRupaTransitions = 20;
     public int NavaAndVeraSedatedBadGunTransitions;
     /// <summary>
-    /// Cap for the sedated bad-gun transitions. MaxRupaTransitions has no initializer, so it stays
-    /// 0 unless set elsewhere.
+    /// Cap for the sedated bad-gun transitions.
     /// </summary>
     public int MaxNavaAndVeraSedatedBadGunTransitions = 10;
 

@@ -1705,7 +1705,7 @@ public class LoadPhraseClass : MonoBehaviour
                         thisGlobalVariables.MaxRupaTransitions = 20;
                     }
                     //0.0
-                    else if (p.id == "0.0")
+                    if (p.id == "0.0")
                     {
                         thisConversationRupaMain.EndRupaConversation();
                     }
@@ -1730,7 +1730,7 @@ public class LoadPhraseClass : MonoBehaviour
                     }
 
                     //102
-                    else if (p.id == "102")
+                    if (p.id == "102")
                     {
                         thisNavaAndVeraSedatedBadGunMain.EndNavaAndVeraSedatedBadGunConversation();
                     }
