@@ -74,6 +74,8 @@ public static class SceneBuilder
         public readonly List<string> Paths = new List<string>();
         public readonly List<string> Optional = new List<string>();
         public readonly Dictionary<string, HashSet<Type>> Components = new Dictionary<string, HashSet<Type>>();
+        // The conversation area whose labels a type's own code looks up (the reply buttons sit there).
+        public readonly Dictionary<Type, string> ConversationOf = new Dictionary<Type, string>();
     }
 
     private static Plan plan;
@@ -115,6 +117,8 @@ public static class SceneBuilder
             target = target ?? made.Where(m => Plain(Last(m.Key)) + "game" == Plain(name) || (name.StartsWith("btn") && m.Key.Count(ch => ch == '/') == 2
                 && Plain(Last(m.Key)) == Plain("btn" + Last(m.Key.Substring(0, m.Key.LastIndexOf('/'))).Substring(4) + name.Substring(3)))).Select(m => m.Value).FirstOrDefault();
             if (target == null && Screens.TryGetValue(name, out string screen)) target = Make(screen + "/" + name);
+            if (target == null && name.StartsWith("btn") && plan.ConversationOf.TryGetValue(t, out string conversation))
+                target = Make("Conversations/" + conversation + "/" + name);
             if (target == null)
             {
                 string prefix = name.StartsWith("obj") ? name.Substring(3) : name.StartsWith("btn") ? name.Substring(3) : name;
@@ -198,12 +202,12 @@ public static class SceneBuilder
             foreach (MethodBase m in type.GetMethods(all).Cast<MethodBase>().Concat(type.GetConstructors(all)))
             {
                 byte[] il = m.GetMethodBody()?.GetILAsByteArray();
-                if (il != null) ReadMethod(m.Module, il, result);
+                if (il != null) ReadMethod(m.Module, il, result, type);
             }
         return result;
     }
 
-    private static void ReadMethod(Module module, byte[] il, Plan result)
+    private static void ReadMethod(Module module, byte[] il, Plan result, Type type)
     {
         // A short abstract run of the stack: each slot holds a literal, a looked-up object's name, or null.
         List<string> stack = new List<string>();
@@ -262,6 +266,7 @@ public static class SceneBuilder
                     string path = string.Format(pattern.TrimStart('?'), args.Cast<object>().ToArray());
                     (pattern.StartsWith("?") ? result.Optional : result.Paths).Add(path);
                     pushed = "=" + Last(path);
+                    if (key == "GetObjectScript.GetObjectConversation" && !result.ConversationOf.ContainsKey(type)) result.ConversationOf[type] = args[0];
                 }
                 else if (callee.Name == "GetComponent" && callee.IsGenericMethod && target != null && target.StartsWith("="))
                 {
