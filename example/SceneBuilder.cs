@@ -98,6 +98,8 @@ public static class SceneBuilder
             string name = char.ToLower(t.Name[0]) + t.Name.Substring(1);
             if (name.EndsWith("Script")) name = name.Substring(0, name.Length - "Script".Length);
             GameObject target = made.Where(m => Plain(Last(m.Key)) == Plain(name)).Select(m => m.Value).FirstOrDefault();
+            // A room's own script (AreaPantryDarkMainScript) sits on the room (areaPantryDark).
+            if (target == null && name.EndsWith("Main")) target = rooms.FirstOrDefault(r => Plain(r.name + "Main") == Plain(name));
             if (target == null)
             {
                 string prefix = name.StartsWith("obj") ? name.Substring(3) : name.StartsWith("btn") ? name.Substring(3) : name;

@@ -50,8 +50,7 @@ public class BtnTakeScript : MonoBehaviour
             {
                 GetUIObject.GetUIObject("imgTakeSuitActive").SetActive(true);
                 GetUIObject.GetUIObject("imgUseSuitActive").SetActive(false);
-                // In the suit set the open action uses the imgOpenSuitActive name.
-                GetUIObject.GetUIObject("imgOpenSuitActive").SetActive(false);
+                GetUIObject.GetUIObject("imgOpenCloseSuitActive").SetActive(false);
 
                 // Both suit slot highlights are cleared so no suit item stays selected.
                 GetUIObject.GetUIObject("imgSuitItemSlot1").SetActive(false);

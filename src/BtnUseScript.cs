@@ -37,7 +37,7 @@ public class BtnUseScript : MonoBehaviour
             {
                 GetUIObject.GetUIObject("imgUseSuitActive").SetActive(false);
                 GetUIObject.GetUIObject("imgTakeSuitActive").SetActive(false);
-                GetUIObject.GetUIObject("imgOpenSuitActive").SetActive(false);
+                GetUIObject.GetUIObject("imgOpenCloseSuitActive").SetActive(false);
 
                 GetUIObject.GetUIObject("imgSuitItemSlot1").SetActive(false);
                 GetUIObject.GetUIObject("imgSuitItemSlot2").SetActive(false);
@@ -60,7 +60,7 @@ public class BtnUseScript : MonoBehaviour
             {
                 GetUIObject.GetUIObject("imgUseSuitActive").SetActive(true);
                 GetUIObject.GetUIObject("imgTakeSuitActive").SetActive(false);
-                GetUIObject.GetUIObject("imgOpenSuitActive").SetActive(false);
+                GetUIObject.GetUIObject("imgOpenCloseSuitActive").SetActive(false);
             }
         }
     }

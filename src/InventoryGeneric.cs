@@ -85,7 +85,7 @@ public class InventoryGeneric : MonoBehaviour
                     {
                         if (globalScript.Item_Used == examineItemObj.id)
                         {
-                            defineAllAudioScript.PlaySoundOrVoice("thisItem.examine");
+                            defineAllAudioScript.PlaySoundOrVoice(examineItemObj.examine);
                         }
                     }
                 }

@@ -42,10 +42,10 @@ public partial class MergeItemsScript : MonoBehaviour {
         glb.Merge.Add("itm_towelitm_repair_disc", itm_towelitm_repair_disc);
         glb.Merge.Add("itm_towelitm_canned_food", itm_towelitm_canned_food);
         glb.Merge.Add("itm_towelitm_flashlight_band", itm_towelitm_flashlight_band);
+        glb.Merge.Add("itm_towelitm_sandwich", itm_towelitm_sandwich);
 
         // The wet towel is a separate id from the dry towel, so each needs its own entries. Its
-        // partners differ from the dry towel's list; for example, cable and sandwich appear only
-        // here.
+        // partners differ from the dry towel's list; for example, cable appears only here.
         glb.Merge.Add("itm_wet_towelitm_soap", itm_wet_towelitm_soap);
         glb.Merge.Add("itm_wet_towelitm_book_edda", itm_wet_towelitm_book_edda);
         glb.Merge.Add("itm_wet_towelitm_book_odyssey", itm_wet_towelitm_book_odyssey);
@@ -261,6 +261,7 @@ public partial class MergeItemsScript : MonoBehaviour {
         glb.Merge.Add("itm_chainitm_lance", itm_chainitm_lance);
         
         glb.Merge.Add("itm_glueitm_towel", itm_glueitm_towel);
+        glb.Merge.Add("itm_glueitm_glass", itm_glueitm_glass);
         glb.Merge.Add("itm_glueitm_book_edda", itm_glueitm_book_edda);
         glb.Merge.Add("itm_glueitm_book_odyssey", itm_glueitm_book_odyssey);
         glb.Merge.Add("itm_glueitm_book_electronics", itm_glueitm_book_electronics);
@@ -269,6 +270,7 @@ public partial class MergeItemsScript : MonoBehaviour {
         glb.Merge.Add("itm_glueitm_slingshot", itm_glueitm_slingshot);
 
         glb.Merge.Add("itm_lanceitm_crowbar", itm_lanceitm_crowbar);
+        glb.Merge.Add("itm_lanceitm_canned_food", itm_lanceitm_canned_food);
         glb.Merge.Add("itm_lanceitm_book_electronics", itm_lanceitm_book_electronics);
         glb.Merge.Add("itm_lanceitm_parts", itm_lanceitm_parts);
         glb.Merge.Add("itm_lanceitm_toolbox", itm_lanceitm_toolbox);

@@ -29,9 +29,9 @@ public class ObjHibernation1Pod1Script : MonoBehaviour {
         }
         else if (globalVariables.Act == "OpenClose")
         {
-            // The Hibernation1Pod1 story element means the pod is open, so the caption offers the
+            // The Hibernation1Pod1Open story element means the pod is open, so the caption offers the
             // opposite action.
-            if (booleansScript.CheckStoryElements("Hibernation1Pod1"))
+            if (booleansScript.CheckStoryElements("Hibernation1Pod1Open"))
             { textUpdateScript.ShowTextOutput("Close my pod"); }
             else
             { textUpdateScript.ShowTextOutput("Open my pod"); }
@@ -84,18 +84,18 @@ public class ObjHibernation1Pod1Script : MonoBehaviour {
             // Open and close toggle the story element and swap the open and closed images
             // together. These three must stay in step, or the caption and the picture will
             // disagree.
-            if (booleansScript.CheckStoryElements("Hibernation1Pod1"))
+            if (booleansScript.CheckStoryElements("Hibernation1Pod1Open"))
             {
-                globalVariables.StoryElements.Remove("Hibernation1Pod1");
+                globalVariables.StoryElements.Remove("Hibernation1Pod1Open");
                 defineAllAudioScript.PlaySoundOrVoice("sndHibernation1PodCloses");
                 getObjectScript.GetObjectRoom("areaHibernation1", "imgHibernation1Pod1Open").SetActive(false);
                 getObjectScript.GetObjectRoom("areaHibernation1", "imgHibernation1Pod1Closed").SetActive(true);
                 // ActionsReset clears the chosen action after the toggle.
                 inventoryVisual.ActionsReset();              
             }
-            else if (!booleansScript.CheckStoryElements("Hibernation1Pod1"))
+            else if (!booleansScript.CheckStoryElements("Hibernation1Pod1Open"))
             {
-                globalVariables.StoryElements.Add("Hibernation1Pod1");
+                globalVariables.StoryElements.Add("Hibernation1Pod1Open");
                 defineAllAudioScript.PlaySoundOrVoice("sndHibernation1PodOpens");
                 getObjectScript.GetObjectRoom("areaHibernation1", "imgHibernation1Pod1Closed").SetActive(false);
                 getObjectScript.GetObjectRoom("areaHibernation1", "imgHibernation1Pod1Open").SetActive(true);

@@ -51,6 +51,7 @@ public class ObjRubbishChuteHoleScript : MonoBehaviour
         // LoadMe.
         areaScript.AreaTransition();
         areaScript.ActivateArea(nameWork);
+        variableContainer.CameFrom["TrashPit"] = "RubbishChute";
         areaLoaded.LoadMe();
         InvVis.ActionsReset();
     }
