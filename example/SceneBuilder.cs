@@ -112,6 +112,8 @@ public static class SceneBuilder
             string name = char.ToLower(t.Name[0]) + t.Name.Substring(1);
             if (name.EndsWith("Script")) name = name.Substring(0, name.Length - "Script".Length);
             byPlainName.TryGetValue(Plain(name), out GameObject target);
+            // A room's own script (AreaPantryDarkMainScript) sits on the room (areaPantryDark).
+            if (target == null && name.EndsWith("Main")) target = rooms.FirstOrDefault(r => Plain(r.name + "Main") == Plain(name));
             // A menu button's class adds "Game" (BtnOptionsGameScript on "btnOptions"); a button's class
             // may leave out its area's name (BtnLanguageRusScript on "btnOptionsLanguageRus" in areaOptions).
             target = target ?? made.Where(m => Plain(Last(m.Key)) + "game" == Plain(name) || (name.StartsWith("btn") && m.Key.Count(ch => ch == '/') == 2
