@@ -74,8 +74,10 @@ public static class SceneBuilder
         public readonly List<string> Paths = new List<string>();
         public readonly List<string> Optional = new List<string>();
         public readonly Dictionary<string, HashSet<Type>> Components = new Dictionary<string, HashSet<Type>>();
-        // The conversation area whose labels a type's own code looks up (the reply buttons sit there).
+        // The conversation area whose labels a type's own code looks up (the reply buttons sit there),
+        // and the room whose objects it looks up first.
         public readonly Dictionary<Type, string> ConversationOf = new Dictionary<Type, string>();
+        public readonly Dictionary<Type, string> RoomOf = new Dictionary<Type, string>();
     }
 
     private static Plan plan;
@@ -107,13 +109,14 @@ public static class SceneBuilder
         HashSet<Type> attached = new HashSet<Type>(made.Values.SelectMany(g => g.GetComponents<MonoBehaviour>()).Select(b => b.GetType()));
         List<GameObject> rooms = made.Where(m => m.Key.StartsWith("areaContainer/areaMain/area") && m.Key.Count(ch => ch == '/') == 2).Select(m => m.Value).ToList();
         List<GameObject> dialogs = made.Where(m => m.Key.StartsWith("areaContainer/area") && m.Key.Count(ch => ch == '/') == 1).Select(m => m.Value).ToList();
-        foreach (Type t in game.GetTypes().Where(t => typeof(MonoBehaviour).IsAssignableFrom(t) && !t.IsAbstract && !attached.Contains(t)))
+        foreach (Type t in game.GetTypes().Where(t => typeof(MonoBehaviour).IsAssignableFrom(t) && !t.IsAbstract && !attached.Contains(t)
+                     && (t.Name.StartsWith("Area") || Messages.Any(m => t.GetMethod(m, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic) != null))))
         {
             string name = char.ToLower(t.Name[0]) + t.Name.Substring(1);
             if (name.EndsWith("Script")) name = name.Substring(0, name.Length - "Script".Length);
             byPlainName.TryGetValue(Plain(name), out GameObject target);
-            // A room's own script (AreaPantryDarkMainScript) sits on the room (areaPantryDark).
-            if (target == null && name.EndsWith("Main")) target = rooms.FirstOrDefault(r => Plain(r.name + "Main") == Plain(name));
+            // A room's or a screen's own script (AreaPantryDarkMainScript, AreaLoadMainScript) sits on it.
+            if (target == null && name.EndsWith("Main")) byPlainName.TryGetValue(Plain(name.Substring(0, name.Length - 4)), out target);
             // A menu button's class adds "Game" (BtnOptionsGameScript on "btnOptions"); a button's class
             // may leave out its area's name (BtnLanguageRusScript on "btnOptionsLanguageRus" in areaOptions).
             target = target ?? made.Where(m => Plain(Last(m.Key)) + "game" == Plain(name) || (name.StartsWith("btn") && m.Key.Count(ch => ch == '/') == 2
@@ -125,9 +128,13 @@ public static class SceneBuilder
             {
                 string prefix = name.StartsWith("obj") ? name.Substring(3) : name.StartsWith("btn") ? name.Substring(3) : name;
                 // A button of a dialog under areaContainer is named after it: btnOptionsAccept, btnConfirmQuitOk.
-                GameObject room = rooms.Where(r => prefix.StartsWith(r.name.Substring(4))).OrderByDescending(r => r.name.Length).FirstOrDefault()
+                // A room is known by its name and by its main script's (areaJettisonRoom, AreaJettisonMainScript).
+                GameObject room = rooms.Where(r => prefix.StartsWith(r.name.Substring(4)) || r.GetComponents<MonoBehaviour>().Any(b => b.GetType().Name.StartsWith("Area")
+                        && b.GetType().Name.EndsWith("MainScript") && prefix.StartsWith(b.GetType().Name.Substring(4, b.GetType().Name.Length - 14))))
+                    .OrderByDescending(r => r.name.Length).FirstOrDefault()
+                    ?? rooms.Where(r => Shared(prefix, r.name.Substring(4)) >= 10).OrderByDescending(r => Shared(prefix, r.name.Substring(4))).FirstOrDefault()
                     ?? dialogs.Where(r => prefix.StartsWith(r.name.Substring(4)) && prefix.Length > r.name.Length - 4).OrderByDescending(r => r.name.Length).FirstOrDefault();
-                string parent = room != null ? made.First(m => m.Value == room).Key : "areaContainer/areaMain";
+                string parent = room != null ? made.First(m => m.Value == room).Key : plan.RoomOf.TryGetValue(t, out string home) ? "areaContainer/areaMain/" + home : "areaContainer/areaMain";
                 // A Cyrillic key sits on the Russian keyboard.
                 if (name.Any(ch => ch > 127) && made.ContainsKey(parent + "Rus")) parent += "Rus";
                 target = Make(parent + "/" + name);
@@ -147,6 +154,11 @@ public static class SceneBuilder
         // A film waits, hidden, until PlayVideo shows it; its behaviour starts then, as in Unity.
         foreach (Transform film in made["areaContainer/areaVideo"].transform) film.gameObject.SetActive(false);
     }
+
+    // The Unity messages that a scene's behaviour answers (the rest are data classes).
+    private static readonly string[] Messages = { "Start", "OnMouseDown", "OnMouseOver", "OnMouseExit" };
+
+    private static int Shared(string a, string b) => Enumerable.Range(0, Math.Min(a.Length, b.Length)).TakeWhile(i => a[i] == b[i]).Count();
 
     private static string Plain(string name) => name.Replace("_", "").ToLowerInvariant();
 
@@ -269,6 +281,7 @@ public static class SceneBuilder
                     (pattern.StartsWith("?") ? result.Optional : result.Paths).Add(path);
                     pushed = "=" + Last(path);
                     if (key == "GetObjectScript.GetObjectConversation" && !result.ConversationOf.ContainsKey(type)) result.ConversationOf[type] = args[0];
+                    if (key == "GetObjectScript.GetObjectRoom" && !result.RoomOf.ContainsKey(type)) result.RoomOf[type] = args[0];
                 }
                 else if (callee.Name == "GetComponent" && callee.IsGenericMethod && target != null && target.StartsWith("="))
                 {
