@@ -317,9 +317,9 @@ public class AreaConfirmLoadMainScript : MonoBehaviour
 				defineAllAudioScript.PlayMusic("musThemeMindControl");
 			} else if (booleansScript.CheckStoryElements("VisitedCaptainCabin")) {
 				defineAllAudioScript.PlayMusic("musTheme4");
-			} else if (globalVariables.PausedRoom == "LowerDeck" || globalVariables.PausedRoom == "Airlock" || globalVariables.PausedRoom == "ReactorRoom" || globalVariables.PausedRoom == "EngineeringBay" || globalVariables.PausedRoom == "JettisonRoom"){
+			} else if (globalVariables.PausedRoom == "LowerDeck" || globalVariables.PausedRoom == "Airlock" || globalVariables.PausedRoom == "Reactor" || globalVariables.PausedRoom == "EngineeringBay" || globalVariables.PausedRoom == "Jettison"){
 
-				if (globalVariables.PausedRoom == "ReactorRoom" && booleansScript.CheckStoryElements("ReactorLampPlaced")){
+				if (globalVariables.PausedRoom == "Reactor" && booleansScript.CheckStoryElements("ReactorLampPlaced")){
 					defineAllAudioScript.PlayMusic("musTheme_lower_deck_light");
 				} else if (globalVariables.PausedRoom == "Airlock" && booleansScript.CheckStoryElements("AirlockLampPlaced")){
 					defineAllAudioScript.PlayMusic("musTheme_lower_deck_light");

@@ -1959,7 +1959,7 @@ public class LoadPhraseClass : MonoBehaviour
                     {
                         // PausedRoom and MedicalBayRoom both point to the ward, so leaving the
                         // conversation returns the player there.
-                        thisGlobalVariables.PausedRoom = "areaPsychiatricWard";
+                        thisGlobalVariables.PausedRoom = "PsychiatricWard";
                         thisGlobalVariables.MedicalBayRoom = "areaPsychiatricWard";
                         thisMedicalAIMain.ShowMedicalAIText();
                     }
@@ -1989,7 +1989,7 @@ public class LoadPhraseClass : MonoBehaviour
                     //2
                     if (p.id == "2")
                     {
-                        thisGlobalVariables.PausedRoom = "areaMorgue";
+                        thisGlobalVariables.PausedRoom = "Morgue";
                         thisGlobalVariables.MedicalBayRoom = "areaMorgue";
                         // Found is swapped for Moved, so the crew-quarters feed hides this body
                         // once the phrase has been reached.
@@ -2001,7 +2001,7 @@ public class LoadPhraseClass : MonoBehaviour
                     //2.1
                     if (p.id == "2.1")
                     {
-                        thisGlobalVariables.PausedRoom = "areaMorgue";
+                        thisGlobalVariables.PausedRoom = "Morgue";
                         thisGlobalVariables.MedicalBayRoom = "areaMorgue";
                         // All four Placed flags are removed before one is added back, so among
                         // these four at most one is present afterwards. The morgue feed decides
@@ -2082,7 +2082,7 @@ public class LoadPhraseClass : MonoBehaviour
                     if (p.id == "8")
                     {
                         thisGlobalVariables.MedicalBayRoom = "areaMorgue";
-                        thisGlobalVariables.PausedRoom = "areaMorgue";
+                        thisGlobalVariables.PausedRoom = "Morgue";
                         // Only the first found body is turned from Found into Moved on each pass,
                         // checked in this order: Max, then Rupa, then Mast.
                         if (thisBooleansScript.CheckStoryElements("DeadMaxSmithFound"))
@@ -2107,14 +2107,14 @@ public class LoadPhraseClass : MonoBehaviour
                     if (p.id == "10")
                     {
                         thisGlobalVariables.MedicalBayRoom = "areaMorgue";
-                        thisGlobalVariables.PausedRoom = "areaMorgue";
+                        thisGlobalVariables.PausedRoom = "Morgue";
                         thisMedicalAIMain.ShowMedicalAIText();
                     }
 
                     //10.2
                     if (p.id == "10.2")
                     {
-                        thisGlobalVariables.PausedRoom = "areaMorgue";
+                        thisGlobalVariables.PausedRoom = "Morgue";
                         thisGlobalVariables.MedicalBayRoom = "areaMorgue";
                         thisMedicalAIMain.ShowMedicalAIText();
                     }
@@ -2206,7 +2206,7 @@ public class LoadPhraseClass : MonoBehaviour
                     if (p.id == "10.2.1.4")
                     {
                         thisGlobalVariables.MedicalBayRoom = "areaMorgue";
-                        thisGlobalVariables.PausedRoom = "areaMorgue";
+                        thisGlobalVariables.PausedRoom = "Morgue";
                         thisMedicalAIMain.ShowMedicalAIText();
                     }
 

@@ -37,7 +37,7 @@ public class MovMedicalGasScript : MonoBehaviour
 		areaContainerScript.ActivateArea("areaMain");
 		// The player wakes in the psychiatric ward, so both the pause target and the Medical Bay
 		// room point there.
-		globVariables.PausedRoom = "areaPsychiatricWard";
+		globVariables.PausedRoom = "PsychiatricWard";
 		globVariables.MedicalBayRoom = "areaPsychiatricWard";
 		// Every feed area is turned off before the conversation so none draws over it.
 		foreach(GameObject area in areaContainerScript.FeedAreas)

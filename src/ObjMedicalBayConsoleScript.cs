@@ -80,7 +80,7 @@ public class ObjMedicalBayConsoleScript : MonoBehaviour
 			{
 				// The current room is stored before the conversation starts, so the conversation
 				// has a room to return to.
-				VarGlobal.PausedRoom = "areaMedicalBay";
+				VarGlobal.PausedRoom = "MedicalBay";
 				VarGlobal.MedicalBayRoom = "areaMedicalBay";
 				// This is added on every use and is not checked first, so repeated uses can add
 				// duplicate entries to StoryElements.

@@ -73,7 +73,7 @@ public class ObjPsychiatricWardConsoleScript : MonoBehaviour
             {
                 // The return room and medical bay room are set before the conversation starts, so
                 // leaving it brings the player back to this ward.
-                globalVariables.PausedRoom = "areaPsychiatricWard";
+                globalVariables.PausedRoom = "PsychiatricWard";
                 globalVariables.MedicalBayRoom = "areaPsychiatricWard";
                 // Added on every Use, so repeated visits can add the same flag more than once.
                 globalVariables.StoryElements.Add("PsychiatricWardConsole");

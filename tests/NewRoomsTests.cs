@@ -45,4 +45,14 @@ public class NewRoomsTests
         Assert.True(Game.Shown("imgPsychiatricWardSingleBooks"));
         Assert.False(Game.Shown("imgPsychiatricWardTwoBooks"));
     }
+
+    [Fact]
+    public void AfterTheWardConsoleTheGameResumesInTheWard()
+    {
+        OpenDoor("areaMedicalBay", "ObjMedicalBayPsychiatricWardDoorScript");
+        Game.Do("click BtnUseScript", "click ObjPsychiatricWardConsoleScript");
+        Assert.True(Game.Shown("areaConversationMedicalAI"));
+        Game.Get<UnPauseRoomScript>().UnPauseRoom();
+        Assert.True(Game.Shown("areaPsychiatricWard"));
+    }
 }
