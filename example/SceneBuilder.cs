@@ -78,6 +78,8 @@ public static class SceneBuilder
         // and the room whose objects it looks up first.
         public readonly Dictionary<Type, string> ConversationOf = new Dictionary<Type, string>();
         public readonly Dictionary<Type, string> RoomOf = new Dictionary<Type, string>();
+        // The clickable objects (obj…) that a type's own code looks up in a room, itself among them.
+        public readonly Dictionary<Type, List<string>> ObjectsOf = new Dictionary<Type, List<string>>();
     }
 
     private static Plan plan;
@@ -124,6 +126,11 @@ public static class SceneBuilder
             if (target == null && Screens.TryGetValue(name, out string screen)) target = Make(screen + "/" + name);
             if (target == null && name.StartsWith("btn") && plan.ConversationOf.TryGetValue(t, out string conversation))
                 target = Make("Conversations/" + conversation + "/" + name);
+            // A clickable is the object its code looks up under another name with the same last word
+            // (ObjShowers1SoapScript hides "objShowersSoap" once the soap is taken).
+            string word = name.Substring(Enumerable.Range(0, name.Length).Last(i => char.IsUpper(name[i]) || i == 0));
+            if (target == null && name.StartsWith("obj") && plan.ObjectsOf.TryGetValue(t, out List<string> own))
+                target = own.Where(o => Plain(Last(o)).EndsWith(Plain(word))).Select(o => made[o]).FirstOrDefault();
             if (target == null)
             {
                 string prefix = name.StartsWith("obj") ? name.Substring(3) : name.StartsWith("btn") ? name.Substring(3) : name;
@@ -282,6 +289,11 @@ public static class SceneBuilder
                     pushed = "=" + Last(path);
                     if (key == "GetObjectScript.GetObjectConversation" && !result.ConversationOf.ContainsKey(type)) result.ConversationOf[type] = args[0];
                     if (key == "GetObjectScript.GetObjectRoom" && !result.RoomOf.ContainsKey(type)) result.RoomOf[type] = args[0];
+                    if (key == "GetObjectScript.GetObjectRoom" && args[1].StartsWith("obj"))
+                    {
+                        if (!result.ObjectsOf.ContainsKey(type)) result.ObjectsOf[type] = new List<string>();
+                        result.ObjectsOf[type].Add(path);
+                    }
                 }
                 else if (callee.Name == "GetComponent" && callee.IsGenericMethod && target != null && target.StartsWith("="))
                 {

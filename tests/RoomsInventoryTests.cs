@@ -38,6 +38,7 @@ public class RoomsInventoryTests
         Assert.Equal("itm_towel", Game.Vars.inventory_id[1]);
         Assert.True(Game.Shown("imgInventory1"));
         Assert.False(ShownInRoom("areaShowers1", "objShowersTowels"));
+        Assert.NotNull(Program.Command("click ObjShowers1TowelsScript"));
     }
 
     [Fact]
