@@ -8,11 +8,15 @@ namespace Steamworks
     {
         public static readonly Dictionary<string, int> Stats = new Dictionary<string, int>();
         public static readonly HashSet<string> Achievements = new HashSet<string>();
-        private static readonly HashSet<string> stored = new HashSet<string>();
 
         public static bool RequestCurrentStats() => true;
 
-        public static bool GetStat(string name, out int data) => Stats.TryGetValue(name, out data) || true;
+        /// <summary>A stat never set reads 0, as a new user's does.</summary>
+        public static bool GetStat(string name, out int data)
+        {
+            Stats.TryGetValue(name, out data);
+            return true;
+        }
 
         public static bool SetStat(string name, int data)
         {
@@ -20,12 +24,12 @@ namespace Steamworks
             return true;
         }
 
-        public static bool SetAchievement(string name) => Achievements.Add(name) || true;
-
-        public static bool StoreStats()
+        public static bool SetAchievement(string name)
         {
-            stored.UnionWith(Achievements);
+            Achievements.Add(name);
             return true;
         }
+
+        public static bool StoreStats() => true;
     }
 }

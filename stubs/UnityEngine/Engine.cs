@@ -26,13 +26,11 @@ namespace UnityEngine
         public static Resolution currentResolution { get; } = new Resolution { width = 1920, height = 1080 };
         public static int width { get; private set; } = 1920;
         public static int height { get; private set; } = 1080;
-        public static bool fullScreen { get; private set; } = true;
 
         public static void SetResolution(int width, int height, bool fullscreen)
         {
             Screen.width = width;
             Screen.height = height;
-            fullScreen = fullscreen;
         }
     }
 
@@ -46,10 +44,10 @@ namespace UnityEngine
 
     public static class Debug
     {
-        /// <summary>Where the log goes; the host may point it elsewhere.</summary>
-        public static TextWriter Out = TextWriter.Null;
+        /// <summary>The player's log, which the screen does not show.</summary>
+        private static readonly TextWriter log = TextWriter.Null;
 
-        public static void Log(object message) => Out.WriteLine(message);
+        public static void Log(object message) => log.WriteLine(message);
         public static void LogError(object message) => Console.Error.WriteLine(message);
     }
 
@@ -138,12 +136,8 @@ namespace UnityEngine
         {
             string path = url.StartsWith("file://") ? url.Substring("file://".Length) : url;
             while (path.StartsWith("//")) path = path.Substring(1);
-            try { bytes = File.ReadAllBytes(path); }
-            catch (IOException e) { error = e.Message; }
+            if (File.Exists(path)) bytes = File.ReadAllBytes(path);
         }
-
-        public string error { get; }
-        public bool isDone => true;
 
         public AudioClip GetAudioClip(bool threeD, bool stream) =>
             bytes == null ? null : new AudioClip { name = "clip" };

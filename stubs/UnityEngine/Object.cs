@@ -125,10 +125,6 @@ namespace UnityEngine
 
         public Transform parent { get; private set; }
         public Vector3 localPosition { get; set; }
-        public int childCount => children.Count;
-
-        public Transform GetChild(int index) => children[index];
-
         public void SetParent(Transform newParent, bool worldPositionStays = true)
         {
             Detach();
@@ -149,7 +145,6 @@ namespace UnityEngine
     public class Behaviour : Component
     {
         public bool enabled { get; set; } = true;
-        public bool isActiveAndEnabled => enabled && gameObject.activeInHierarchy;
     }
 
     public class MonoBehaviour : Behaviour
