@@ -8,6 +8,9 @@ using Xunit;
 
 public static class Game
 {
+    // What the game logged as errors (an exception in a message, a timer with no method).
+    private static readonly StringWriter errors = new StringWriter();
+
     public static string Saves => Path.Combine(Application.dataPath, "StreamingAssets", "Saves");
 
     /// <summary>Empty save slots and first-run options, then the scene and its Start calls.</summary>
@@ -15,13 +18,19 @@ public static class Game
     {
         for (int i = 1; i <= 5; i++) File.WriteAllText(Path.Combine(Saves, "save_" + i + ".txt"), "X\n");
         File.WriteAllLines(Path.Combine(Saves, "options.txt"), new[] { "1600x900", "0.5", "0.5", "0.5", "first", "English" });
+        System.Console.SetError(errors);
+        errors.GetStringBuilder().Clear();
         Program.Start();
     }
 
     /// <summary>Runs commands as the start program reads them; each must be carried out.</summary>
     public static void Do(params string[] commands)
     {
-        foreach (string c in commands) Assert.Null(Program.Command(c));
+        foreach (string c in commands)
+        {
+            Assert.Null(Program.Command(c));
+            Assert.True(errors.ToString() == "", c + ": " + errors);
+        }
     }
 
     /// <summary>Starts and plays the new-game film, into the first room.</summary>

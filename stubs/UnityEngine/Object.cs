@@ -171,8 +171,15 @@ namespace UnityEngine
                 Debug.LogError("Trying to Invoke method: " + GetType().Name + "." + methodName + " couldn't be called.");
                 return;
             }
-            object r = m.Invoke(this, null);
-            if (r is IEnumerator routine) StartCoroutine(routine);
+            // An exception ends the message and is logged; the game goes on, as in Unity.
+            try
+            {
+                if (m.Invoke(this, null) is IEnumerator routine) StartCoroutine(routine);
+            }
+            catch (TargetInvocationException e)
+            {
+                Debug.LogError(e.InnerException);
+            }
         }
     }
 
