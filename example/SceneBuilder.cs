@@ -121,8 +121,9 @@ public static class SceneBuilder
             if (target == null && name.EndsWith("Main")) byPlainName.TryGetValue(Plain(name.Substring(0, name.Length - 4)), out target);
             // A menu button's class adds "Game" (BtnOptionsGameScript on "btnOptions"); a button's class
             // may leave out its area's name (BtnLanguageRusScript on "btnOptionsLanguageRus" in areaOptions).
-            target = target ?? made.Where(m => Plain(Last(m.Key)) + "game" == Plain(name) || (name.StartsWith("btn") && m.Key.Count(ch => ch == '/') == 2
-                && Plain(Last(m.Key)) == Plain("btn" + Last(m.Key.Substring(0, m.Key.LastIndexOf('/'))).Substring(4) + name.Substring(3)))).Select(m => m.Value).FirstOrDefault();
+            if (target == null && Plain(name).EndsWith("game")) byPlainName.TryGetValue(Plain(name).Substring(0, Plain(name).Length - 4), out target);
+            target = target ?? (name.StartsWith("btn") ? dialogs.Select(d => byPlainName.TryGetValue(Plain("btn" + d.name.Substring(4) + name.Substring(3)), out GameObject b)
+                && b.transform.parent == d.transform ? b : null).FirstOrDefault(b => b != null) : null);
             if (target == null && Screens.TryGetValue(name, out string screen)) target = Make(screen + "/" + name);
             if (target == null && name.StartsWith("btn") && plan.ConversationOf.TryGetValue(t, out string conversation))
                 target = Make("Conversations/" + conversation + "/" + name);

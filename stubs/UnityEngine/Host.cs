@@ -100,7 +100,7 @@ namespace UnityEngine
             while (any)
             {
                 any = false;
-                foreach (MonoBehaviour b in SceneGraph.AllObjects().Where(g => g.activeInHierarchy)
+                foreach (MonoBehaviour b in SceneGraph.AllObjects(true)
                              .SelectMany(g => g.components.OfType<MonoBehaviour>())
                              .Where(b => !b.started && b.enabled).ToList())
                 {
@@ -119,19 +119,42 @@ namespace UnityEngine
         public static readonly List<GameObject> Loaded = new List<GameObject>();
         public static SceneManagement.Scene Active = new SceneManagement.Scene("Game");
 
-        public static IEnumerable<GameObject> AllObjects()
+        /// <summary>The objects in the order of the tree; with shownOnly, those active in the hierarchy.</summary>
+        public static List<GameObject> AllObjects(bool shownOnly = false)
         {
-            foreach (GameObject root in Loaded.ToList())
-                foreach (GameObject g in Walk(root))
-                    yield return g;
+            List<GameObject> result = new List<GameObject>();
+            foreach (GameObject root in Loaded.ToList()) Walk(root, shownOnly, result);
+            return result;
         }
 
-        private static IEnumerable<GameObject> Walk(GameObject g)
+        private static void Walk(GameObject g, bool shownOnly, List<GameObject> result)
         {
-            yield return g;
-            foreach (Transform child in g.transform)
-                foreach (GameObject d in Walk(child.gameObject))
-                    yield return d;
+            if (shownOnly && !g.activeSelf) return;
+            result.Add(g);
+            foreach (Transform child in g.transform.children) Walk(child.gameObject, shownOnly, result);
+        }
+
+        /// <summary>The first shown object of that name, in the order of the tree.</summary>
+        public static GameObject FindShown(string name)
+        {
+            foreach (GameObject root in Loaded)
+            {
+                GameObject found = FindShown(root, name);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
+        private static GameObject FindShown(GameObject g, string name)
+        {
+            if (!g.activeSelf) return null;
+            if (g.name == name) return g;
+            foreach (Transform child in g.transform.children)
+            {
+                GameObject found = FindShown(child.gameObject, name);
+                if (found != null) return found;
+            }
+            return null;
         }
 
         public static bool Contains(GameObject g)

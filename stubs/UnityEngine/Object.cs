@@ -40,7 +40,7 @@ namespace UnityEngine
 
         public static Object[] FindObjectsOfType(Type type)
         {
-            List<GameObject> all = SceneGraph.AllObjects().Where(g => g.activeInHierarchy).ToList();
+            List<GameObject> all = SceneGraph.AllObjects(true);
             IEnumerable<Object> found = type == typeof(GameObject)
                 ? all.Cast<Object>()
                 : all.SelectMany(g => g.components).Where(type.IsInstanceOfType).Cast<Object>();
@@ -105,8 +105,7 @@ namespace UnityEngine
         }
 
         /// <summary>The first active object of that name, in the order of the tree.</summary>
-        public static GameObject Find(string name) =>
-            SceneGraph.AllObjects().FirstOrDefault(g => g.name == name && g.activeInHierarchy);
+        public static GameObject Find(string name) => SceneGraph.FindShown(name);
     }
 
     public class Component : Object
@@ -121,7 +120,7 @@ namespace UnityEngine
 
     public class Transform : Component, IEnumerable
     {
-        private readonly List<Transform> children = new List<Transform>();
+        internal readonly List<Transform> children = new List<Transform>();
 
         public Transform parent { get; private set; }
         public Vector3 localPosition { get; set; }
