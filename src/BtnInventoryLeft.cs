@@ -25,26 +25,27 @@ public class BtnInventoryLeft : MonoBehaviour
             GetObject.GetUIObject("imgInventoryActive4").SetActive(false);
             GetObject.GetUIObject("imgInventoryActive5").SetActive(false);
             // The selected slot is highlighted again only on the page it was chosen from;
-            // saved_inventory runs from 1 to 5 and any other value leaves no highlight.
+            // saved_inventory is the slot over all pages, so its place on the page is taken as in
+            // the Use highlight.
             if (GV.InventoryLayer == GV.SavedInventoryLayer)
             {
-                if (GV.saved_inventory == 1)
+                if ((GV.saved_inventory - 1) % 5 == 0)
                 {
                     GetObject.GetUIObject("imgInventoryActive1").SetActive(true);
                 }
-                else if (GV.saved_inventory == 2)
+                else if ((GV.saved_inventory - 2) % 5 == 0)
                 {
                     GetObject.GetUIObject("imgInventoryActive2").SetActive(true);
                 }
-                else if (GV.saved_inventory == 3)
+                else if ((GV.saved_inventory - 3) % 5 == 0)
                 {
                     GetObject.GetUIObject("imgInventoryActive3").SetActive(true);
                 }
-                else if (GV.saved_inventory == 4)
+                else if ((GV.saved_inventory - 4) % 5 == 0)
                 {
                     GetObject.GetUIObject("imgInventoryActive4").SetActive(true);
                 }
-                else if (GV.saved_inventory == 5)
+                else if ((GV.saved_inventory - 5) % 5 == 0)
                 {
                     GetObject.GetUIObject("imgInventoryActive5").SetActive(true);
                 }

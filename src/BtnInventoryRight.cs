@@ -26,23 +26,23 @@ public class BtnInventoryRight:MonoBehaviour
             GetObject.GetUIObject("imgInventoryActive5").SetActive(false);
             if (GV.InventoryLayer == GV.SavedInventoryLayer)
             {
-                if (GV.saved_inventory == 1)
+                if ((GV.saved_inventory - 1) % 5 == 0)
                 {
                     GetObject.GetUIObject("imgInventoryActive1").SetActive(true);
                 }
-                else if (GV.saved_inventory == 2)
+                else if ((GV.saved_inventory - 2) % 5 == 0)
                 {
                     GetObject.GetUIObject("imgInventoryActive2").SetActive(true);
                 }
-                else if (GV.saved_inventory == 3)
+                else if ((GV.saved_inventory - 3) % 5 == 0)
                 {
                     GetObject.GetUIObject("imgInventoryActive3").SetActive(true);
                 }
-                else if (GV.saved_inventory == 4)
+                else if ((GV.saved_inventory - 4) % 5 == 0)
                 {
                     GetObject.GetUIObject("imgInventoryActive4").SetActive(true);
                 }
-                else if (GV.saved_inventory == 5)
+                else if ((GV.saved_inventory - 5) % 5 == 0)
                 {
                     GetObject.GetUIObject("imgInventoryActive5").SetActive(true);
                 }

@@ -82,8 +82,7 @@ public class ObjLowerDeckElevatorRightScript : MonoBehaviour {
 				tus.ShowTextOutput ("I won't take this radioactive thing to living quarters!");
 				daas.PlayVoiceover("vcoInteract__LowerDeck_I_wont_take_this_radioactive_thing_to_living_quarters");
 			} else if (!bs.CheckStoryElements ("SpacesuitOn")) {
-				// This hides the left lift's light image even though this is the right elevator.
-				go.GetObjectRoom ("areaLowerDeck", "imgLowerDeck_Light_Left_Lift").SetActive (false);
+				go.GetObjectRoom ("areaLowerDeck", "imgLowerDeck_Light_Right_Lift").SetActive (false);
 				daas.PlaySoundOrVoice("sndElevator_door_opens");
 				Cursor.lockState = CursorLockMode.Locked;
 				Cursor.visible = false;
