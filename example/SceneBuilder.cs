@@ -113,48 +113,7 @@ public static class SceneBuilder
         List<GameObject> dialogs = made.Where(m => m.Key.StartsWith("areaContainer/area") && m.Key.Count(ch => ch == '/') == 1).Select(m => m.Value).ToList();
         foreach (Type t in game.GetTypes().Where(t => typeof(MonoBehaviour).IsAssignableFrom(t) && !t.IsAbstract && !attached.Contains(t)
                      && (t.Name.StartsWith("Area") || Messages.Any(m => t.GetMethod(m, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic) != null))))
-        {
-            string name = char.ToLower(t.Name[0]) + t.Name.Substring(1);
-            if (name.EndsWith("Script")) name = name.Substring(0, name.Length - "Script".Length);
-            byPlainName.TryGetValue(Plain(name), out GameObject target);
-            // A room's or a screen's own script (AreaPantryDarkMainScript, AreaLoadMainScript) sits on it.
-            if (target == null && name.EndsWith("Main")) byPlainName.TryGetValue(Plain(name.Substring(0, name.Length - 4)), out target);
-            // A menu button's class adds "Game" (BtnOptionsGameScript on "btnOptions"); a button's class
-            // may leave out its area's name (BtnLanguageRusScript on "btnOptionsLanguageRus" in areaOptions).
-            if (target == null && Plain(name).EndsWith("game")) byPlainName.TryGetValue(Plain(name).Substring(0, Plain(name).Length - 4), out target);
-            target = target ?? (name.StartsWith("btn") ? dialogs.Select(d => byPlainName.TryGetValue(Plain("btn" + d.name.Substring(4) + name.Substring(3)), out GameObject b)
-                && b.transform.parent == d.transform ? b : null).FirstOrDefault(b => b != null) : null);
-            if (target == null && Screens.TryGetValue(name, out string screen)) target = Make(screen + "/" + name);
-            if (target == null && name.StartsWith("btn") && plan.ConversationOf.TryGetValue(t, out string conversation))
-                target = Make("Conversations/" + conversation + "/" + name);
-            // A clickable is the object its code looks up under another name with the same last word
-            // (ObjShowers1SoapScript hides "objShowersSoap" once the soap is taken).
-            string word = name.Substring(Enumerable.Range(0, name.Length).Last(i => char.IsUpper(name[i]) || i == 0));
-            if (target == null && name.StartsWith("obj") && plan.ObjectsOf.TryGetValue(t, out List<string> own))
-                target = own.Where(o => Plain(Last(o)).EndsWith(Plain(word))).Select(o => made[o]).FirstOrDefault();
-            // A suit slot's button puts its number elsewhere in the name (BtnInventory1SuitScript on "btnInventorySuit1").
-            if (target == null && name.StartsWith("btn") && name.Any(char.IsDigit))
-                target = made.Values.FirstOrDefault(g => g.name.StartsWith("btn") && g.name.Where(char.IsLetter).SequenceEqual(name.Where(char.IsLetter))
-                    && g.name.Where(char.IsDigit).SequenceEqual(name.Where(char.IsDigit)));
-            if (target == null)
-            {
-                string prefix = name.StartsWith("obj") ? name.Substring(3) : name.StartsWith("btn") ? name.Substring(3) : name;
-                // A button of a dialog under areaContainer is named after it: btnOptionsAccept, btnConfirmQuitOk.
-                // A room is known by its name and by its main script's (areaJettisonRoom, AreaJettisonMainScript);
-                // of rooms sharing as long a prefix, the one its code looks up (objScienceCorridoWest... in areaScienceCorridorWest).
-                GameObject room = rooms.Where(r => prefix.StartsWith(r.name.Substring(4)) || r.GetComponents<MonoBehaviour>().Any(b => b.GetType().Name.StartsWith("Area")
-                        && b.GetType().Name.EndsWith("MainScript") && prefix.StartsWith(b.GetType().Name.Substring(4, b.GetType().Name.Length - 14))))
-                    .OrderByDescending(r => r.name.Length).FirstOrDefault()
-                    ?? rooms.Where(r => Shared(prefix, r.name.Substring(4)) >= 10).OrderByDescending(r => Shared(prefix, r.name.Substring(4)))
-                        .ThenByDescending(r => plan.RoomOf.TryGetValue(t, out string looked) && looked == r.name).FirstOrDefault()
-                    ?? dialogs.Where(r => prefix.StartsWith(r.name.Substring(4)) && prefix.Length > r.name.Length - 4).OrderByDescending(r => r.name.Length).FirstOrDefault();
-                string parent = room != null ? made.First(m => m.Value == room).Key : plan.RoomOf.TryGetValue(t, out string home) ? "areaContainer/areaMain/" + home : "areaContainer/areaMain";
-                // A Cyrillic key sits on the Russian keyboard.
-                if (name.Any(ch => ch > 127) && made.ContainsKey(parent + "Rus")) parent += "Rus";
-                target = Make(parent + "/" + name);
-            }
-            Attach(target, t);
-        }
+            Attach(Place(t, rooms, dialogs), t);
 
         // A screen in Russian (areaMapRussian, areaCreditsRus, areaPosterRUS) is the twin of the
         // English one, with the same behaviours on it and on its children.
@@ -167,6 +126,51 @@ public static class SceneBuilder
 
         // A film waits, hidden, until PlayVideo shows it; its behaviour starts then, as in Unity.
         foreach (Transform film in made["areaContainer/areaVideo"].transform) film.gameObject.SetActive(false);
+    }
+
+    /// <summary>The object that a behaviour sits on, by the first rule that finds one.</summary>
+    private static GameObject Place(Type t, List<GameObject> rooms, List<GameObject> dialogs)
+    {
+        string name = char.ToLower(t.Name[0]) + t.Name.Substring(1);
+        if (name.EndsWith("Script")) name = name.Substring(0, name.Length - "Script".Length);
+        byPlainName.TryGetValue(Plain(name), out GameObject target);
+        // A room's or a screen's own script (AreaPantryDarkMainScript, AreaLoadMainScript) sits on it.
+        if (target == null && name.EndsWith("Main")) byPlainName.TryGetValue(Plain(name.Substring(0, name.Length - 4)), out target);
+        // A menu button's class adds "Game" (BtnOptionsGameScript on "btnOptions"); a button's class
+        // may leave out its area's name (BtnLanguageRusScript on "btnOptionsLanguageRus" in areaOptions).
+        if (target == null && Plain(name).EndsWith("game")) byPlainName.TryGetValue(Plain(name).Substring(0, Plain(name).Length - 4), out target);
+        target = target ?? (name.StartsWith("btn") ? dialogs.Select(d => byPlainName.TryGetValue(Plain("btn" + d.name.Substring(4) + name.Substring(3)), out GameObject b)
+            && b.transform.parent == d.transform ? b : null).FirstOrDefault(b => b != null) : null);
+        if (target == null && Screens.TryGetValue(name, out string screen)) target = Make(screen + "/" + name);
+        if (target == null && name.StartsWith("btn") && plan.ConversationOf.TryGetValue(t, out string conversation))
+            target = Make("Conversations/" + conversation + "/" + name);
+        // A clickable is the object its code looks up under another name with the same last word
+        // (ObjShowers1SoapScript hides "objShowersSoap" once the soap is taken).
+        string word = name.Substring(Enumerable.Range(0, name.Length).Last(i => char.IsUpper(name[i]) || i == 0));
+        if (target == null && name.StartsWith("obj") && plan.ObjectsOf.TryGetValue(t, out List<string> own))
+            target = own.Where(o => Plain(Last(o)).EndsWith(Plain(word))).Select(o => made[o]).FirstOrDefault();
+        // A suit slot's button puts its number elsewhere in the name (BtnInventory1SuitScript on "btnInventorySuit1").
+        if (target == null && name.StartsWith("btn") && name.Any(char.IsDigit))
+            target = made.Values.FirstOrDefault(g => g.name.StartsWith("btn") && g.name.Where(char.IsLetter).SequenceEqual(name.Where(char.IsLetter))
+                && g.name.Where(char.IsDigit).SequenceEqual(name.Where(char.IsDigit)));
+        if (target == null)
+        {
+            string prefix = name.StartsWith("obj") ? name.Substring(3) : name.StartsWith("btn") ? name.Substring(3) : name;
+            // A button of a dialog under areaContainer is named after it: btnOptionsAccept, btnConfirmQuitOk.
+            // A room is known by its name and by its main script's (areaJettisonRoom, AreaJettisonMainScript);
+            // of rooms sharing as long a prefix, the one its code looks up (objScienceCorridoWest... in areaScienceCorridorWest).
+            GameObject room = rooms.Where(r => prefix.StartsWith(r.name.Substring(4)) || r.GetComponents<MonoBehaviour>().Any(b => b.GetType().Name.StartsWith("Area")
+                    && b.GetType().Name.EndsWith("MainScript") && prefix.StartsWith(b.GetType().Name.Substring(4, b.GetType().Name.Length - 14))))
+                .OrderByDescending(r => r.name.Length).FirstOrDefault()
+                ?? rooms.Where(r => Shared(prefix, r.name.Substring(4)) >= 10).OrderByDescending(r => Shared(prefix, r.name.Substring(4)))
+                    .ThenByDescending(r => plan.RoomOf.TryGetValue(t, out string looked) && looked == r.name).FirstOrDefault()
+                ?? dialogs.Where(r => prefix.StartsWith(r.name.Substring(4)) && prefix.Length > r.name.Length - 4).OrderByDescending(r => r.name.Length).FirstOrDefault();
+            string parent = room != null ? made.First(m => m.Value == room).Key : plan.RoomOf.TryGetValue(t, out string home) ? "areaContainer/areaMain/" + home : "areaContainer/areaMain";
+            // A Cyrillic key sits on the Russian keyboard.
+            if (name.Any(ch => ch > 127) && made.ContainsKey(parent + "Rus")) parent += "Rus";
+            target = Make(parent + "/" + name);
+        }
+        return target;
     }
 
     // The Unity messages that a scene's behaviour answers (the rest are data classes).
