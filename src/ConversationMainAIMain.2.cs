@@ -627,9 +627,9 @@ public partial class ConversationMainAIMain : MonoBehaviour
             {
                 returnAddress = "3.2.1.2";
                 speech = "No one found in the hibernation room. All pods are intact.";
-                replies[1] = new Reply("Another room from same section", "3.2.13.1");
-                replies[2] = new Reply("Show other rooms from Main Deck", "3.2.1");
-                replies[3] = new Reply("Return to main camera feed list", "3.2");
+                replies[1] = new Reply("Another room from same section", "3.2.1");
+                replies[2] = new Reply("Show other rooms from Main Deck", "3.2");
+                replies[3] = new Reply("Return to main camera feed list", "3");
 
                 GV.MainAIConversation.Add(new Phrase(returnAddress, speech, replies));
             }
@@ -638,9 +638,9 @@ public partial class ConversationMainAIMain : MonoBehaviour
             {
                 returnAddress = "3.2.1.2c";
                 speech = "No one found in the hibernation room. All pods are intact.";
-                replies[1] = new Reply("Another room from same section", "3.2.13.1");
-                replies[2] = new Reply("Show other rooms from Main Deck", "3.2.1");
-                replies[3] = new Reply("Return to main camera feed list", "3.2");
+                replies[1] = new Reply("Another room from same section", "3.2.1");
+                replies[2] = new Reply("Show other rooms from Main Deck", "3.2");
+                replies[3] = new Reply("Return to main camera feed list", "3");
 
                 GV.MainAIConversation.Add(new Phrase(returnAddress, speech, replies));
             }
@@ -716,7 +716,7 @@ public partial class ConversationMainAIMain : MonoBehaviour
             {
                 returnAddress = "3.2.1.5";
 
-                if (!Boolean.CheckStoryElements("DeadLauraMoved"))
+                if (!Boolean.CheckStoryElements("DeadLauraNevernightMoved"))
                 {
                     speech = "I detect Laura Nevernight, the cook. By her pose and lack of Movement, I consider her to be dead.";
                 }
@@ -737,7 +737,7 @@ public partial class ConversationMainAIMain : MonoBehaviour
             {
                 returnAddress = "3.2.1.5c";
 
-                if (!Boolean.CheckStoryElements("DeadLauraMoved"))
+                if (!Boolean.CheckStoryElements("DeadLauraNevernightMoved"))
                 {
                     speech = "I detect Laura Nevernight, the cook. By her pose and lack of Movement, I consider her to be dead.";
                 }

@@ -1285,9 +1285,9 @@ public class ConversationMedicalAIMain : MonoBehaviour
 			if (i == 48) {
 				key = "3";
 				Text = "I am a Medical AI, not Main Console, but I'll do my best to supply you with available";
-				// The map request is offered only while the "TookMap" flag is absent, and the
+				// The map request is offered only while the "MapTaken" flag is absent, and the
 				// replies after it move up one slot when it is hidden.
-				if(booleanscript.CheckStoryElements ("TookMap") == false){
+				if(booleanscript.CheckStoryElements ("MapTaken") == false){
 					Reply [1] = new Reply("If Main Console has more information, can you connect me to it?", "4");
 					Reply [2] = new Reply("Can you tell me more about our mission?", "3.2");
 					Reply [3] = new Reply("Are there more locked doors on my way?", "3.3");

@@ -84,9 +84,8 @@ public class ObjCrewQuartersSandwichScript : MonoBehaviour
 			IA.AddItemToInventory("itm_sandwich");
 
 			IVS.RefreshInventory();
-			// The scene object is only deactivated, not destroyed. Whether it comes back on a
-			// later visit depends on how the area is reloaded.
 			GOS.GetObjectRoom("areaCrewQuarters", "objCrewQuartersSandwich").SetActive(false);
+			GV.StoryElements.Add("TookSandwich");
 			IVS.ActionsReset();
 		}
 		else if (GV.Act == "OpenClose")

@@ -81,9 +81,8 @@ public class ObjPrototypeDrugsLabAntidoteScript : MonoBehaviour
 			// Both the image and the click target are hidden so the bottle cannot be taken twice.
 			getObject.GetObjectRoom("areaPrototypeDrugsLab", "imgPrototypeDrugsLabAntidote").SetActive(false);
 			getObject.GetObjectRoom("areaPrototypeDrugsLab", "objPrototypeDrugsLabAntidote").SetActive(false);
-			// The flag set here is HaveAntidote, while LoadMe checks TookAntidote, so this flag
-			// alone does not keep the bottle hidden on the next visit.
 			globalVars.StoryElements.Add("HaveAntidote");
+			globalVars.StoryElements.Add("TookAntidote");
 			invAct.AddItemToInventory("itm_antidote");
 			invVis.RefreshInventory();
 			invVis.ActionsReset();
