@@ -170,10 +170,9 @@ public class AreaLowerDeckMainScript : MonoBehaviour {
                 if (GlobalVariables.CameFrom["LowerDeck"] == "Jettison") {
                     GetObjectScript.GetObjectRoom("areaLowerDeck", "imgLowerDeck_Dark_Jettison").SetActive(false);
                 }
-                // In the dark branch only "ElevatorLeft" counts as an elevator arrival, while the
-                // lit branch checks "Elevator". Both paths then reset the entry to "Loaded", so
-                // reloading the room does not replay the closing.
-                if (GlobalVariables.CameFrom["LowerDeck"] == "ElevatorLeft") {
+                // Both paths reset the entry to "Loaded", so reloading the room does not replay
+                // the closing.
+                if (GlobalVariables.CameFrom["LowerDeck"] == "Elevator") {
                     GlobalVariables.CameFrom["LowerDeck"] = "Loaded";
                     Invoke("tmrLowerDeckElevatorDoorClosing", 0.5f);
                 } else if (GlobalVariables.CameFrom["LowerDeck"] != "Loaded") {
@@ -255,8 +254,7 @@ public class AreaLowerDeckMainScript : MonoBehaviour {
                     GetObjectScript.GetObjectRoom("areaLowerDeck", "objLowerDeckCapsule").SetActive(false);
                 }
 
-                // Here the elevator arrival value is plain "Elevator", unlike "ElevatorLeft" in
-                // the dark branch. Arrivals from either lift side use the same closing timer.
+                // Arrivals from either lift side use the same closing timer.
                 if (GlobalVariables.CameFrom["LowerDeck"] == "Elevator") {
                     GlobalVariables.CameFrom["LowerDeck"] = "Loaded";
                     Invoke("tmrLowerDeckElevatorDoorClosing", 0.5f);

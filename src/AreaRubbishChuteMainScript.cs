@@ -105,9 +105,8 @@ public class AreaRubbishChuteMainScript : MonoBehaviour
 		// This runs last among the layout steps, so its per-state rules win over everything set
 		// above.
 		UpdateCabinetStatus ();
-		// The blood image stays until RubbishChuteBloodCleaned is set. The wipe video adds a
-		// different flag, WipedBloodInRubbishChute.
-		if (BOOLEANSSCRIPT.CheckStoryElements("RubbishChuteBloodCleaned") == false) {
+		// The blood image stays until WipedBloodInRubbishChute is set by the wipe video.
+		if (BOOLEANSSCRIPT.CheckStoryElements("WipedBloodInRubbishChute") == false) {
 			GETOBJECTSCRIPT.GetObjectRoom ("areaRubbishChute","imgRubbishChuteBlood").SetActive (true);
 		} else {
 			GETOBJECTSCRIPT.GetObjectRoom ("areaRubbishChute","imgRubbishChuteBlood").SetActive (false);

@@ -566,8 +566,8 @@ public class ConversationWarehouseMain : MonoBehaviour
 					}
 				}
 				// Cantronite is offered only after LearnedToCraftMirrorAlloys, and only until
-				// CreatedMirrorAlloy or LearnedToAntimatterContainer is set.
-				if (booleansScript.CheckStoryElements ("LearnedToCraftMirrorAlloys") && !booleansScript.CheckStoryElements ("CreatedMirrorAlloy") && !booleansScript.CheckStoryElements ("LearnedToAntimatterContainer")) {
+				// CreatedMirrorAlloy or LearnedToCraftAntimatterContainer is set.
+				if (booleansScript.CheckStoryElements ("LearnedToCraftMirrorAlloys") && !booleansScript.CheckStoryElements ("CreatedMirrorAlloy") && !booleansScript.CheckStoryElements ("LearnedToCraftAntimatterContainer")) {
 					replies [1] = new Reply ("Steel", "4.1");
 					replies [2] = new Reply ("Copper", "4.2");
 					replies [3] = new Reply ("Plastic", "4.3");
@@ -575,7 +575,7 @@ public class ConversationWarehouseMain : MonoBehaviour
 					replies [5] = new Reply ("Actually it's an item", "1");
 					replies [6] = new Reply ("Nothing for now", "0.0");
 					globalVariablesScript.WarehouseConversation.Add (new Phrase (stageFile, phrase, replies));
-				} else if (booleansScript.CheckStoryElements ("LearnedToAntimatterContainer") && !booleansScript.CheckStoryElements ("CreatedAntimatterContainer")) {
+				} else if (booleansScript.CheckStoryElements ("LearnedToCraftAntimatterContainer") && !booleansScript.CheckStoryElements ("CreatedAntimatterContainer")) {
 					replies [1] = new Reply ("Steel", "4.1");
 					replies [2] = new Reply ("Copper", "4.2");
 					replies [3] = new Reply ("Plastic", "4.3");

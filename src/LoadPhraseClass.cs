@@ -1013,7 +1013,7 @@ public class LoadPhraseClass : MonoBehaviour
                         thisAreaContainer.ActivateArea("areaCameraFeed");
                         thisAreaContainer.ActivateArea("feedareaRubbishChute");
 
-                        if (!thisBooleansScript.CheckStoryElements("RubbishChuteBloodCleaned"))
+                        if (!thisBooleansScript.CheckStoryElements("WipedBloodInRubbishChute"))
                         {
                             thisGetObjectScript.GetObjectFeed("feedareaRubbishChute", "imgRubbishChuteBlood").SetActive(true);
                         }

@@ -37,7 +37,7 @@ public class MovBloodWipeScript : MonoBehaviour {
 			AREACONTAINERSCRIPT.DeactivateArea("areaVideo");
 			AREACONTAINERSCRIPT.DeactivateArea("areaMenu");
 			AREACONTAINERSCRIPT.ActivateArea("areaMain");
-			AREACONTAINERSCRIPT.ActivateArea("areaRubbishChuteRoom");
+			AREACONTAINERSCRIPT.ActivateArea("areaRubbishChute");
 			// StoryElements.Add is called with no check, so each completed run adds one more copy
 			// of this flag.
 			GLOBALVARIABLES.StoryElements.Add("WipedBloodInRubbishChute");

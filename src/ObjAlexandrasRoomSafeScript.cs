@@ -165,7 +165,7 @@ public class ObjAlexandrasRoomSafeScript : MonoBehaviour {
 
 				// The book appears in the open safe only until it has been taken, so reopening
 				// later shows an empty safe.
-				if (!bScript.CheckStoryElements("BookTaken"))
+				if (!bScript.CheckStoryElements("TookAlexandrasRoomBook"))
 				{
 					getObject.GetObjectRoom("areaAlexandrasRoom", "imgAlexandrasRoomBook").SetActive(true);
 					getObject.GetObjectRoom("areaAlexandrasRoom", "objAlexandrasRoomBook").SetActive(true);	

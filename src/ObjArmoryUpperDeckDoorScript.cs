@@ -99,7 +99,7 @@ public class ObjArmoryUpperDeckDoorScript : MonoBehaviour
             Cursor.visible = false;
             // Writing the key through the indexer adds it if it is missing, so this cannot throw
             // for an absent key.
-            GV1.CameFrom["UpperDeck"] = "UpperDeck";
+            GV1.CameFrom["UpperDeck"] = "Armory";
             DAAS1.PlaySoundOrVoice("sndGlobal_UpperDeck_door_opens");
             // The 0.5 second delay lets the door sound start before the area changes; the method
             // is found by name, so renaming tmrArmoryDoorOpening breaks the call silently.

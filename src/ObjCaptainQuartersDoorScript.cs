@@ -74,7 +74,7 @@ public class ObjCaptainQuartersDoorScript : MonoBehaviour {
 		else if (globalVariablesScript.Act == "OpenClose")
 		{
 			// Hides the door picture at once, before the 0.5 second delay for the switch.
-			getObject.GetObjectRoom("areaCaptainQuartersDoor", "imgCaptainQuartersDoor").SetActive(false);
+			getObject.GetObjectRoom("areaCaptainQuarters", "imgCaptainQuartersDoor").SetActive(false);
 			// Locks and hides the cursor during the opening sound, so no other object can be
 			// clicked before the area changes.
 			Cursor.lockState = CursorLockMode.Locked;

@@ -70,8 +70,7 @@ public class ObjCrewQuartersEastBedroomDoorScript : MonoBehaviour
       DefineAllAudioScript.PlayVoiceover ("vcoRepeated_No");
     }
     else if (GlobalVariablesScript.Act == "OpenClose") {
-      // The return key is set here before the delayed switch, and it is set again under a
-      // different spelling inside the timer method.
+      // The return key is set here before the delayed switch, and again inside the timer method.
       GlobalVariablesScript.CameFrom ["EastBedroom"] = "CrewQuarters";
       Cursor.lockState = CursorLockMode.Locked;
       Cursor.visible = false;
@@ -110,8 +109,7 @@ public class ObjCrewQuartersEastBedroomDoorScript : MonoBehaviour
 
     }
     GlobalVariables GlobalVariablesScript = AreaContainer.GetComponent<GlobalVariables> ();
-    // This writes the key "EastBedoom", which is a different key from "EastBedroom" set on click.
-    GlobalVariablesScript.CameFrom ["EastBedoom"] = "CrewQuarters";
+    GlobalVariablesScript.CameFrom ["EastBedroom"] = "CrewQuarters";
     AreaEastBedroomMainScript AreaMainScript = Area.GetComponent<AreaEastBedroomMainScript> ();
     // Order matters: transition, then activate, then LoadMe on the area script, then reset the
     // action.

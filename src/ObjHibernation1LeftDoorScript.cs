@@ -71,9 +71,7 @@ public class ObjHibernation1LeftDoorScript : MonoBehaviour {
             // waits.
             GameObject imgHibernation1LeftDoorUsed = getObjectScript.GetObjectRoom("areaHibernation1", "imgHibernation1LeftDoor");
             imgHibernation1LeftDoorUsed.SetActive(false);
-            // This writes the key "Showers", while the transition later writes "Showers1"; only
-            // the second one is the key the room loaders index by.
-            globalVariablesScript.CameFrom["Showers"] = "Hibernation1";
+            globalVariablesScript.CameFrom["Showers1"] = "Hibernation1";
 
             // Released mouse keep the position
             Cursor.lockState = CursorLockMode.Locked;

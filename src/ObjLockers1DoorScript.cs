@@ -58,7 +58,7 @@ public class ObjLockers1DoorScript : MonoBehaviour
 			defineAllAudio.PlayVoiceover("vcoInteract__Locker Room_I'll need a mule for this");
 		}else if(vars.Act == "OpenClose"){
 			// The hibernation area is told it was entered from the locker room before it loads.
-			vars.CameFrom ["Hibernation1"] = "LockerRoom";
+			vars.CameFrom ["Hibernation1"] = "LockerRoom1";
 
 			GetObjectScript objectsLocalizator = areaContainer.GetComponent<GetObjectScript>();
 			GameObject currentObject = objectsLocalizator.GetObjectRoom("areaLockerRoom1","imgLockerRoomOpenDoor");

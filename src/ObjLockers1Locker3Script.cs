@@ -271,9 +271,7 @@ public class ObjLockers1Locker3Script : MonoBehaviour
                     Invoke("sndLocker3OpensAcid_MediaEnded", 2.2f);
                     getObjectScript.GetObjectRoom("areaLockerRoom1", "imgLockerRoomLocker4").SetActive(true);
 
-                    // The access card here depends on PrototypeDrugsLabAccessCardTaken, while the
-                    // open/close branch uses LockerRoom1AccessCardTaken.
-                    if (booleansScript.CheckStoryElements("PrototypeDrugsLabAccessCardTaken") == false)
+                    if (booleansScript.CheckStoryElements("LockerRoom1AccessCardTaken") == false)
                     {
                         getObjectScript.GetObjectRoom("areaLockerRoom1", "objLockerRoomAccessCard").SetActive(true);
                         getObjectScript.GetObjectRoom("areaLockerRoom1", "imgLockerRoomAccessCard").SetActive(true);
@@ -313,7 +311,7 @@ public class ObjLockers1Locker3Script : MonoBehaviour
                         Invoke("sndLocker3OpensBomb_MediaEnded", 2.5f);
                         getObjectScript.GetObjectRoom("areaLockerRoom1", "imgLockerRoomLocker4").SetActive(true);
 
-                        if (booleansScript.CheckStoryElements("PrototypeDrugsLabAccessCardTaken") == false)
+                        if (booleansScript.CheckStoryElements("LockerRoom1AccessCardTaken") == false)
                         {
                             getObjectScript.GetObjectRoom("areaLockerRoom1", "objLockerRoomAccessCard").SetActive(true);
                             getObjectScript.GetObjectRoom("areaLockerRoom1", "imgLockerRoomAccessCard").SetActive(true);

@@ -122,7 +122,7 @@ public class ObjLockers2Locker1Script : MonoBehaviour
                     defineAllAudioScript.PlaySoundOrVoice("sndLocker2Opens");
                     // Contents are shown only if not already taken; the else branch explicitly
                     // re-hides them in case something else left them active.
-                    if (booleansScript.CheckStoryElements("NeuralEnhancerTaken") == false)
+                    if (booleansScript.CheckStoryElements("TookNeuralEnhancer") == false)
                     {
                         getObjectScript.GetObjectRoom("areaLockerRoom2", "objLockerRoom2NeuralEnhancer").SetActive(true);
                         getObjectScript.GetObjectRoom("areaLockerRoom2", "imgLockerRoom2NeuralEnhancer").SetActive(true);
@@ -199,7 +199,7 @@ public class ObjLockers2Locker1Script : MonoBehaviour
                     globalVariablesScript.StoryElements.Add("LockerRoom2Locker1Unlocked");
                     // Unlike reopening, there is no else here: untaken contents are shown, taken
                     // ones are left as they are.
-                    if (booleansScript.CheckStoryElements("NeuralEnhancerTaken") == false)
+                    if (booleansScript.CheckStoryElements("TookNeuralEnhancer") == false)
                     {
                         getObjectScript.GetObjectRoom("areaLockerRoom2", "objLockerRoom2NeuralEnhancer").SetActive(true);
                         getObjectScript.GetObjectRoom("areaLockerRoom2", "imgLockerRoom2NeuralEnhancer").SetActive(true);
@@ -224,7 +224,7 @@ public class ObjLockers2Locker1Script : MonoBehaviour
                         getObjectScript.GetObjectRoom("areaLockerRoom2", "imgLockerRoom2Locker1Open").SetActive(true);
                         globalVariablesScript.StoryElements.Add("LockerRoom2Locker1Open");
                         globalVariablesScript.StoryElements.Add("LockerRoom2Locker1Unlocked");
-                        if (booleansScript.CheckStoryElements("NeuralEnhancerTaken") == false)
+                        if (booleansScript.CheckStoryElements("TookNeuralEnhancer") == false)
                         {
                             getObjectScript.GetObjectRoom("areaLockerRoom2", "objLockerRoom2NeuralEnhancer").SetActive(true);
                             getObjectScript.GetObjectRoom("areaLockerRoom2", "imgLockerRoom2NeuralEnhancer").SetActive(true);

@@ -81,7 +81,7 @@ public class ObjShowers1DoorScript : MonoBehaviour {
 			DefineAllAudioScript.PlayVoiceover("vcoRepeated_Not_possible");
 		} else if ( globals.Act == "OpenClose" ) {
 			// Marks the arrival source, so Hibernation1 can play its own door-closing transition.
-			globals.CameFrom["Hibernation1"] = "Showers";
+			globals.CameFrom["Hibernation1"] = "Showers1";
 			DefineAllAudioScript.PlaySoundOrVoice("sndDoorOpens");
 			// The cursor stays locked through the 0.5 s opening delay to block clicks during the
 			// transition. The destination room's timer unlocks it.
