@@ -35,6 +35,8 @@ public static class SceneBuilder
         ["GetObjectScript.GetCrewDossierObject"] = "areaContainer/areaCrewDossier/{0}",
         ["GetObjectScript.GetNeoPhysicsBookObject"] = "areaContainer/areaNeoPhysicsBook/{0}",
         ["GetObjectScript.GetInventoryImage"] = "Inventory/{0}",
+        // An item's picture, which the inventory looks up by the name the item was made with.
+        ["Item..ctor"] = "Inventory/{2}",
         ["AreaContainerScript.GetVideo"] = "areaContainer/areaVideo/{0}",
         ["AreaContainerScript.PlayVideo"] = "areaContainer/areaVideo/{0}",
         ["AreaContainerScript.StopVideo"] = "areaContainer/areaVideo/{0}",

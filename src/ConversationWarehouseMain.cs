@@ -516,9 +516,6 @@ public class ConversationWarehouseMain : MonoBehaviour
 						globalVariablesScript.WarehouseConversation.Add (new Phrase (stageFile, phrase, replies));
 					} else if (globalVariablesScript.suit_inventory < 2) {								
 						phrase = "Request accepted. The new nuclear fuel pod will be delivered shortly. It will be added to your suit inventory";
-						// The pod flag is added to StoryElements here, while the phrase list is
-						// being built. The player's later choice is not what sets it.
-						globalVariablesScript.StoryElements.Add ("WarehouseTookIntactPod");
 						replies [1] = new Reply ("Thank you!", "0.0");
 						globalVariablesScript.WarehouseConversation.Add (new Phrase (stageFile, phrase, replies));
 					} else {

@@ -1696,6 +1696,7 @@ public class InventoryActions : MonoBehaviour
                 {
                     globalVariables.inventory_suit_id[suitInventoryIndex] = item.id;
                     globalVariables.inventory_suit_game_name[suitInventoryIndex] = item.game_name;
+                    globalVariables.suit_inventory = suitInventoryIndex + 1;
                 }
             }
         }

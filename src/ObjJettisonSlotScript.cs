@@ -106,7 +106,7 @@ public class ObjJettisonSlotScript : MonoBehaviour {
 				TextOutput.ShowTextOutput ("Huh?");
 			}
 			else if (global_vars.Act == "UseWith") {
-				
+				InventoryActions.GetUsedItem ();
 				if (global_vars.Item_Used == "itm_damaged_fuel") {
 					TextOutput.ShowTextOutput ("Here it goes");
 					DefineAllAudio.PlaySoundOrVoice ("sndJettisonItemPlaced");
