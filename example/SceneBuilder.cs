@@ -148,7 +148,9 @@ public static class SceneBuilder
         // (ObjShowers1SoapScript hides "objShowersSoap" once the soap is taken).
         string word = name.Substring(Enumerable.Range(0, name.Length).Last(i => char.IsUpper(name[i]) || i == 0));
         if (target == null && name.StartsWith("obj") && plan.ObjectsOf.TryGetValue(t, out List<string> own))
-            target = own.Where(o => Plain(Last(o)).EndsWith(Plain(word))).Select(o => made[o]).FirstOrDefault();
+            target = own.Where(o => Plain(Last(o)).EndsWith(Plain(word))).Select(o => made[o]).FirstOrDefault()
+                // or a name that its own begins with (ObjArmoryGunWomanScript hides "objArmoryGun" once the gun is taken).
+                ?? own.Where(o => Plain(name).StartsWith(Plain(Last(o)))).Select(o => made[o]).FirstOrDefault();
         // A suit slot's button puts its number elsewhere in the name (BtnInventory1SuitScript on "btnInventorySuit1").
         if (target == null && name.StartsWith("btn") && name.Any(char.IsDigit))
             target = made.Values.FirstOrDefault(g => g.name.StartsWith("btn") && g.name.Where(char.IsLetter).SequenceEqual(name.Where(char.IsLetter))
@@ -157,11 +159,12 @@ public static class SceneBuilder
         {
             string prefix = name.StartsWith("obj") ? name.Substring(3) : name.StartsWith("btn") ? name.Substring(3) : name;
             // A button of a dialog under areaContainer is named after it: btnOptionsAccept, btnConfirmQuitOk.
-            // A room is known by its name and by its main script's (areaJettisonRoom, AreaJettisonMainScript);
+            // A room is known by its name and by its main script's (areaJettisonRoom, AreaJettisonMainScript),
+            // by its name first (objPosterOut in areaPoster, not in areaPosterRUS, which also has AreaPosterMainScript);
             // of rooms sharing as long a prefix, the one its code looks up (objScienceCorridoWest... in areaScienceCorridorWest).
             GameObject room = rooms.Where(r => prefix.StartsWith(r.name.Substring(4)) || r.GetComponents<MonoBehaviour>().Any(b => b.GetType().Name.StartsWith("Area")
                     && b.GetType().Name.EndsWith("MainScript") && prefix.StartsWith(b.GetType().Name.Substring(4, b.GetType().Name.Length - 14))))
-                .OrderByDescending(r => r.name.Length).FirstOrDefault()
+                .OrderByDescending(r => prefix.StartsWith(r.name.Substring(4))).ThenByDescending(r => r.name.Length).FirstOrDefault()
                 ?? rooms.Where(r => Shared(prefix, r.name.Substring(4)) >= 10).OrderByDescending(r => Shared(prefix, r.name.Substring(4)))
                     .ThenByDescending(r => plan.RoomOf.TryGetValue(t, out string looked) && looked == r.name).FirstOrDefault()
                 ?? dialogs.Where(r => prefix.StartsWith(r.name.Substring(4)) && prefix.Length > r.name.Length - 4).OrderByDescending(r => r.name.Length).FirstOrDefault();

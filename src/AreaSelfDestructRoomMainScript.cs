@@ -42,14 +42,14 @@ public class AreaSelfDestructRoomMainScript : MonoBehaviour {
                         // Adding a story element here can duplicate one that is already set,
                         // because the outer check accepts either branch flag.
                         GlobVars.StoryElements.Add("PeriPossessed");
-                        AreaScript.PlayVideo("movMayaStunsPeri");
+                        AreaScript.PlayVideo("movPeriStunned");
                     }
                     else
                     {
                         AreaScript.DeactivateArea("areaMain");
                         AreaScript.ActivateArea("areaVideo");
                         GlobVars.StoryElements.Add("MayaOnTheRun");
-                        AreaScript.PlayVideo("movStunDeflected");
+                        AreaScript.PlayVideo("movPeriDeflected");
                     }
                     // Marks that a video took over, so the door-entry logic below is skipped and
                     // no door timer runs under the video.

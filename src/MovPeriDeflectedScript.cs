@@ -50,8 +50,7 @@ public class MovPeriDeflectedScript : MonoBehaviour
             InventoryVisual IVScript = Inventory.GetComponent<InventoryVisual>();
             GameObject childFound = new GameObject();
 
-            // Stops the clip named "movPeriDeflected". The room script starts the deflection video
-            // as "movStunDeflected", so these names have to match for this stop to affect it.
+            // Stops the clip named "movPeriDeflected", the name the room script starts it under.
             AreaScript.StopVideo("movPeriDeflected");
             AreaScript.DeactivateArea("areaVideo");
             AreaScript.DeactivateArea("areaMenu");
