@@ -85,11 +85,9 @@ public class ObjRubbishChuteNailsScript : MonoBehaviour
             Invoke("NailsTaken", 0.1f);
             SoundPlayer.PlayVoiceover("vcoInteract__Rubber Chute Room_using those with anything will be easier if I hold them");
 
-            // Stage 3 was already set when the nails were pulled. Adding it again may store a
-            // second copy, depending on the type of StoryElements. Removing stage 2 leaves stage 3
+            // Stage 3 was already set when the nails were pulled. Removing stage 2 leaves stage 3
             // as the cabinet's current state, so a later Examine reports the stuck shelf.
             variableContainer.StoryElements.Remove("TrashCabinetStatus2");
-            variableContainer.StoryElements.Add("TrashCabinetStatus3");
             // Clearing NailsFallen records that the nails have left the floor.
             variableContainer.StoryElements.Remove("NailsFallen");
             getMeObject.GetObjectRoom("areaRubbishChute", "imgRubbishChuteNails").SetActive(false);
