@@ -76,7 +76,7 @@ public class BooleansScript : MonoBehaviour
             if (thisBooleans.CheckIfItemInInventory("itm_emergency_lamp") == true ||
                 thisBooleans.CheckIfItemInInventory("itm_flashlight") == true ||
                 thisBooleans.CheckIfItemInInventory("itm_flashlight_band") == true ||
-                thisBooleans.CheckIfItemInInventory("itm_flashlight_rope") == true)
+                thisBooleans.CheckIfItemInInventory("itm_flashlight_with_rope") == true)
             {
                 return true;
             }
@@ -88,7 +88,7 @@ public class BooleansScript : MonoBehaviour
             if (thisBooleans.CheckIfItemInSuit("itm_emergency_lamp") == true ||
                thisBooleans.CheckIfItemInSuit("itm_flashlight") == true ||
                thisBooleans.CheckIfItemInSuit("itm_flashlight_band") == true ||
-               thisBooleans.CheckIfItemInSuit("itm_flashlight_rope") == true)
+               thisBooleans.CheckIfItemInSuit("itm_flashlight_with_rope") == true)
             {
                 return true;
             }

@@ -232,7 +232,7 @@ public class DefineItemScript : MonoBehaviour
         globalVariables.ExamineItemList.Add(new ExamineItemClass("itm_canned_food", "vcoExamine_canned_food"));
         globalVariables.ExamineItemList.Add(new ExamineItemClass("itm_crowbar", "vcoExamine_crowbar"));
         globalVariables.ExamineItemList.Add(new ExamineItemClass("itm_book_edda", "vcoExamine_edda"));
-        globalVariables.ExamineItemList.Add(new ExamineItemClass("itm_flashlight_rope", "vcoExamine_flashlight_rope"));
+        globalVariables.ExamineItemList.Add(new ExamineItemClass("itm_flashlight_with_rope", "vcoExamine_flashlight_rope"));
         globalVariables.ExamineItemList.Add(new ExamineItemClass("itm_flashlight_rubber_band", "vcoExamine_flashlight_rubber_band"));
         globalVariables.ExamineItemList.Add(new ExamineItemClass("itm_gloves", "vcoExamine_gloves"));
         globalVariables.ExamineItemList.Add(new ExamineItemClass("itm_hair", "vcoExamine_hair"));

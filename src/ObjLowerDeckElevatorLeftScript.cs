@@ -143,7 +143,7 @@ public class ObjLowerDeckElevatorLeftScript : MonoBehaviour {
 					}else if(gv.Item_Used=="itm_flashlight"){
 						tus.ShowTextOutput ("I am already using it");
 						daas.PlayVoiceover("vcoInteract__LowerDeck_I_am_already_using_it");
-					}else if(gv.Item_Used=="itm_flashlight_rope"){
+					}else if(gv.Item_Used=="itm_flashlight_with_rope"){
 						tus.ShowTextOutput ("Tie flashlight here? Bad idea");
 						daas.PlayVoiceover("vcoInteract__LowerDeck_Tie_flashlight_here_Bad_idea");
 					}else if(gv.Item_Used=="itm_flashlight_band"){

@@ -127,7 +127,7 @@ public class ObjLowerDeckElevatorRightScript : MonoBehaviour {
 						daas.PlayVoiceover("vcoInteract__LowerDeck_Break_the_door_then_use_rope_to_climb_back_up_No");
 					}else if(gv.Item_Used=="itm_flashlight"){
 						tus.ShowTextOutput ("I am already using it");
-					}else if(gv.Item_Used=="itm_flashlight_rope"){
+					}else if(gv.Item_Used=="itm_flashlight_with_rope"){
 						tus.ShowTextOutput ("Tie flashlight here? Bad idea");
 					}else if(gv.Item_Used=="itm_flashlight_band"){
 						tus.ShowTextOutput ("Tie flashlight here? Bad idea");

@@ -85,4 +85,13 @@ public class LowerDeckTests
         Game.Do("click BtnWarehouseReply1Script", "wait 1");
         Assert.Contains("itm_intact_fuel", Game.Vars.inventory_id.Concat(Game.Vars.inventory_suit_id));
     }
+
+    [Fact]
+    public void TheFlashlightWithRopeIsALightSource()
+    {
+        Game.NewGame();
+        Assert.False(Game.Get<BooleansScript>().HaveLightSource());
+        Give("itm_flashlight_with_rope");
+        Assert.True(Game.Get<BooleansScript>().HaveLightSource());
+    }
 }
