@@ -99,6 +99,7 @@ public class ObjKitchenFoodStorageDoorScript : MonoBehaviour
                 // visible during the 0.5 s wait.
                 GetObjectScript.GetObjectRoom("areaKitchen", "imgKitchenLeftDoorClosed").SetActive(false);//пишем перед функцией перехода, так как процесс ожид.
                 GlobalVariables.StoryElements.Add("PantryLighted");
+                GlobalVariables.CameFrom["Pantry"] = "Kitchen";
                 // Input stays locked during the wait so another click cannot start a second
                 // transition. The kitchen's close timer unlocks it later.
                 Cursor.lockState = CursorLockMode.Locked;
@@ -201,7 +202,7 @@ public class ObjKitchenFoodStorageDoorScript : MonoBehaviour
             GlobalVariables GlobalVariables = areaContainer.GetComponent<GlobalVariables>();
             AreaPantryMainScript AreaPantryMainScript = MediumAreaNewArea.GetComponent<AreaPantryMainScript>();
         AreaContainerScript.AreaTransition();
-        AreaContainerScript.ActivateArea("area_name");
+        AreaContainerScript.ActivateArea(areaName);
             // The found area is also activated directly after ActivateArea.
             MediumAreaNewArea.SetActive(true);
            

@@ -53,7 +53,7 @@ public class AreaPantryMainScript : MonoBehaviour
 		Cursor.lockState = CursorLockMode.None;
 		Cursor.visible = true;
 
-		// CameFrom must hold a "Pantry" key or the indexer throws.
+		// The kitchen's food storage door sets the "Pantry" key this indexer reads.
 		if(gv.CameFrom["Pantry"] != "Loaded")
 		{
 			UpdateTransitionsScript upt = SystemDataContainer.GetComponent<UpdateTransitionsScript>();
