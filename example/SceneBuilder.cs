@@ -67,6 +67,7 @@ public static class SceneBuilder
     private static readonly Dictionary<string, string> Screens = new Dictionary<string, string>
     {
         ["endCameraFeed"] = "areaContainer/areaCameraFeed",
+        ["btnBackCredits"] = "areaContainer/areaCredits",
     };
 
     private static Dictionary<short, OpCode> opCodes;

@@ -351,7 +351,7 @@ public class ConversationCaptainMain : MonoBehaviour {
             if (i == 6) {
                 Number = "2.2";
                 Text = "I think so";
-                Reply[1] = new Reply("Oh dear, what can I do?", "2.1");
+                Reply[1] = new Reply("Oh dear, what can I do?", "2.2.1");
                 Reply[2] = new Reply("Curses on Maya, she is killing everyone!", "3");
                 Reply[3] = new Reply("Then let's go quickly to medical bay!", "4"); gv.CaptainConversation.Add(new Phrase(Number, Text, Reply));
             }
