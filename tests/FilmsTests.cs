@@ -8,23 +8,11 @@ public class FilmsTests
 {
     static AreaContainerScript Areas => Game.Get<AreaContainerScript>();
 
-    static void Room(string area)
-    {
-        Areas.ActivateArea(area);
-        Areas.MediumAreas.First(a => a.name == area).SendMessage("LoadMe");
-    }
-
-    static void Carry(params string[] items)
-    {
-        foreach (string item in items) Game.Get<InventoryActions>().AddItemToInventory(item);
-        Game.Get<InventoryVisual>().RefreshInventory();
-    }
-
     [Fact]
     public void ConsoleFilmPlaysFromItsFileAndEndsInTheRoom()
     {
         Game.NewGame();
-        Carry("itm_cable");
+        Game.Give("itm_cable");
         Game.Do("click BtnUseScript", "click BtnInventory1Script", "click ObjHibernation1ConsoleScript");
         Assert.True(Game.Shown("areaVideo"), Program.Screen());
         VideoPlayer film = Areas.GetVideo("movComputer_underwear").GetComponent<VideoPlayer>();
@@ -40,7 +28,7 @@ public class FilmsTests
     public void AcidFilmEndsOnItsDeathScreenAndDeathRestartsTheGame()
     {
         Game.NewGame();
-        Carry("itm_acid", "itm_damaged_fuel");
+        Game.Give("itm_acid", "itm_damaged_fuel");
         Game.Do("click BtnUseScript", "click BtnInventory1Script", "click BtnInventory2Script");
         Assert.True(Game.Shown("areaVideo"), Program.Screen());
         Game.Do("wait 9");
@@ -58,7 +46,7 @@ public class FilmsTests
     public void VentFallingFilmPlaysAndReturnsToTheDiningRoom()
     {
         Game.NewGame();
-        Room("areaDiningRoom");
+        Game.Room("areaDiningRoom");
         Game.Vars.StoryElements.Add("CrateUsed");
         Game.Do("click BtnOpenCloseScript", "click ObjDiningRoomVentScript");
         Assert.True(Areas.GetVideo("movFallingFromTable").GetComponent<VideoPlayer>().isPlaying);
@@ -86,7 +74,7 @@ public class FilmsTests
         SteamUserStats.Stats.Clear();
         SteamUserStats.Achievements.Clear();
         Game.NewGame();
-        Room("areaGym");
+        Game.Room("areaGym");
         foreach (string thing in new[] { "ObjGymBarbellScript", "ObjGymBycicleScript", "ObjGymMatsScript", "ObjGymRunningTrackScript" })
         {
             if (Game.Vars.Act != "Use") Game.Do("click BtnUseScript");

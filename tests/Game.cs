@@ -40,6 +40,22 @@ public static class Game
         Do("wait 12", "click BtnNewGameScript", "wait 13");
     }
 
+    /// <summary>Puts the items in the inventory, as taking them would.</summary>
+    public static void Give(params string[] items)
+    {
+        foreach (string item in items) Get<InventoryActions>().AddItemToInventory(item);
+        Get<InventoryVisual>().RefreshInventory();
+    }
+
+    /// <summary>Shows a room and runs its LoadMe, as a door does.</summary>
+    public static void Room(string area)
+    {
+        Get<AreaContainerScript>().ActivateArea(area);
+        Get<AreaContainerScript>().MediumAreas.First(a => a.name == area).SendMessage("LoadMe");
+    }
+
+    public static bool ShownInRoom(string room, string name) => Get<GetObjectScript>().GetObjectRoom(room, name).activeSelf;
+
     public static T Get<T>() where T : Component => Host.AllObjects().Select(g => g.GetComponent<T>()).First(c => c != null);
 
     public static GlobalVariables Vars => Get<GlobalVariables>();

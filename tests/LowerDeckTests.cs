@@ -6,12 +6,6 @@ using Xunit;
 
 public class LowerDeckTests
 {
-    static void Give(params string[] items)
-    {
-        foreach (string i in items) Game.Get<InventoryActions>().AddItemToInventory(i);
-        Game.Get<InventoryVisual>().RefreshInventory();
-    }
-
     static string Slot(string item)
     {
         if (Game.Vars.StoryElements.Contains("SpacesuitOn"))
@@ -33,7 +27,7 @@ public class LowerDeckTests
     {
         Game.NewGame();
         Game.Vars.StoryElements.AddRange(new[] { "ReactorOpen", "BadPodInside", "JettisonChainAttached" });
-        Give("itm_flashlight", "itm_intact_fuel");
+        Game.Give("itm_flashlight", "itm_intact_fuel");
         ToAirlock();
         UseOn("itm_intact_fuel", "ObjAirlockSuitScript");
         UseOn("itm_emergency_lamp", "ObjAirlockLampScript");
@@ -57,7 +51,7 @@ public class LowerDeckTests
     public void AFullSuitLeavesTheLampOnTheFloor()
     {
         Game.NewGame();
-        Give("itm_flashlight", "itm_towel", "itm_soap");
+        Game.Give("itm_flashlight", "itm_towel", "itm_soap");
         ToAirlock();
         UseOn("itm_towel", "ObjAirlockSuitScript");
         UseOn("itm_soap", "ObjAirlockSuitScript");
@@ -73,7 +67,7 @@ public class LowerDeckTests
     {
         Game.NewGame();
         Game.Vars.StoryElements.Add("ReactorOpen");
-        Give("itm_flashlight");
+        Game.Give("itm_flashlight");
         ToAirlock();
         UseOn("itm_emergency_lamp", "ObjAirlockLampScript");
         Game.Do("wait 3", "click BtnUseScript", "click ObjAirlockSuitScript", "wait 2",
@@ -91,7 +85,7 @@ public class LowerDeckTests
     {
         Game.NewGame();
         Assert.False(Game.Get<BooleansScript>().HaveLightSource());
-        Give("itm_flashlight_with_rope");
+        Game.Give("itm_flashlight_with_rope");
         Assert.True(Game.Get<BooleansScript>().HaveLightSource());
     }
 }

@@ -5,22 +5,13 @@ using Xunit;
 
 public class MergerTests
 {
-    private static void Give(params string[] items)
-    {
-        foreach (string item in items) Game.Get<InventoryActions>().AddItemToInventory(item);
-        Game.Get<InventoryVisual>().RefreshInventory();
-    }
-
-    private static bool ShownInRoom(string room, string name) =>
-        Game.Get<GetObjectScript>().GetObjectRoom(room, name).activeSelf;
-
     private static bool Highlight(int slot) => Game.Get<GetObjectScript>().GetUIObject("imgInventoryActive" + slot).activeSelf;
 
     [Fact]
     public void TheCardOpensTheMergerLabWhereFourMaterialsBecomeAQuantronicCore()
     {
         Game.NewGame();
-        Give("itm_merger_lab_access_card", "itm_copper", "itm_steel", "itm_plastic", "itm_postrium");
+        Game.Give("itm_merger_lab_access_card", "itm_copper", "itm_steel", "itm_plastic", "itm_postrium");
         Game.Vars.StoryElements.Add("LearnedToCraftQuantronicCore");
         Game.Get<AreaContainerScript>().ActivateArea("areaScienceCorridorWest");
         Game.Get<AreaScienceCorridorWestMainScript>().LoadMe();
@@ -44,7 +35,7 @@ public class MergerTests
     public void TheMergerWantsAnExactLearnedRecipeTakesOnlyMaterialsAndGivesEverythingBack()
     {
         Game.NewGame();
-        Give("itm_towel", "itm_copper", "itm_steel", "itm_xenride");
+        Game.Give("itm_towel", "itm_copper", "itm_steel", "itm_xenride");
         Game.Get<AreaContainerScript>().ActivateArea("areaMerger");
         Game.Get<AreaMergerMainScript>().LoadMe();
 
@@ -71,7 +62,7 @@ public class MergerTests
     public void TheAirlockSuitCarriesTwoPocketItemsThatMergeAndGoOnObjects()
     {
         Game.NewGame();
-        Give("itm_flashlight", "itm_towel", "itm_soap");
+        Game.Give("itm_flashlight", "itm_towel", "itm_soap");
         Game.Get<AreaContainerScript>().ActivateArea("areaAirlock");
         Game.Get<AreaAirlockMainScript>().LoadMe();
         for (int i = 0; i < 2; i++) Game.Do("click BtnUseScript", "click BtnInventory2Script", "click ObjAirlockSuitScript");
@@ -116,8 +107,8 @@ public class MergerTests
 
         // The right door opens itself, not the left one.
         Game.Do("wait 1", "click BtnOpenCloseScript", "click ObjLowerDeckElevatorRightScript");
-        Assert.False(ShownInRoom("areaLowerDeck", "imgLowerDeck_Light_Right_Lift"));
-        Assert.True(ShownInRoom("areaLowerDeck", "imgLowerDeck_Light_Left_Lift"));
+        Assert.False(Game.ShownInRoom("areaLowerDeck", "imgLowerDeck_Light_Right_Lift"));
+        Assert.True(Game.ShownInRoom("areaLowerDeck", "imgLowerDeck_Light_Left_Lift"));
         Game.Do("wait 1", "click BtnUseScript", "click ObjElevatorMiddleButtonScript", "wait 4.5");
         Assert.True(Game.Shown("areaMainHall"));
         Assert.Equal("MainHall", Game.Vars.PausedRoom);
@@ -127,7 +118,7 @@ public class MergerTests
     public void AnItemPickedOnPageTwoKeepsItsHighlightAcrossPagesAndMergesWithPageOne()
     {
         Game.NewGame();
-        Give("itm_towel", "itm_sandwich", "itm_hair", "itm_crowbar", "itm_cable", "itm_book_edda", "itm_soap");
+        Game.Give("itm_towel", "itm_sandwich", "itm_hair", "itm_crowbar", "itm_cable", "itm_book_edda", "itm_soap");
         Assert.Equal(1, Game.Vars.InventoryLayer);
         Game.Do("click BtnInventoryLeft");
         Assert.True(Game.Shown("imgInventory5"));

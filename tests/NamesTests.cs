@@ -6,23 +6,17 @@ public class NamesTests
 {
     static AreaContainerScript Areas => Game.Get<AreaContainerScript>();
 
-    static void Room(string area)
-    {
-        Areas.ActivateArea(area);
-        Areas.MediumAreas.First(a => a.name == area).SendMessage("LoadMe");
-    }
-
     [Fact]
     public void TakenContentsStayOutOfReopenedLockersAndSafe()
     {
         Game.NewGame();
         Game.Vars.StoryElements.AddRange(new[] { "LockerRoom2Locker1Unlocked", "TookNeuralEnhancer",
             "AlexandrasSafeUnlocked", "TookAlexandrasRoomBook" });
-        Room("areaLockerRoom2");
+        Game.Room("areaLockerRoom2");
         Game.Do("click BtnOpenCloseScript", "click ObjLockers2Locker1Script");
         Assert.True(Game.Shown("imgLockerRoom2Locker1Open"), Program.Screen());
         Assert.False(Game.Shown("objLockerRoom2NeuralEnhancer"));
-        Room("areaAlexandrasRoom");
+        Game.Room("areaAlexandrasRoom");
         Game.Do("click BtnOpenCloseScript", "click ObjAlexandrasRoomSafeScript");
         Assert.True(Game.Shown("imgAlexandrasRoomSafeOpen"), Program.Screen());
         Assert.False(Game.Shown("objAlexandrasRoomBook"));
@@ -32,14 +26,14 @@ public class NamesTests
     public void WipingTheChuteBloodEndsInTheChuteAndKeepsItClean()
     {
         Game.NewGame();
-        Room("areaRubbishChute");
+        Game.Room("areaRubbishChute");
         Game.Get<InventoryActions>().AddItemToInventory("itm_towel");
         Game.Get<InventoryVisual>().RefreshInventory();
         Game.Do("click BtnUseScript", "click BtnInventory1Script", "click ObjRubbishChuteBloodTrailScript");
         Assert.True(Game.Shown("areaVideo"), Program.Screen());
         Game.Do("wait 9");
         Assert.True(Game.Shown("areaRubbishChute"), Program.Screen());
-        Room("areaRubbishChute");
+        Game.Room("areaRubbishChute");
         Assert.False(Game.Shown("imgRubbishChuteBlood"));
     }
 }

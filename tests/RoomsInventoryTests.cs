@@ -4,16 +4,13 @@ using Xunit;
 
 public class RoomsInventoryTests
 {
-    private static bool ShownInRoom(string room, string name) =>
-        Game.Get<GetObjectScript>().GetObjectRoom(room, name).activeSelf;
-
     [Fact]
     public void NewGameLoadsTheFirstRoomFromItsFlagsAndItsOwnPodOpensAndCloses()
     {
         Game.NewGame();
         Assert.True(Game.Shown("areaHibernation1"));
-        Assert.True(ShownInRoom("areaHibernation1", "imgHibernation1Pod1Open"));
-        Assert.False(ShownInRoom("areaHibernation1", "imgHibernation1Pod1Closed"));
+        Assert.True(Game.ShownInRoom("areaHibernation1", "imgHibernation1Pod1Open"));
+        Assert.False(Game.ShownInRoom("areaHibernation1", "imgHibernation1Pod1Closed"));
 
         Game.Do("click ObjHibernation1Pod1Script");
         Assert.Equal("I woke up in this stasis pod", Game.Text);
@@ -21,7 +18,7 @@ public class RoomsInventoryTests
         // The pod the film leaves open closes, and its flag goes with it.
         Game.Do("click BtnOpenCloseScript", "click ObjHibernation1Pod1Script");
         Assert.DoesNotContain("Hibernation1Pod1Open", Game.Vars.StoryElements);
-        Assert.True(ShownInRoom("areaHibernation1", "imgHibernation1Pod1Closed"));
+        Assert.True(Game.ShownInRoom("areaHibernation1", "imgHibernation1Pod1Closed"));
         Assert.Equal("Examine", Game.Vars.Act);
     }
 
@@ -37,7 +34,7 @@ public class RoomsInventoryTests
         Assert.Equal("Sure, I'll take one", Game.Text);
         Assert.Equal("itm_towel", Game.Vars.inventory_id[1]);
         Assert.True(Game.Shown("imgInventory1"));
-        Assert.False(ShownInRoom("areaShowers1", "objShowersTowels"));
+        Assert.False(Game.ShownInRoom("areaShowers1", "objShowersTowels"));
         Assert.NotNull(Program.Command("click ObjShowers1TowelsScript"));
     }
 

@@ -5,12 +5,6 @@ using Xunit;
 
 public class UpperDeckTests
 {
-    static void Items(params string[] items)
-    {
-        foreach (string item in items) Game.Get<InventoryActions>().AddItemToInventory(item);
-        Game.Get<InventoryVisual>().RefreshInventory();
-    }
-
     [Fact]
     public void TheCaptainsPosterLeadsBackToTheQuarters()
     {
@@ -38,7 +32,7 @@ public class UpperDeckTests
     {
         Game.NewGame();
         Game.Vars.StoryElements.AddRange(new[] { "MayaOnTheRun", "SelfDestructConsoleMelted" });
-        Items("itm_contained_antimatter", "itm_mirror_armor");
+        Game.Give("itm_contained_antimatter", "itm_mirror_armor");
         Game.Get<AreaContainerScript>().ActivateArea("areaUpperDeck");
         Game.Do("click BtnOpenCloseScript", "click ObjUpperDeckSelfDestructDoorScript", "wait 1");
         Assert.True(Game.Shown("movPeriDeflected"));
