@@ -4,8 +4,6 @@ using Xunit;
 
 public class NamesTests
 {
-    static AreaContainerScript Areas => Game.Get<AreaContainerScript>();
-
     [Fact]
     public void TakenContentsStayOutOfReopenedLockersAndSafe()
     {
