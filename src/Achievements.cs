@@ -89,9 +89,9 @@ public class Achievements : MonoBehaviour
         }
 
         //Fixing Servers achievement
-        if (Booleans.CheckStoryElements("SurvivedSleep"))
+        if (Booleans.CheckStoryElements("ServersFixed"))
         {
-            RegisterAchievement("ServersFixed");
+            RegisterAchievement("achMainComputerFixed");
         }
 
         //Take Dragging achievement

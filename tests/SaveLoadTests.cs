@@ -79,8 +79,8 @@ public class SaveLoadTests
     public void LoadingOverARunningGameAsksFirstThenRebuildsCountersDatapadAndAchievements()
     {
         Game.NewGame();
-        File.WriteAllLines(Slot(4), new[] { "0", "Inventory End", "", "", "itm_damaged_fuel", "Hibernation1", "Story Objects", "3",
-            "Bathed", "RadiationSuit3", "itm_mini_disc_veles", "Datapad stored", "1", "itm_mini_disc_veles" });
+        File.WriteAllLines(Slot(4), new[] { "0", "Inventory End", "", "", "itm_damaged_fuel", "Hibernation1", "Story Objects", "4",
+            "Bathed", "SurvivedSleep", "RadiationSuit3", "itm_mini_disc_veles", "Datapad stored", "1", "itm_mini_disc_veles" });
         SteamUserStats.Achievements.Clear();
         Game.Do("click BtnMenuScript", "click BtnLoadGameScript", "wait 1", "click BtnLoad4Script");
         Assert.True(Game.Shown("areaConfirmLoad"));
@@ -93,6 +93,13 @@ public class SaveLoadTests
         Assert.Equal(new[] { "itm_mini_disc_veles" }, Game.Vars.Datapad);
         Assert.Contains("achBathing", SteamUserStats.Achievements);
         Assert.True(Game.Shown("areaHibernation1"));
+        Assert.DoesNotContain("achMainComputerFixed", SteamUserStats.Achievements);
+
+        File.WriteAllLines(Slot(5), new[] { "0", "Inventory End", "", "", "itm_none", "ServerRoom", "Story Objects", "1", "ServersFixed" });
+        Program.Start();
+        Game.Do("wait 12", "click BtnLoadGameScript", "wait 1", "click BtnLoad5Script", "wait 1");
+        Assert.Contains("achMainComputerFixed", SteamUserStats.Achievements);
+        Assert.DoesNotContain("ServersFixed", SteamUserStats.Achievements);
     }
 
     [Fact]
