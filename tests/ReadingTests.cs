@@ -80,6 +80,20 @@ public class ReadingTests
     }
 
     [Fact]
+    public void InRussianTheCaptainCabinKeyboardTakesАРХИМЕД()
+    {
+        Game.NewGame();
+        Game.Vars.Language = "Russian";
+        Game.Get<AreaContainerScript>().ActivateArea("areaUpperDeck");
+        Game.Get<AreaUpperDeckMainScript>().LoadMe();
+        Game.Do("click BtnUseScript", "click ObjUpperDeckCaptainKeyboardScript");
+        Keys("ObjKeyboard", "АРХИМЕД");
+        Game.Do("click ObjKeyboardEnterScript");
+        Assert.Equal("Ура, пароль подошел!", Game.Text);
+        Assert.Contains("UnlockedCaptainsQuarters", Game.Vars.StoryElements);
+    }
+
+    [Fact]
     public void DatapadListsTheUploadedDiscsAndOpensTheirPages()
     {
         Game.NewGame();
