@@ -1,0 +1,27 @@
+using Xunit;
+
+public class ExitsTests
+{
+    // Opens a room's exit as a player would, then checks that the destination is shown and its LoadMe ran.
+    private static void Leave(string room, string exit, string area, string key, string cameFrom)
+    {
+        Game.Room(room);
+        Game.Do("click BtnOpenCloseScript", "click " + exit, "wait 1");
+        Assert.True(Game.Shown(area));
+        Assert.False(Game.Shown(room));
+        Assert.Equal(key, Game.Vars.PausedRoom);
+        Assert.Equal(cameFrom, Game.Vars.CameFrom[key]);
+    }
+
+    [Fact]
+    public void EachRoomWithNoWayOutLeadsToItsDestination()
+    {
+        Game.NewGame();
+        // The Medical Bay's LoadMe keeps the value the door set.
+        Leave("areaMorgue", "ObjMorgueDoorScript", "areaMedicalBay", "MedicalBay", "Morgue");
+        Leave("areaNeoPhysicsLab", "ObjNeoPhysicsDoorScript", "areaScienceCorridorEast", "ScienceCorridorEast", "Loaded");
+        Leave("areaPrototypeDrugsLab", "ObjPrototypeDrugsLabDoorScript", "areaScienceCorridorEast", "ScienceCorridorEast", "Loaded");
+        Leave("areaMerger", "ObjMergerDoorScript", "areaScienceCorridorWest", "ScienceCorridorWest", "Loaded");
+        Leave("areaSeperator", "ObjSeperatorDoorScript", "areaScienceCorridorWest", "ScienceCorridorWest", "Loaded");
+    }
+}
