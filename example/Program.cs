@@ -1,11 +1,15 @@
 // The start: Unity's part and no more. Builds the scene, runs Start, then reads commands, one a
 // line, and after each prints what the screen shows:
-//   click SCRIPT   OnMouseDown to the component of that class, if its object is shown
+//   click SCRIPT   OnMouseOver (the pointer is over it), then OnMouseDown, to the component of
+//                  that class, if its object is shown
 //   hover SCRIPT   OnMouseOver, the same way
+//   press SCRIPT.METHOD   what a UI button's On Click does: that public method, no arguments,
+//                  the same way
 //   wait SECONDS   moves the clock on, firing Invoke timers and coroutine steps in order
 using System;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -44,11 +48,17 @@ public static class Program
             Host.Advance(seconds);
             return null;
         }
-        if (verb != "click" && verb != "hover") return "commands: click SCRIPT, hover SCRIPT, wait SECONDS";
-        MonoBehaviour target = Behaviour(arg);
-        if (target == null) return "no object has a script " + arg;
-        if (!target.gameObject.activeInHierarchy) return arg + " is on " + target.gameObject.name + ", which is not shown";
-        Host.Send(target, verb == "click" ? "OnMouseDown" : "OnMouseOver");
+        string[] call = verb == "press" ? arg.Split('.') : verb == "click" || verb == "hover" ? new[] { arg, verb == "click" ? "OnMouseDown" : "OnMouseOver" } : new string[0];
+        if (call.Length != 2) return "commands: click SCRIPT, hover SCRIPT, press SCRIPT.METHOD, wait SECONDS";
+        MonoBehaviour target = Behaviour(call[0]);
+        if (target == null) return "no object has a script " + call[0];
+        if (!target.gameObject.activeInHierarchy) return call[0] + " is on " + target.gameObject.name + ", which is not shown";
+        if (verb == "press" && target.GetType().GetMethod(call[1], BindingFlags.Instance | BindingFlags.Public, null, Type.EmptyTypes, null) == null)
+            return call[0] + " has no public method " + call[1] + "()";
+        // Unity sends OnMouseOver only where the class has one.
+        if (verb == "click" && target.GetType().GetMethod("OnMouseOver", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null)
+            Host.Send(target, "OnMouseOver");
+        Host.Send(target, call[1]);
         return null;
     }
 
