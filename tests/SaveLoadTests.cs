@@ -15,7 +15,7 @@ public class SaveLoadTests
         Game.NewGame();
         Game.Do("click BtnOpenCloseScript", "click ObjHibernation1LeftDoorScript", "wait 1",
             "click BtnTakeScript", "click ObjShowers1SoapScript", "wait 1",
-            "hover BtnMenuScript", "click BtnMenuScript", "click BtnSaveGameScript", "wait 1");
+            "click BtnMenuScript", "click BtnSaveGameScript", "wait 1");
     }
 
     [Fact]
@@ -49,8 +49,7 @@ public class SaveLoadTests
         Assert.True(Game.Shown("areaConfirmSave"));
         Assert.Equal("0", File.ReadAllLines(Slot(3))[0]);
 
-        Game.Get<AreaConfirmSaveMainScript>().tmrConfirmSaveOkStart();
-        Game.Do("wait 1");
+        Game.Do("press AreaConfirmSaveMainScript.tmrConfirmSaveOkStart", "wait 1");
         Assert.Equal("itm_soap", File.ReadAllLines(Slot(3))[1]);
         Assert.True(Game.Shown("areaGameSaved"));
     }
@@ -86,8 +85,7 @@ public class SaveLoadTests
         Assert.True(Game.Shown("areaConfirmLoad"));
         Assert.DoesNotContain("Bathed", Game.Vars.StoryElements);
 
-        Game.Get<AreaConfirmLoadMainScript>().tmrConfirmLoadOkStart();
-        Game.Do("wait 1");
+        Game.Do("press AreaConfirmLoadMainScript.tmrConfirmLoadOkStart", "wait 1");
         Assert.Equal(3, Game.Vars.RadiationTransitions);
         Assert.Equal("itm_damaged_fuel", Game.Vars.itm_jettison);
         Assert.Equal(new[] { "itm_mini_disc_veles" }, Game.Vars.Datapad);
@@ -102,16 +100,14 @@ public class SaveLoadTests
         string used = "0\nInventory End\n\n\nitm_none\nShowers1\nStory Objects\n0\nDatapad stored\n0\n";
         File.WriteAllText(Slot(1), used);
         Game.Do("click BtnMenuScript", "click BtnSaveGameScript", "wait 1", "click BtnSave1Script");
-        Game.Get<AreaConfirmSaveMainScript>().tmrConfirmSaveCancelStart();
-        Game.Do("wait 1");
+        Game.Do("press AreaConfirmSaveMainScript.tmrConfirmSaveCancelStart", "wait 1");
         Assert.False(Game.Shown("areaConfirmSave"));
         Assert.False(Game.Shown("areaSave"));
         Assert.True(Game.Shown("btnLoad_Game"));
         Assert.Equal(used, File.ReadAllText(Slot(1)));
 
         Game.Do("click BtnLoadGameScript", "wait 1", "click BtnLoad1Script");
-        Game.Get<AreaConfirmLoadMainScript>().tmrConfirmLoadCancelStart();
-        Game.Do("wait 1");
+        Game.Do("press AreaConfirmLoadMainScript.tmrConfirmLoadCancelStart", "wait 1");
         Assert.False(Game.Shown("areaConfirmLoad"));
         Assert.False(Game.Shown("areaLoad"));
         Assert.True(Game.Shown("btnLoad_Game"));
