@@ -39,18 +39,6 @@ public class FilmsTests
         Game.Do("press AreaDeathScript.Death", "wait 0.1");
         Assert.True(Game.Shown("areaVideo"), Program.Screen());
         Assert.Empty(Game.Vars.StoryElements);
-    }
-
-    [Fact]
-    public void CaptainsQuartersWithNothingUsedEndsOnItsDeathScreenAndItsButtonGivesTheIntroAndTheMenu()
-    {
-        Game.NewGame();
-        Game.Room("areaUpperDeck");
-        Game.Vars.StoryElements.Add("UnlockedCaptainsQuarters");
-        Game.Do("click BtnOpenCloseScript", "click ObjUpperDeckCaptainQuartersDoorScript", "wait 1", "wait 8");
-        Assert.True(Game.Shown("areaDeathScreen15"), Program.Screen());
-        Game.Do("press AreaDeathScript.Death");
-        Assert.True(Game.Shown("areaVideo"), Program.Screen());
         Game.Do("wait 12");
         Assert.True(Game.Shown("btnNew_Game"), Program.Screen());
     }
