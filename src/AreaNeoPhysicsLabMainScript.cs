@@ -50,7 +50,7 @@ public class AreaNeoPhysicsLabMainScript : MonoBehaviour
         {
             AreaContainerScriptInstance.DeactivateArea("areaMain");
             AreaContainerScriptInstance.ActivateArea("areaVideo");
-            MovPeriKillsMayaAdaScript MovPeriKillsMayaAdaScriptInstance = AreaContainerScriptInstance.GetVideo("movPeri_finds_clothes").GetComponent<MovPeriKillsMayaAdaScript>();
+            MovPeriKillsMayaAdaScript MovPeriKillsMayaAdaScriptInstance = AreaContainerScriptInstance.GetVideo("movPeriKillsMayaAda").GetComponent<MovPeriKillsMayaAdaScript>();
             // started must be set before the video plays. The end handler does nothing while it is
             // false.
             MovPeriKillsMayaAdaScriptInstance.started = true;

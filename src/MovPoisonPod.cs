@@ -42,7 +42,7 @@ public class MovPoisonPod : MonoBehaviour
             AreaContainerScript acs = areaContainer.GetComponent<AreaContainerScript>();
             GameObject Common_Sounds = GameObject.Find("Common_Sounds");
             DefineAllAudioScript dazs = Common_Sounds.GetComponent<DefineAllAudioScript>();
-            acs.StopVideo("movPoisonDeath");
+            acs.StopVideo("movPoisonPod");
             
             acs.DeactivateArea("areaVideo");
             // The death screen replaces areaMain, and areaBridge is never reactivated here, so

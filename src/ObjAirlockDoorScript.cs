@@ -143,6 +143,7 @@ public class ObjAirlockDoorScript : MonoBehaviour {
                 if (globalVariables.RadiationTransitions == 10) { // Start Death
                     areaContainerScript.DeactivateArea("areaMain"); // Kill Decontamination room
                     areaContainerScript.ActivateArea("areaVideo");
+                    areaContainerScript.GetVideo("movDeathRadiationLongSixDoor").GetComponent<MovDeathRadiationLongSixDoorScript>().started = true;
                     areaContainerScript.PlayVideo("movDeathRadiationLongSixDoor");
                 } else { // Continue with transition (ie. Normal movement)
 

@@ -149,12 +149,16 @@ public class ObjReactorRoomDoorScript : MonoBehaviour {
             {
                 //Was close to going outside
                 varGlobal.StoryElements.Remove("RadiationSuit" + varGlobal.RadiationTransitions.ToString());
-                // The counter goes up before the check. Once it reaches 10 nothing happens: the
-                // flag has already been removed, the door does not open, and no new flag is added.
+                // The counter goes up before the check. At 10 the radiation death video plays in
+                // place of the door: the flag has already been removed and no new flag is added.
                 varGlobal.RadiationTransitions = varGlobal.RadiationTransitions + 1;
                 if (varGlobal.RadiationTransitions == 10)
                 {
-                
+                    scrMainArea.DeactivateArea("areaMain");
+                    scrMainArea.ActivateArea("areaVideo");
+                    MovDeathRadiationLongUsualDoorScript scrMovDeathRadiationLongUsualDoor = scrMainArea.GetVideo("movDeathRadiationLongUsualDoor").GetComponent<MovDeathRadiationLongUsualDoorScript>();
+                    scrMovDeathRadiationLongUsualDoor.started = true;
+                    scrMainArea.PlayVideo("movDeathRadiationLongUsualDoor");
                 }
                 else
                 {

@@ -134,8 +134,13 @@
 	        GETOBJECTSCRIPT.GetObjectRoom("areaRubbishChute","objRubbishChuteBloodTrail_Copy5").SetActive(false);
 	        GETOBJECTSCRIPT.GetObjectRoom("areaRubbishChute","objRubbishChuteBloodTrail_Copy6").SetActive(false);
 	        GETOBJECTSCRIPT.GetObjectRoom("areaRubbishChute","objRubbishChuteBloodTrail_Copy7").SetActive(false);
+	        GETOBJECTSCRIPT.GetObjectRoom("areaRubbishChute","objRubbishChuteBloodTrail_Copy8").SetActive(false);
+	        GETOBJECTSCRIPT.GetObjectRoom("areaRubbishChute","objRubbishChuteBloodTrail_Copy9").SetActive(false);
 	        GETOBJECTSCRIPT.GetObjectRoom("areaRubbishChute","imgRubbishChuteBlood").SetActive(false);
             DEFINEALLAUDIOSCRIPT.PlayVoiceover("vcoInteract__Rubber Chute Room_Yeah let do a little cleaning");
+	        AREACONTAINERSCRIPT.DeactivateArea("areaMain");
+	        AREACONTAINERSCRIPT.ActivateArea("areaVideo");
+	        AREACONTAINERSCRIPT.GetVideo("movBloodWipe").GetComponent<MovBloodWipeScript>().started = true;
 	        AREACONTAINERSCRIPT.PlayVideo("movBloodWipe");
 	      }
 	       // If it's blood

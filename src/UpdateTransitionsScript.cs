@@ -53,8 +53,8 @@ public class UpdateTransitionsScript : MonoBehaviour
                 Debug.Log("Bug");
                 AreaContainerScriptScript.DeactivateArea("areaMain");
                 AreaContainerScriptScript.ActivateArea("areaVideo");
-                GameObject movObject = AreaContainerScriptScript.GetVideo("movDeathRadiationLongUsualDoor");
-                MovDeathRadiationLongUsualDoorScript MovScript = movObject.GetComponent<MovDeathRadiationLongUsualDoorScript>();
+                GameObject movObject = AreaContainerScriptScript.GetVideo("movFaintingDeath");
+                MovFaintingDeathScript MovScript = movObject.GetComponent<MovFaintingDeathScript>();
                 // The death-video script is flagged as started before PlayVideo runs, so that it
                 // treats the playback as already begun.
                 MovScript.started = true;
