@@ -111,9 +111,8 @@ public partial class AreaContainerScript : MonoBehaviour
                 Debug.Log(ToAdd);
             }
             // This runs on every pass of the loop, not only after a match. RupaIsDead is added
-            // while the count is 1, one turn before it would reach 0. Once the count has moved on
-            // to 0, this no longer fires.
-            if (BooleansScript.CheckStoryElements("AgreedSaveRupa1"))
+            // when the count reaches 0, and the 0 is removed, so this fires once.
+            if (BooleansScript.CheckStoryElements("AgreedSaveRupa0"))
             {
                 GlobalVariablesScript.StoryElements.Remove("AgreedSaveRupa0");
                 GlobalVariablesScript.StoryElements.Add("RupaIsDead");

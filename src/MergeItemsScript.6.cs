@@ -536,6 +536,7 @@ public partial class MergeItemsScript : MonoBehaviour {
 
 			// "BrokenPodDestroyed" is recorded only on the suited branch. The death branch never
 			// sets it.
+			gameData.StoryElements.Remove ("RadiationSuit" + gameData.RadiationTransitions.ToString ());
 			gameData.StoryElements.Add ("BrokenPodDestroyed");
 
 		}
