@@ -84,6 +84,7 @@ public class ObjKitchenTableScript : MonoBehaviour
         	DefineAllAudioScript.PlayVoiceover("vcoInteract__Kitchen_Nothing to open here");
     	}
         else if (GlobalVariablesScript.Act == "UseWith") {
+        	InventoryActionsScript.GetUsedItem();
         	// The dry and wet towel give the same response, so both item IDs must be kept in step
         	// when the line changes.
         	if (GlobalVariablesScript.Item_Used == "itm_towel") {

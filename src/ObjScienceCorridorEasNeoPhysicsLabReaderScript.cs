@@ -105,7 +105,7 @@ public class ObjScienceCorridorEasNeoPhysicsLabReaderScript : MonoBehaviour
 					audioDefine.PlayVoiceover("vcoInteract__Science_corridor_I_already_unlocked_it");
 				}
 			}
-			else if(globVars.Item_Used == "itm_prototype_drugs_keycard" || globVars.Item_Used == "itm_merger_lab_keycard" || globVars.Item_Used == "itm_seperator_lab_access_card")
+			else if(globVars.Item_Used == "itm_prototype_drugs_lab_access_card" || globVars.Item_Used == "itm_merger_lab_access_card" || globVars.Item_Used == "itm_seperator_lab_access_card")
 			{
 				txtUpdate.ShowTextOutput("This isn't the right card");
 				audioDefine.PlayVoiceover("vcoInteract__Science_corridor_This_isnt_the_right_card");

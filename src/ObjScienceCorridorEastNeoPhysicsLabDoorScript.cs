@@ -124,9 +124,8 @@ public class ObjScienceCorridorEastNeoPhysicsLabDoorScript : MonoBehaviour
 		else if(globVars.Act == "UseWith")
 		{
 			invAct.GetUsedItem();
-			// Keycards used on the door itself only point the player to the reader; this list
-			// names the items by their "_keycard" ids.
-			if(globVars.Item_Used == "itm_prototype_drugs_lab_keycard" || globVars.Item_Used == "itm_neo_physics_lab_keycard" || globVars.Item_Used == "itm_merger_lab_keycard" || globVars.Item_Used == "itm_seperator_lab_access_card")
+			// Keycards used on the door itself only point the player to the reader.
+			if(globVars.Item_Used == "itm_prototype_drugs_lab_access_card" || globVars.Item_Used == "itm_neo_physics_lab_access_card" || globVars.Item_Used == "itm_merger_lab_access_card" || globVars.Item_Used == "itm_seperator_lab_access_card")
 			{
 				txtUpdate.ShowTextOutput("I should use this keycard on electronic lock instead");
 				audioDefine.PlayVoiceover("vcoInteract__Science_corridor_I_should_use_this_keycard_on_electronic_lock_instead");

@@ -102,7 +102,7 @@ public class ObjScienceCorridorEastPrototypeDrugsLabReaderScript : MonoBehaviour
 					audioDefine.PlayVoiceover("vcoInteract__Science_corridor_The_door_is_already_unlocked");
 				}
 			}
-			else if(globVars.Item_Used == "itm_neo_physics_lab_keycard" || globVars.Item_Used == "itm_merger_lab_keycard" || globVars.Item_Used == "itm_seperator_lab_access_card")
+			else if(globVars.Item_Used == "itm_neo_physics_lab_access_card" || globVars.Item_Used == "itm_merger_lab_access_card" || globVars.Item_Used == "itm_seperator_lab_access_card")
 			{
 				txtUpdate.ShowTextOutput("No, wrong key");
 				audioDefine.PlayVoiceover("vcoInteract__Science_corridor_No__wrong_key");

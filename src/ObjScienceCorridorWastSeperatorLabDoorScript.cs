@@ -120,7 +120,7 @@ public class ObjScienceCorridorWastSeperatorLabDoorScript : MonoBehaviour {
             IAScript.GetUsedItem();
             // Any of the four lab cards gets the hint to use the reader. Other items fall through
             // to the generic reply.
-            if (GlobVars.Item_Used == "itm_prototype_drugs_lab_access_card" || GlobVars.Item_Used == "itm_neo_physics_lab_keycard" || GlobVars.Item_Used == "itm_merger_lab_keycard" || GlobVars.Item_Used == "itm_seperator_lab_access_card")
+            if (GlobVars.Item_Used == "itm_prototype_drugs_lab_access_card" || GlobVars.Item_Used == "itm_neo_physics_lab_access_card" || GlobVars.Item_Used == "itm_merger_lab_access_card" || GlobVars.Item_Used == "itm_seperator_lab_access_card")
             {
                 TextUp.ShowTextOutput("I should use this keycard on electronic lock instead");
                 AudioScript.PlayVoiceover("vcoInteract__Science_corridor_I_should_use_this_keycard_on_electronic_lock_instead");

@@ -117,7 +117,7 @@ public class ObjScienceCorridorWestMergersLabReaderScript : MonoBehaviour {
                     AudioScript.PlayVoiceover("vcoInteract__Science_corridor_No_need__the_way_is_clear");
                 }
             }
-            else if (GlobVars.Item_Used == "itm_neo_physics_lab_keycard" || GlobVars.Item_Used == "itm_prototype_drugs_lab_access_card" || GlobVars.Item_Used == "itm_seperator_lab_access_card")
+            else if (GlobVars.Item_Used == "itm_neo_physics_lab_access_card" || GlobVars.Item_Used == "itm_prototype_drugs_lab_access_card" || GlobVars.Item_Used == "itm_seperator_lab_access_card")
             {
                 TextUp.ShowTextOutput("No, wrong key");
                 AudioScript.PlayVoiceover("vcoInteract__Science_corridor_No__wrong_key");

@@ -108,7 +108,7 @@ public class ObjScienceCorridorWestSeperatorLabReaderScript : MonoBehaviour {
                     AudioScript.PlayVoiceover("vcoInteract__Science_corridor_Why_bother__I_already_opened_this_door");
                 }
             }
-            else if (GlobVars.Item_Used == "itm_neo_physics_lab_keycard" || GlobVars.Item_Used == "itm_prototype_drugs_lab_access_card" || GlobVars.Item_Used == "itm_merger_lab_keycard")
+            else if (GlobVars.Item_Used == "itm_neo_physics_lab_access_card" || GlobVars.Item_Used == "itm_prototype_drugs_lab_access_card" || GlobVars.Item_Used == "itm_merger_lab_access_card")
             {
                 TextUp.ShowTextOutput("No, wrong key");
                 AudioScript.PlayVoiceover("vcoInteract__Science_corridor_No__wrong_key");

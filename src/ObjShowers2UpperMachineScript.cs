@@ -112,8 +112,7 @@ public class ObjShowers2UpperMachineScript : MonoBehaviour
 
         else if (_gv.Act == "UseWith")
         {
-            // Unlike the lower machine, GetUsedItem is not called before this read, so Item_Used
-            // holds whatever value was set before this click.
+            _inventoryActions.GetUsedItem();
             if (_gv.Item_Used == "itm_toolbox")
             {
                 // Same flag matrix as the lower machine. With both "LearnedDisc" and
