@@ -178,7 +178,7 @@ public class InventoryActions : MonoBehaviour
         {
             textUpdateScript.ShowTextOutput("A broken wooden leg");
         }
-        if (ItemUsed == "itm_emp_blast_ring")
+        if (ItemUsed == "itm_EMP")
         {
             textUpdateScript.ShowTextOutput("I can use it to permanently shut down any electronics");
         }
@@ -853,7 +853,7 @@ public class InventoryActions : MonoBehaviour
         {
             textUpdateScript.ShowTextOutput("No point in breaking it further");
         }
-        if (ItemUsed == "itm_emp_blast_ring")
+        if (ItemUsed == "itm_EMP")
         {
             textUpdateScript.ShowTextOutput("Disassemble it? No way!");
         }

@@ -104,7 +104,7 @@ public class ObjPrisonMattress1Script : MonoBehaviour
             // GetUsedItem is called before Item_Used is read, so the comparisons below see the
             // item chosen for this click.
             ScriptInventoryA.GetUsedItem();
-            if (GlobalVariables.Item_Used == "itm_emp_blast_ring")
+            if (GlobalVariables.Item_Used == "itm_EMP")
             {
                 lblTextOutput.ShowTextOutput("How it can help in my situation?");
                 Script.PlayVoiceover("vcoInteract__Prison_How_it_can_help_in_my_situation");

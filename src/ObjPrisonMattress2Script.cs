@@ -95,7 +95,7 @@ public class ObjPrisonMattress2Script : MonoBehaviour
             {
                 GenericPhraseScript.GenericPhrase();
             }
-            else if (GlobalVariables.Item_Used == "itm_emp_blast_ring")
+            else if (GlobalVariables.Item_Used == "itm_EMP")
             {
                 lblTextOutput.ShowTextOutput("The ring stays with me");
                 Script.PlayVoiceover("vcoInteract__Prison_The_ring_stays_with_me");

@@ -112,7 +112,7 @@ public class ObjPrisonToiletTankScript : MonoBehaviour
 				textUpdate.ShowTextOutput("I see no reason to do it");
 				defineAllAudioScript.PlayVoiceover("vcoInteract__Prison_I_see_no_reason_to_do_it");
 			}
-			else if (globalVars.Item_Used == "itm_emp_blast_ring")
+			else if (globalVars.Item_Used == "itm_EMP")
 			{
 				textUpdate.ShowTextOutput("Hide it? I don't think so");
 				defineAllAudioScript.PlayVoiceover("vcoInteract__Prison_Hide_it_I_dont_think_so");

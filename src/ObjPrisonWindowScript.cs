@@ -107,7 +107,7 @@ public class ObjPrisonWindowScript : MonoBehaviour
                     Cursor.lockState = CursorLockMode.Locked;
                     Cursor.visible = false;
                 }
-                else if (globalVars.Item_Used == "itm_emp_blast_ring")
+                else if (globalVars.Item_Used == "itm_EMP")
                 {
                     textUpdate.ShowTextOutput("This window is not electronic");
                     defineAllAudioScript.PlayVoiceover("vcoInteract__Prison_This_window_is_not_electronic");
@@ -175,7 +175,7 @@ public class ObjPrisonWindowScript : MonoBehaviour
                     textUpdate.ShowTextOutput("I broke it already");
                     defineAllAudioScript.PlayVoiceover("vcoInteract__Prison_I_broke_it_already");
                 }
-                else if (globalVars.Item_Used == "itm_emp_blast_ring")
+                else if (globalVars.Item_Used == "itm_EMP")
                 {
                     textUpdate.ShowTextOutput("I can try to use it on the keypad outside, but I won't see what I am doing");
                     defineAllAudioScript.PlayVoiceover("vcoInteract__Prison_I_can_try_to_use_it_on_the_keypad_outside_but_I_wont_see_what_I_am_doing");
