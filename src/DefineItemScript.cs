@@ -233,7 +233,7 @@ public class DefineItemScript : MonoBehaviour
         globalVariables.ExamineItemList.Add(new ExamineItemClass("itm_crowbar", "vcoExamine_crowbar"));
         globalVariables.ExamineItemList.Add(new ExamineItemClass("itm_book_edda", "vcoExamine_edda"));
         globalVariables.ExamineItemList.Add(new ExamineItemClass("itm_flashlight_with_rope", "vcoExamine_flashlight_rope"));
-        globalVariables.ExamineItemList.Add(new ExamineItemClass("itm_flashlight_rubber_band", "vcoExamine_flashlight_rubber_band"));
+        globalVariables.ExamineItemList.Add(new ExamineItemClass("itm_flashlight_band", "vcoExamine_flashlight_rubber_band"));
         globalVariables.ExamineItemList.Add(new ExamineItemClass("itm_gloves", "vcoExamine_gloves"));
         globalVariables.ExamineItemList.Add(new ExamineItemClass("itm_hair", "vcoExamine_hair"));
         globalVariables.ExamineItemList.Add(new ExamineItemClass("itm_book_odyssey", "vcoExamine_odyssey"));
@@ -247,7 +247,7 @@ public class DefineItemScript : MonoBehaviour
         globalVariables.ExamineItemList.Add(new ExamineItemClass("itm_soap", "vcoExamine_soap"));
         globalVariables.ExamineItemList.Add(new ExamineItemClass("itm_toolbox", "vcoExamine_toolbox"));
         globalVariables.ExamineItemList.Add(new ExamineItemClass("itm_blood", "vcoExamine_towel_blood"));
-        globalVariables.ExamineItemList.Add(new ExamineItemClass("itm_towel_glass", "vcoExamine_towel_glass"));
+        globalVariables.ExamineItemList.Add(new ExamineItemClass("itm_glass", "vcoExamine_towel_glass"));
         globalVariables.ExamineItemList.Add(new ExamineItemClass("itm_wet_towel", "vcoExamine_wet_towel"));
         globalVariables.ExamineItemList.Add(new ExamineItemClass("itm_hammer", "vcoExamine_hammer"));
         globalVariables.ExamineItemList.Add(new ExamineItemClass("itm_short_rope", "vcoExamine_rope"));
@@ -345,7 +345,7 @@ public class DefineItemScript : MonoBehaviour
         // This id was already added earlier with a different dialogue key, so the list holds two
         // pairs for it. Which one applies depends on how the consumer searches the list.
         globalVariables.ExamineItemList.Add(new ExamineItemClass("itm_neo_physics_lab_access_card", "vco_Examine_neo_physics_access_card"));
-        globalVariables.ExamineItemList.Add(new ExamineItemClass("itm_mini_disc_anti_matter_containing", "vco_Examine_mini_disc_antimatter_container"));
+        globalVariables.ExamineItemList.Add(new ExamineItemClass("itm_mini_disc_antimatter_container", "vco_Examine_mini_disc_antimatter_container"));
         globalVariables.ExamineItemList.Add(new ExamineItemClass("itm_bookmarker", "vco_Examine_bookmarker"));
         globalVariables.ExamineItemList.Add(new ExamineItemClass("itm_crew_dossier", "vco_Examine_crew_dossier"));
         globalVariables.ExamineItemList.Add(new ExamineItemClass("itm_stethoscope", "vco_Examine_stethoscope"));
@@ -420,7 +420,7 @@ public class DefineItemScript : MonoBehaviour
         globalVariables.OpenCloseItemList.Add(new OpenCloseItemClass("itm_soap", "vcoOpenClose_soap"));
         globalVariables.OpenCloseItemList.Add(new OpenCloseItemClass("itm_toolbox", "vcoOpenClose_toolbox"));
         globalVariables.OpenCloseItemList.Add(new OpenCloseItemClass("itm_blood", "vcoOpenClose_blood"));
-        globalVariables.OpenCloseItemList.Add(new OpenCloseItemClass("itm_towel_glass", "vcoOpenClose_towel_glass"));
+        globalVariables.OpenCloseItemList.Add(new OpenCloseItemClass("itm_glass", "vcoOpenClose_towel_glass"));
         globalVariables.OpenCloseItemList.Add(new OpenCloseItemClass("itm_hammer", "vcoOpenClose_hammer"));
         globalVariables.OpenCloseItemList.Add(new OpenCloseItemClass("itm_pepper", "vcoOpenClose_pepper"));
         globalVariables.OpenCloseItemList.Add(new OpenCloseItemClass("itm_acid", "vcoOpenClose_OpenClose_Acid"));
@@ -483,7 +483,7 @@ public class DefineItemScript : MonoBehaviour
         // This id already has an entry above with a different dialogue key, so the list holds two
         // pairs for it.
         globalVariables.OpenCloseItemList.Add(new OpenCloseItemClass("itm_neo_physics_lab_access_card", "vco_OpenClose_neo_physics_access_card"));
-        globalVariables.OpenCloseItemList.Add(new OpenCloseItemClass("itm_mini_disc_anti_matter_containing", "vco_OpenClose_mini_disc_antimatter_container"));
+        globalVariables.OpenCloseItemList.Add(new OpenCloseItemClass("itm_mini_disc_antimatter_container", "vco_OpenClose_mini_disc_antimatter_container"));
         globalVariables.OpenCloseItemList.Add(new OpenCloseItemClass("itm_bookmarker", "vco_OpenClose_bookmarker"));
         globalVariables.OpenCloseItemList.Add(new OpenCloseItemClass("itm_crew_dossier", "vcoOpenClose_CrewDossier"));
         globalVariables.OpenCloseItemList.Add(new OpenCloseItemClass("itm_stethoscope", "vco_OpenClose_stethoscope"));

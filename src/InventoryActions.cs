@@ -584,7 +584,7 @@ public class InventoryActions : MonoBehaviour
         {
             textUpdateScript.ShowTextOutput("It's a keycard to Neo-Physics lab");
         }
-        if (ItemUsed == "itm_mini_disc_anti_matter_containing")
+        if (ItemUsed == "itm_mini_disc_antimatter_container")
         {
             textUpdateScript.ShowTextOutput("It's a mini-disc labeled 'Anti matter container'");
         }
@@ -1220,7 +1220,7 @@ public class InventoryActions : MonoBehaviour
         {
             textUpdateScript.ShowTextOutput("Open what? A keycard?");
         }
-        if (ItemUsed == "itm_mini_disc_anti_matter_containing")
+        if (ItemUsed == "itm_mini_disc_antimatter_container")
         {
             textUpdateScript.ShowTextOutput("I am not breaking mini-discs");
         }
