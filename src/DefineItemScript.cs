@@ -178,10 +178,10 @@ public class DefineItemScript : MonoBehaviour
         globalVariables.itm_mirror_alloy = new Item("itm_mirror_alloy", "Mirror Alloy", "imgItemMirrorAlloy");
         // This replaces the helmet instance created earlier. Both calls pass identical arguments.
         globalVariables.itm_kevlar_helmet = new Item("itm_kevlar_helmet", "Kevlar Helmet", "imgItemKevlarHelmet");
-        globalVariables.itm_pseudo_antimatter_bubble = new Item("itm_pseudo_antimatter_bubble", "Antimatter Container", "imgItemPseudoAntimatterBubble");
+        globalVariables.itm_pseudo_antimatter_bubble = new Item("itm_pseudo_antimatter_bubble", "Pseudo-Antimatter Bubble", "imgItemPseudoAntimatterBubble");
         // This replaces the instance created earlier for the same field. The display name given
         // here is the one kept.
-        globalVariables.itm_time_control_device = new Item("itm_time_control_device", "Pseudo-Antimatter Bubble", "imgItemTimeControlDevice");
+        globalVariables.itm_time_control_device = new Item("itm_time_control_device", "Time Control Device", "imgItemTimeControlDevice");
         globalVariables.itm_mirror_armor = new Item("itm_mirror_armor", "Mirror Armor", "imgItemMirrorArmor");
         globalVariables.itm_self_sustaining_space_capsule = new Item("itm_self_sustaining_space_capsule", "Self Sustaining Space Capsule", "imgItemSpaceCapsule");
         globalVariables.itm_mini_disc_antimatter_container = new Item("itm_mini_disc_antimatter_container", "MiniDisc: Antimatter Container", "imgItemAntimatterConaining");
