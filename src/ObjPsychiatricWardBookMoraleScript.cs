@@ -152,9 +152,7 @@ public class ObjPsychiatricWardBookMoraleScript : MonoBehaviour
         // Story flag read elsewhere; adding it again on a repeated call would insert a duplicate
         // if StoryElements is a list.
         globalVariables.StoryElements.Add("PsychiatricTookOneBook");
-        // The item id added is itm_book_maniac, not a morale id; keep it matching what other
-        // scripts expect before renaming either.
-        inventoryActionsScript.AddItemToInventory("itm_book_maniac");
+        inventoryActionsScript.AddItemToInventory("itm_book_morale");
 
         // Refresh draws the new item before ActionsReset clears the current verb.
         inventoryVisualScript.RefreshInventory();
