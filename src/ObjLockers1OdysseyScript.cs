@@ -144,7 +144,7 @@ public class ObjLockers1OdysseyScript : MonoBehaviour
                 defineAllAudioScript.PlayVoiceover("vcoInteract__Locker Room_hide it among pages, well no");
             }
 
-            else if (globalVariablesScript.Item_Used == "itm_book_odyssey")
+            else if (globalVariablesScript.Item_Used == "itm_book_edda")
             {
                 outputTextagescript.ShowTextOutput("Let's pick both books and start a collection");
                 defineAllAudioScript.PlayVoiceover("vcoInteract__Locker Room_lets pick both books and start a collect");
