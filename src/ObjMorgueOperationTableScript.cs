@@ -315,10 +315,10 @@ public class ObjMorgueOperationTableScript : MonoBehaviour {
             if(globalVariables.Act == "UseWith"){
                 invActions.GetUsedItem();
                 if(globalVariables.Item_Used == "itm_scalpel" || globalVariables.Item_Used == "itm_glass"){
-                    if(!booleansScript.CheckStoryElements("RupaHairTaken")){
+                    if(!booleansScript.CheckStoryElements("TookRupaHair")){
                         textUpdateScript.ShowTextOutput("I might need her hair for DNA sample");
                         audioScript.PlayVoiceover("vcoInteract_Morgue_I_might_need_her_hair_for_DNA_sample");
-                        globalVariables.StoryElements.Add("RupaHairTaken");
+                        globalVariables.StoryElements.Add("TookRupaHair");
                         // Rupa's sample is a separate item id, itm_rupa_hair, so it can sit in the
                         // inventory next to Max Smith's itm_hair.
                         invActions.AddItemToInventory("itm_rupa_hair");
