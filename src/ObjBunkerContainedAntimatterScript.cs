@@ -75,8 +75,7 @@ public class ObjBunkerContainedAntimatterScript : MonoBehaviour {
 			textUpdateScript.ShowTextOutput("I wonder who made this one, and most important - why?");	
 			defineAudio.PlayVoiceover("vco_Interact_Bunker_I_wonder_who_made_this_one_and_most_important_-_why_");
 			
-			// Runs 0.1 s later and shows the Examine line again, which overwrites the Take text
-			// just shown.
+			// Runs 0.1 s later and shows the Take line again.
 			Invoke("TookBunkerContainedAntimatter",0.1f);
 			
 			// Hiding the image and click zone here takes effect at once, without waiting for
@@ -135,7 +134,7 @@ public class ObjBunkerContainedAntimatterScript : MonoBehaviour {
 		AreaContainerScript areaContainerScript = (AreaContainerScript) areaContainer.GetComponent(typeof(AreaContainerScript));
 		GetObjectScript getObjectScript = (GetObjectScript) areaContainer.GetComponent(typeof(GetObjectScript));
 		TextUpdateScript textUpdateScript = (TextUpdateScript) getObjectScript.GetUIObject("lblTextOutput").GetComponent(typeof(TextUpdateScript));
-		textUpdateScript.ShowTextOutput("Contained antimatter?! What a weird coincidense, I used one just a while ago!");
+		textUpdateScript.ShowTextOutput("I wonder who made this one, and most important - why?");
 		
 	}
 
