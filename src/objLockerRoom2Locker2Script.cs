@@ -294,6 +294,8 @@ public class objLockerRoom2Locker2Script : MonoBehaviour
                             getObjectScript.GetObjectRoom("areaLockerRoom2", "objLockerRoom2AccessCard").SetActive(false);
                             getObjectScript.GetObjectRoom("areaLockerRoom2", "imgLockerRoom2MergerLabAccessCard").SetActive(false);
                         }
+
+                        inventoryVisual.ActionsReset();
                     }
 
                     else
