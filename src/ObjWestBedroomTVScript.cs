@@ -73,9 +73,8 @@ public class ObjWestBedroomTVScript : MonoBehaviour
         InventoryActions io2 = io.GetComponent<InventoryActions>();
         InventoryVisual io3 = io.GetComponent<InventoryVisual>();
 
-        // Holding itm_parts is the only thing that marks the TV as salvaged. If the parts leave
-        // the inventory, it answers as intact again and the toolbox can salvage a second time.
-        if (!bo.CheckIfItemInInventory("itm_parts"))
+        // The PartsTaken story flag marks the TV as salvaged, as the room's LoadMe reads it.
+        if (!bo.CheckStoryElements("PartsTaken"))
         {
             if (om.Act == "Examine")
             {
@@ -141,8 +140,6 @@ public class ObjWestBedroomTVScript : MonoBehaviour
                     // Shows the same line again 0.1 s later. The name must match the PartsTaken
                     // method, since Invoke looks it up by string.
                     Invoke("PartsTaken", 0.1f);
-                    // After this the inventory check above is true, so later clicks take the
-                    // disassembled branch.
                     io2.AddItemToInventory("itm_parts");
                     // Redraws the inventory so the new parts appear at once.
                     io3.RefreshInventory();
