@@ -178,7 +178,7 @@ public class InventoryActions : MonoBehaviour
         {
             textUpdateScript.ShowTextOutput("A broken wooden leg");
         }
-        if (ItemUsed == "itm_emp_blast_ring")
+        if (ItemUsed == "itm_EMP")
         {
             textUpdateScript.ShowTextOutput("I can use it to permanently shut down any electronics");
         }
@@ -584,7 +584,7 @@ public class InventoryActions : MonoBehaviour
         {
             textUpdateScript.ShowTextOutput("It's a keycard to Neo-Physics lab");
         }
-        if (ItemUsed == "itm_mini_disc_anti_matter_containing")
+        if (ItemUsed == "itm_mini_disc_antimatter_container")
         {
             textUpdateScript.ShowTextOutput("It's a mini-disc labeled 'Anti matter container'");
         }
@@ -853,7 +853,7 @@ public class InventoryActions : MonoBehaviour
         {
             textUpdateScript.ShowTextOutput("No point in breaking it further");
         }
-        if (ItemUsed == "itm_emp_blast_ring")
+        if (ItemUsed == "itm_EMP")
         {
             textUpdateScript.ShowTextOutput("Disassemble it? No way!");
         }
@@ -1220,7 +1220,7 @@ public class InventoryActions : MonoBehaviour
         {
             textUpdateScript.ShowTextOutput("Open what? A keycard?");
         }
-        if (ItemUsed == "itm_mini_disc_anti_matter_containing")
+        if (ItemUsed == "itm_mini_disc_antimatter_container")
         {
             textUpdateScript.ShowTextOutput("I am not breaking mini-discs");
         }
