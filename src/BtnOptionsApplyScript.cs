@@ -30,8 +30,8 @@ public class BtnOptionsApplyScript : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Applies and saves the settings. On a resolution or language change it calls
-	/// RestartSceneByLanguage and then activates the restart prompt.
+	/// Applies and saves the settings. On a resolution or language change it activates the restart
+	/// prompt.
 	/// </summary>
 	public void tmrOptionsApplyEnd(){
 		//		объекты
@@ -55,9 +55,6 @@ public class BtnOptionsApplyScript : MonoBehaviour {
 		loadVar.SaveOptions ();
 		globalVar.GameReset = false;
 		if (globalVar.ResolutionChanged || globalVar.LanguageChanged) {
-			// The restart is requested first and the prompt is activated afterwards, in that
-			// order.
-			areaVar.RestartSceneByLanguage ();
 			areaVar.ActivateArea ("areaConfirmRestart");
 		} 
 	}

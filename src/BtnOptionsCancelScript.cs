@@ -47,8 +47,9 @@ public class BtnOptionsCancelScript : MonoBehaviour {
 		AudioVolumeScript  volumeVar = areaContainer.GetComponent <AudioVolumeScript> ();
 		SaveAndLoadOptionsScript loadVar = areaContainer.GetComponent <SaveAndLoadOptionsScript> (); 
 		// LoadOptions must run first. UpdateAudioVolume and Resize read the fields that it
-		// restores.
+		// restores; Resize reads CurrentResolution, so the restored Resolution is copied into it.
 		loadVar.LoadOptions ();
+		globalVar.CurrentResolution = globalVar.Resolution;
 		volumeVar.UpdateAudioVolume ();
 		resVar.Resize ();
 		// The main and menu areas are activated before options is deactivated.

@@ -84,7 +84,7 @@ public class ObjCaptainSafeKeypadDeleteScript: MonoBehaviour
                 if (globalVariables.CaptainSafeCode.Count > 1)
                 {
                     //Remove the last added one
-                    globalVariables.CaptainSafeCode.Remove(globalVariables.last_captains_safe_keypad_button);
+                    globalVariables.CaptainSafeCode.RemoveAt(globalVariables.CaptainSafeCode.Count - 1);
                     //Set the remaining last digit to be considered last_captains_safe_keypad_button
 
                     int[] tempArray = globalVariables.CaptainSafeCode.ToArray();

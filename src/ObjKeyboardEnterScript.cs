@@ -51,6 +51,7 @@ public class ObjKeyboardEnterScript : MonoBehaviour
 
 		//SHOW BUTTON
 		getObjectScript.GetObjectRoom ("areaKeyboard", "imgKeyboardEnter").SetActive (true);
+		Invoke ("HideKeyboardButtons", 0.2f);
 
 		// Each language has its own password set, so a language other than English or Russian gets
 		// no reaction at all.
@@ -165,7 +166,7 @@ public class ObjKeyboardEnterScript : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Kept for a delayed Invoke, though this Enter click never schedules it.
+	/// Called 0.2 seconds after the Enter click; hides the lit key.
 	/// </summary>
 	public void HideKeyboardButtons ()
 	{

@@ -83,9 +83,7 @@ public class ObjPrisonKeypadDeleteScript : MonoBehaviour {
 					//Play audio
 					objDefineAllAudioScript.PlaySoundOrVoice ("sndKeypad_Buttons_clicks_and_beeps02");
 					if (objGlobalVariablesScript.PrisonCode.Count>1) {
-						// List.Remove drops the first element equal to the last pressed digit, not
-						// the last position. With code 5 2 5, removing 5 leaves 2 5.
-						objGlobalVariablesScript.PrisonCode.Remove(objGlobalVariablesScript.last_prison_keypad_button);
+						objGlobalVariablesScript.PrisonCode.RemoveAt(objGlobalVariablesScript.PrisonCode.Count-1);
 						int[] arrayPrisonCode = objGlobalVariablesScript.PrisonCode.ToArray();
 						// After a removal the last element becomes the new last pressed digit, so
 						// the next delete has a value to look for. This needs at least one element
