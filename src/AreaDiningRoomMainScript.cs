@@ -51,8 +51,7 @@ public class AreaDiningRoomMainScript : MonoBehaviour {
         if (globalVariables.CameFrom["DiningRoom"] != "Loaded") {
             UpdateTransitionsScript updateTransitionsScript = areaContainer.GetComponent<UpdateTransitionsScript>();
 
-            // The MainConsole entry is overwritten with "Loaded" on every arrival through a door.
-            globalVariables.CameFrom["MainConsole"] = "Loaded";
+            globalVariables.CameFrom["DiningRoom"] = "Loaded";
 
             Invoke("tmrDiningRoomDoorsClosing", 0.5f);
         } else if (globalVariables.CameFrom["DiningRoom"] == "Loaded") {

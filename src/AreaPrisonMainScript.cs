@@ -95,7 +95,7 @@ public class AreaPrisonMainScript : MonoBehaviour
 			// and gives no compile-time check.
 			Invoke ("tmrPrisonDoorClosing", 0.5f); //delay door closing
 		}
-		else if (GlobalVariables_SCR.CameFrom ["LockerRoom"] == "Loaded")
+		else if (GlobalVariables_SCR.CameFrom ["Prison"] == "Loaded")
 		{
 			GetObjectScript_SCR.GetObjectRoom ("areaPrison", "imgPrisonDoorClose").SetActive (true); //close door
 		}

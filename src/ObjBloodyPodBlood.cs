@@ -134,6 +134,7 @@ public class ObjBloodyPodBlood : MonoBehaviour
                 IA1.AddItemToInventory("itm_blood");
                 IA1.RemoveItemFromInventory("itm_glass");
                 GV1.last_inventory -= 1;
+                GV1.StoryElements.Remove("BloodyPodTookShards");
                 IV1.RefreshInventory();
                 IV1.ActionsReset();
                 GOS1.GetObjectRoom("areaBloodyPod", "imgBloodyPodBlood").SetActive(false);

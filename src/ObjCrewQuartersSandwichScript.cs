@@ -84,6 +84,7 @@ public class ObjCrewQuartersSandwichScript : MonoBehaviour
 			IA.AddItemToInventory("itm_sandwich");
 
 			IVS.RefreshInventory();
+			GOS.GetObjectRoom("areaCrewQuarters", "imgCrewQuartersSandwich").SetActive(false);
 			GOS.GetObjectRoom("areaCrewQuarters", "objCrewQuartersSandwich").SetActive(false);
 			GV.StoryElements.Add("TookSandwich");
 			IVS.ActionsReset();

@@ -34,7 +34,7 @@ public class ObjDiningRoomTableScript : MonoBehaviour
 
         // Each hover branch checks the same six story elements. If any one of them is set, the
         // table is described as a furniture pyramid. The six names must stay in step with
-        // OnMouseDown and with the two callbacks that add and remove them.
+        // OnMouseDown, which adds them, and with the take-back callback, which removes them.
         if ( GlobalVariablesScript.Act == "Examine" )
         {
             if ((BooleansScript.CheckStoryElements("CrateUsed"))
@@ -440,6 +440,7 @@ public class ObjDiningRoomTableScript : MonoBehaviour
         // The sound plays before the state check, so it is heard even when no crate element is
         // found.
         DefineSound.PlaySoundOrVoice("sndDiningRoom_Large_wooden_crate_taken_from_wooden_table");
+        GetObjectScript.GetObjectRoom("areaDiningRoom", "imgDiningRoomCrate").SetActive(false);
 
         // Only the first element found in this order is removed. Each story element maps back to
         // the item that created it; for example "WiredHeavyCrateUsed" returns
@@ -504,8 +505,8 @@ public class ObjDiningRoomTableScript : MonoBehaviour
 
 
     /// <summary>
-    /// Runs 4.5 s after an open crate is used with the table. It hides the room's crate image and
-    /// records the table as holding a plain crate.
+    /// Runs 4.5 s after an open crate is used with the table. It shows the room's crate image; the
+    /// click has already recorded the table as holding a plain crate.
     /// </summary>
     public void VcoInteract__Dining_room_Good_idea_I_will_put_the_crate_on_the_table_Ill_just_close_it_firstMediaEnded()
     {
@@ -525,12 +526,9 @@ public class ObjDiningRoomTableScript : MonoBehaviour
         InventoryActions InventoryActionsScript = inventory.GetComponent<InventoryActions>();
         InventoryVisual InventoryVisualScript = inventory.GetComponent<InventoryVisual>();
 
-        // imgDiningRoomCrate is the crate shown in the dining room itself. It is hidden here and
-        // not shown again in this method.
-        GetObjectScript.GetObjectRoom("areaDiningRoom", "imgDiningRoomCrate").SetActive(false);
+        // imgDiningRoomCrate is the crate shown in the dining room itself.
+        GetObjectScript.GetObjectRoom("areaDiningRoom", "imgDiningRoomCrate").SetActive(true);
         DefineSound.PlaySoundOrVoice("sndDiningRoom_Large_wooden_crate_placed_on_wooden_table");
-
-        GlobalVariablesScript.StoryElements.Add("CrateUsed");
 
         Cursor.lockState = CursorLockMode.None;
         Cursor.visible = true;
@@ -542,8 +540,8 @@ public class ObjDiningRoomTableScript : MonoBehaviour
 
 
     /// <summary>
-    /// Runs 3.5 s after a closed crate is used with the table. It plays the placing sound and adds
-    /// the element that matches Item_Used.
+    /// Runs 3.5 s after a closed crate is used with the table. It plays the placing sound and shows
+    /// the crate image; the click has already added the element that matches Item_Used.
     /// </summary>
     public void VcoInteract__Dining_room_Good_idea_I_will_put_the_crate_on_the_tableMediaEnded()
     {
@@ -568,42 +566,34 @@ public class ObjDiningRoomTableScript : MonoBehaviour
         GetObjectScript.GetObjectRoom("areaDiningRoom", "imgDiningRoomCrate").SetActive(false);
         DefineSound.PlaySoundOrVoice("sndDiningRoom_Large_wooden_crate_placed_on_wooden_table");
 
-        // Mapping from item to story element: itm_large_crate becomes "CrateUsed", and
-        // itm_wired_very_heavy_crate becomes "WiredVeryHeavyCrateUsed". It must match the list in
-        // OnMouseDown and the reverse list in the take-back callback.
+        // The same six crates as in OnMouseDown.
         if ( GlobalVariablesScript.Item_Used == "itm_large_crate" )
         {
-            GlobalVariablesScript.StoryElements.Add("CrateUsed");
             GetObjectScript.GetObjectRoom("areaDiningRoom", "imgDiningRoomCrate").SetActive(true);
         }
 
         else if ( GlobalVariablesScript.Item_Used == "itm_wired_crate" )
         {
-            GlobalVariablesScript.StoryElements.Add("WiredCrateUsed");
             GetObjectScript.GetObjectRoom("areaDiningRoom", "imgDiningRoomCrate").SetActive(true);
         }
 
         else if ( GlobalVariablesScript.Item_Used == "itm_heavy_crate" )
         {
-            GlobalVariablesScript.StoryElements.Add("HeavyCrateUsed");
             GetObjectScript.GetObjectRoom("areaDiningRoom", "imgDiningRoomCrate").SetActive(true);
         }
 
         else if ( GlobalVariablesScript.Item_Used == "itm_wired_heavy_crate" )
         {
-            GlobalVariablesScript.StoryElements.Add("WiredHeavyCrateUsed");
             GetObjectScript.GetObjectRoom("areaDiningRoom", "imgDiningRoomCrate").SetActive(true);
         }
 
         else if ( GlobalVariablesScript.Item_Used == "itm_very_heavy_crate" )
         {
-            GlobalVariablesScript.StoryElements.Add("VeryHeavyCrateUsed");
             GetObjectScript.GetObjectRoom("areaDiningRoom", "imgDiningRoomCrate").SetActive(true);
         }
 
         else if ( GlobalVariablesScript.Item_Used == "itm_wired_very_heavy_crate" )
         {
-            GlobalVariablesScript.StoryElements.Add("WiredVeryHeavyCrateUsed");
             GetObjectScript.GetObjectRoom("areaDiningRoom", "imgDiningRoomCrate").SetActive(true);
         }
 

@@ -259,6 +259,7 @@ public class ObjEngineeringBayLockerScript : MonoBehaviour
 				defineAllAudioScript.PlayVoiceover("vcoInteract__Jettison_Room_Here_it_goes");
 				areaGlobal.StoryElements.Remove("TookAcid");
 				getObjectScript.GetObjectRoom("areaEngineeringBay", "imgEngineeringBay_Light_Acid").SetActive(true);
+				getObjectScript.GetObjectRoom("areaEngineeringBay", "objEngineeringBayAcid").SetActive(true);
 				// The item comes out of whichever inventory is active. With the spacesuit on that
 				// is the suit, so the suit counter is lowered instead of last_inventory. The
 				// counter must drop alongside the removal before the refresh.
@@ -283,6 +284,7 @@ public class ObjEngineeringBayLockerScript : MonoBehaviour
 				defineAllAudioScript.PlayVoiceover("vcoInteract__ReactorRoom_Lets_put_it_back_for_now");
 				areaGlobal.StoryElements.Remove("TookGlue");
 				getObjectScript.GetObjectRoom("areaEngineeringBay", "imgEngineeringBay_Light_Glue").SetActive(true);
+				getObjectScript.GetObjectRoom("areaEngineeringBay", "objEngineeringBayGlue").SetActive(true);
 				if (!booleansScript.CheckStoryElements("SpacesuitOn"))
 				{
 					inventoryActions.RemoveItemFromInventory("itm_glue");
@@ -302,6 +304,7 @@ public class ObjEngineeringBayLockerScript : MonoBehaviour
 				defineAllAudioScript.PlayVoiceover("vcoInteract__Jettison_Room_Okay");
 				areaGlobal.StoryElements.Remove("TookLance");
 				getObjectScript.GetObjectRoom("areaEngineeringBay", "imgEngineeringBay_Light_Lance").SetActive(true);
+				getObjectScript.GetObjectRoom("areaEngineeringBay", "objEngineeringBayLance").SetActive(true);
 				if (!booleansScript.CheckStoryElements("SpacesuitOn"))
 				{
 					inventoryActions.RemoveItemFromInventory("itm_lance");

@@ -69,6 +69,7 @@ public class ObjHibernation1Pod3Script : MonoBehaviour {
             // same order as the door uses.
             areaContainerScript.AreaTransition();
             areaContainerScript.ActivateArea("areaBloodyPod");
+            goArea.GetComponent<AreaBloodyPodMainScript>().LoadMe();
         }
         else if (globalVariables.Act == "Use")
         {

@@ -104,17 +104,17 @@ public class ObjLockers1Locker2Script : MonoBehaviour {
 					globalVariables.StoryElements.Add("LockerRoomLocker2Open");
 					//show open imageObject or toolbox is missing
 					getObjectScript.GetObjectRoom("areaLockerRoom1", "imgLockerRoomLockerOpen2").SetActive(true);
-					getObjectScript.GetObjectRoom("areaLockerRoom1", "imgLockerRoomBulb3").SetActive(false);
+					getObjectScript.GetObjectRoom("areaLockerRoom1", "imgLockerRoomBulb2").SetActive(false);
 					//sound object will close
 					defineAllAudioScript.PlaySoundOrVoice("sndLocker2Opens");
 					Invoke("sndLocker2_MediaEnded", 0.5f);
-					// Contents are shown only for items not yet in the inventory, so taken items
-					// do not reappear when the locker is reopened.
-					if (booleansScript.CheckIfItemInInventory("itm_toolbox") == false) {
+					// Contents are shown only for items not yet taken, so taken items do not
+					// reappear when the locker is reopened.
+					if (booleansScript.CheckStoryElements("TookToolbox") == false) {
 						getObjectScript.GetObjectRoom("areaLockerRoom1", "objLockerRoomToolbox").SetActive(true);
 						getObjectScript.GetObjectRoom("areaLockerRoom1", "imgLockerRoomToolbox").SetActive(true);
 					}
-					if (booleansScript.CheckIfItemInInventory("itm_cable") == false) {
+					if (booleansScript.CheckStoryElements("TookCable") == false) {
 						getObjectScript.GetObjectRoom("areaLockerRoom1", "objLockerRoomCable").SetActive(true);
 					}
 				}
@@ -130,7 +130,7 @@ public class ObjLockers1Locker2Script : MonoBehaviour {
 					globalVariables.StoryElements.Remove("LockerRoomLocker2Open");
 					//hide open imageObject
 					getObjectScript.GetObjectRoom("areaLockerRoom1", "imgLockerRoomLockerOpen2").SetActive(false);
-					getObjectScript.GetObjectRoom("areaLockerRoom1", "imgLockerRoomBulb3").SetActive(true);
+					getObjectScript.GetObjectRoom("areaLockerRoom1", "imgLockerRoomBulb2").SetActive(true);
 					// Closing hides the contents whether or not they were taken.
 					getObjectScript.GetObjectRoom("areaLockerRoom1", "objLockerRoomToolbox").SetActive(false);
 					getObjectScript.GetObjectRoom("areaLockerRoom1", "objLockerRoomCable").SetActive(false);
@@ -153,7 +153,7 @@ public class ObjLockers1Locker2Script : MonoBehaviour {
 				if (booleansScript.CheckStoryElements("LockerRoomLocker2Unlocked") == false) {
 					textUpdateScript.ShowTextOutput("DNA of blood matches. Locker is now unlocked.");
 					getObjectScript.GetObjectRoom("areaLockerRoom1", "imgLockerRoomLockerOpen2").SetActive(true);
-					getObjectScript.GetObjectRoom("areaLockerRoom1", "imgLockerRoomBulb3").SetActive(false);
+					getObjectScript.GetObjectRoom("areaLockerRoom1", "imgLockerRoomBulb2").SetActive(false);
 					// The toolbox image is shown here even when the toolbox is already in the
 					// inventory, before the inventory check below.
 					getObjectScript.GetObjectRoom("areaLockerRoom1", "imgLockerRoomToolbox").SetActive(true);

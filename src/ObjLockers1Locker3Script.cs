@@ -245,17 +245,12 @@ public class ObjLockers1Locker3Script : MonoBehaviour
                     {
                         outputTextagescript.ShowTextOutput("Yes, Maya's blood will open this locker");
                         defineAllAudioScript.PlayVoiceover("vcoInteract_Lockers1_Yes_Mayas_blood_will_open_this_locker");
-                        // This route and the acid and bomb routes add the Locker2 flags. The
-                        // Locker3 flags are added only later, in the delayed callbacks.
-                        globalVariablesScript.StoryElements.Add("LockerRoomLocker2Open");
-                        globalVariablesScript.StoryElements.Add("LockerRoomLocker2Unlocked");
+                        // The Locker3 flags are added only later, in the delayed callbacks.
                     }
 
                     else if (globalVariablesScript.Item_Used == "itm_acid")
                     {
                         outputTextagescript.ShowTextOutput("Take this nasty lock!");
-                        globalVariablesScript.StoryElements.Add("LockerRoomLocker2Open");
-                        globalVariablesScript.StoryElements.Add("LockerRoomLocker2Unlocked");
                         // Acid is used up: the item is removed from the inventory, last_inventory
                         // is decremented by one, and the inventory is redrawn. The blood pack
                         // branch keeps its item.
@@ -299,8 +294,6 @@ public class ObjLockers1Locker3Script : MonoBehaviour
                     if (booleansScript.CheckStoryElements("LearnedToUseBomb") == true)
                     {
                         outputTextagescript.ShowTextOutput("Boom! And the locker is now open!");
-                        globalVariablesScript.StoryElements.Add("LockerRoomLocker2Open");
-                        globalVariablesScript.StoryElements.Add("LockerRoomLocker2Unlocked");
                         inventoryActions.RemoveItemFromInventory("itm_mini_bomb");
                         globalVariablesScript.last_inventory--;
                         inventoryVisual.RefreshInventory();

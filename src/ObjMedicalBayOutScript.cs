@@ -40,10 +40,6 @@ public class ObjMedicalBayOutScript : MonoBehaviour
 		InventoryActions InvUsed = Inventory.GetComponent<InventoryActions>();
 		InventoryVisual InvVisual = Inventory.GetComponent<InventoryVisual>();
 
-		// The cursor is locked before the blood pack check. If that check blocks the exit, the
-		// cursor remains locked.
-		Cursor.lockState = CursorLockMode.Locked; Cursor.visible = false;
-
 		// This is the same blood pack rule used by the other doors: leaving is refused while only
 		// one or two packs have been taken.
 		if ((Booleans.CheckStoryElements("OneBloodPackTaken") == true || Booleans.CheckStoryElements("TwoBloodPackTaken") == true) && Booleans.CheckStoryElements("ThreeBloodPackTaken") == false)
@@ -51,6 +47,7 @@ public class ObjMedicalBayOutScript : MonoBehaviour
 			TextScript.ShowTextOutput("I think I should take remaining blood packs");
 		}
 		else{
+			Cursor.lockState = CursorLockMode.Locked; Cursor.visible = false;
 			DefAllAudio.PlaySoundOrVoice("sndDoorOpens"); 
 
 			// CameFrom is recorded so Crew Quarters knows the player arrived from the MedicalBay.

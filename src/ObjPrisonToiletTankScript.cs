@@ -189,7 +189,7 @@ public class ObjPrisonToiletTankScript : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Last step: records the find, drops PrisonCatSmelled, gives the shiv and gives the cursor
+	/// Last step: records the find, gives the shiv and gives the cursor
 	/// back. The cursor stays locked until this runs.
 	/// </summary>
 	public void VcoInteract__Prison_My_cat_smelled_something_there_lets_check_what_inside_oh_my_its_a_shivMediaEnded()
@@ -208,9 +208,6 @@ public class ObjPrisonToiletTankScript : MonoBehaviour
 		InventoryVisual invVis = Inventory.GetComponent<InventoryVisual>();
 		
 		globalVars.StoryElements.Add("PrisonShivFound");
-		// Removing PrisonCatSmelled is harmless for the tank, because the PrisonShivFound check is
-		// reached only after it.
-		globalVars.StoryElements.Remove("PrisonCatSmelled");
 		invAct.AddItemToInventory("itm_shiv");
 		invVis.RefreshInventory();
 		invVis.ActionsReset();

@@ -70,9 +70,8 @@ public class ObjRubbishChuteBoardScript : MonoBehaviour {
 	   }
 	    // If it's Take
 	   else if (GLOBALVARIABLES.Act == "Take") {
-	      // BoardBroken is added here and removed a few lines below, so after Take it is not set.
-	      // Under Status 4, UpdateCabinetStatus will then keep the board and fallen shelf hidden.
-	      GLOBALVARIABLES.StoryElements.Add("BoardBroken");
+	      // BoardBroken, added by the cabinet, is removed a few lines below, so after Take it is not
+	      // set. Under Status 4, UpdateCabinetStatus will then keep the board and fallen shelf hidden.
 	      TEXTUPDATESCRIPT.ShowTextOutput("Good thinking, I might need it");
 
 	      // This shows the same text again a tenth of a second later, after ActionsReset at the

@@ -106,9 +106,7 @@ public class ObjShowers2LowerMachineScript : MonoBehaviour
         }
         else if (_gv.Act == "OpenClose")
         {
-            // This branch checks "DismantledUpperMachine", not the lower flag, so opening the
-            // lower machine follows the state of the drying machine.
-            if (_boolean.CheckStoryElements("DismantledUpperMachine") != true)
+            if (_boolean.CheckStoryElements("DismantledLowerMachine") != true)
             {
                 _txtU.ShowTextOutput("What should I wash?");
                 _allAudio.PlayVoiceover("vcoInteract__Showers2_What_should_I_wash");
@@ -129,27 +127,25 @@ public class ObjShowers2LowerMachineScript : MonoBehaviour
             if (_gv.Item_Used == "itm_toolbox")
             {
                 // The toolbox outcome depends on two flags. "LearnedDisc" allows dismantling, and
-                // the upper flag blocks it. With both flags set, no branch matches and the click
+                // the lower flag blocks it. With both flags set, no branch matches and the click
                 // does nothing.
-                if (_boolean.CheckStoryElements("LearnedDisc") != true && _boolean.CheckStoryElements("DismantledUpperMachine") != true)
+                if (_boolean.CheckStoryElements("LearnedDisc") != true && _boolean.CheckStoryElements("DismantledLowerMachine") != true)
                 {
                     _txtU.ShowTextOutput("I don't want to disassemble it, what if I need to do laundry");
                     _allAudio.PlayVoiceover("vcoInteract__Showers_I_dont_want_to_disassemble_it_what_if_i_need_to_dry_something");
                 }
-                else if (_boolean.CheckStoryElements("LearnedDisc") != true && _boolean.CheckStoryElements("DismantledUpperMachine") == true)
+                else if (_boolean.CheckStoryElements("LearnedDisc") != true && _boolean.CheckStoryElements("DismantledLowerMachine") == true)
                 {
                     _txtU.ShowTextOutput("I can't repair that");
                     _allAudio.PlayVoiceover("vcoInteract__Showers_I_cant_reassemble_it_back");
                 }
-                else if (_boolean.CheckStoryElements("LearnedDisc") == true && _boolean.CheckStoryElements("DismantledUpperMachine") != true)
+                else if (_boolean.CheckStoryElements("LearnedDisc") == true && _boolean.CheckStoryElements("DismantledLowerMachine") != true)
                 {
                     // Shows the dismantled image of the machine, then records the flag so later
                     // clicks use the dismantled replies.
                     _getObject.GetObjectRoom("areaShowers2", "imgShowers2LowerMachine").SetActive(true);
                     _txtU.ShowTextOutput("Hidden in unexpected places... no, nothing");
                     _allAudio.PlayVoiceover("vcoInteract_Showers2_Hidden_in_unexpected_places_no_nothing");
-                    // StoryElements.Add is not guarded here. The outer conditions only stop a
-                    // repeat when the upper machine is already dismantled.
                     _gv.StoryElements.Add("DismantledLowerMachine");
                     // Resets the selected action after the one-off dismantle so the toolbox is not
                     // left armed for the next click.

@@ -117,9 +117,7 @@ public class TableCrewMembersScript : MonoBehaviour
                 if (tran.name == "lblMastLocation")
                 {
                     Text LabelText = tran.GetComponent<Text>();
-                    // This reads the same flag as the Laura_Nevernight label, so both locations
-                    // change together.
-                    if (BoolScr.CheckStoryElements("DeadLauraNevernightMoved"))
+                    if (BoolScr.CheckStoryElements("DeadMastNakaliMoved"))
                     {
                         LabelText.text = "Server Room";
                     }
@@ -231,8 +229,7 @@ public class TableCrewMembersScript : MonoBehaviour
                 if (tran.name == "lblMastLocation")
                 {
                     Text LabelText = tran.GetComponent<Text>();
-                    // Same flag as the Laura_Nevernight label above, matching the English branch.
-                    if (BoolScr.CheckStoryElements("DeadLauraNevernightMoved"))
+                    if (BoolScr.CheckStoryElements("DeadMastNakaliMoved"))
                     {
                         LabelText.text = "Серверная";
                     }
