@@ -131,8 +131,7 @@ public class ObjHibernation1ConsoleScript : MonoBehaviour {
                         areaContainerScript.DeactivateArea("areaMain");
                         areaContainerScript.ActivateArea("areaVideo");
 
-                        // The conversation text is defined before the video starts, so it is ready
-                        // when Use starts the conversation later.
+                        // The conversation text is defined before the video starts.
                         conversationHibernationMainScript.DefineHibernationTextConversation();
                         MovComputer_dressedScript movComputer_dressedScript = areaContainerScript.GetVideo("movComputer_dressed").GetComponent<MovComputer_dressedScript>();
                         // started is set before PlayVideo so the clip's timer will return to the
@@ -209,6 +208,7 @@ public class ObjHibernation1ConsoleScript : MonoBehaviour {
                 if(booleansScript.CheckStoryElements("HibernationMiddleDoorUnlocked") == false) {
                     GameObject conversations = GameObject.Find("Conversations");
                     LoadPhraseClass loadPhraseClassScript = conversations.GetComponent<LoadPhraseClass>();
+                    conversations.GetComponent<ConversationHibernationMain>().DefineHibernationTextConversation();
 
                     // Starts at phrase "0" of the conversation text stored in
                     // HibernationConversation.
