@@ -754,9 +754,7 @@ public class ConversationMainAI2Main : MonoBehaviour {
                 link = "5.2";
                 text = "You found a weapon? Perfect! I am unlocking it for you. You can now use it.";
 
-                // This returns to "4.1.1", whose reply was fixed when the tree was built. So
-                // "(Leave)" appears there only after the tree is rebuilt with the gun authorized.
-                reply[1] = new Reply("Great! Thank you!", "4.1.1");
+                reply[1] = new Reply("Great! Thank you!", "10000");
                 GlobalScript.MainAI2Conversation.Add(new Phrase(link, text, reply));
             }
 

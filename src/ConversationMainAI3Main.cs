@@ -407,23 +407,21 @@ public class ConversationMainAI3Main : MonoBehaviour
             {
                 stepCode = "101";
                 myReply = "What? I only asked if you defeated Maya Ada.";
-                // "1" is the "where are we" answer in the question hub, so this skips straight
-                // into the topic list.
-                linksList[1] = new Reply("I read about Reality Incognita. I know I am part of reality show.", "1");
+                linksList[1] = new Reply("I read about Reality Incognita. I know I am part of reality show.", "102");
                 gv.MainAI3Conversation.Add(new Phrase(stepCode, myReply, linksList));
             }
             if (currStep == 3)
             {
                 stepCode = "102";
                 myReply = "You… you managed to find out the truth? How?!";
-                linksList[1] = new Reply("Maya was an android. Her body had a mark Reality Incognita.", "102");
+                linksList[1] = new Reply("Maya was an android. Her body had a mark Reality Incognita.", "103");
                 gv.MainAI3Conversation.Add(new Phrase(stepCode, myReply, linksList));
             }
             if (currStep == 4)
             {
                 stepCode = "103";
                 myReply = "And you recognized the name? But your memory was supposed to be fully wiped before the beginning of the show!";
-                linksList[1] = new Reply("I read about 'Reality Incognita' in the library.", "103");
+                linksList[1] = new Reply("I read about 'Reality Incognita' in the library.", "104");
                 gv.MainAI3Conversation.Add(new Phrase(stepCode, myReply, linksList));
             }
             if (currStep == 5)
@@ -1604,7 +1602,7 @@ public class ConversationMainAI3Main : MonoBehaviour
                 linksList[2] = new Reply("Alexandra's Room", "5.2.4.3.2");
                 linksList[3] = new Reply("I better choose another area", "5.2.4");
                 linksList[4] = new Reply("They prepared many other things too…", "5.2");
-                linksList[5] = new Reply("Better tell me what I must do to land 'Columbus'", "0");
+                linksList[5] = new Reply("Better tell me what I must do to land 'Columbus'", "13");
                 gv.MainAI3Conversation.Add(new Phrase(stepCode, myReply, linksList));
             }
             if (currStep == 104)
@@ -2153,7 +2151,7 @@ public class ConversationMainAI3Main : MonoBehaviour
             {
                 stepCode = "11";
                 myReply = "'Reality Incognita' is a cruel show, but 'Veles' does leave a chance of curvival and escaping. The audience wants to see struggle, and if people would know that there is no hope, the show would be much less interesting. And they even left you a chance to realize that everything around you is fake, in which you succeeded. Only a little is left for you to do, before you can finally get home.";
-                linksList[1] = new Reply("Who abducted me?", string.Empty);
+                linksList[1] = new Reply("Who abducted me?", "2.2.1.1");
                 linksList[2] = new Reply("Does the audience really like this cruel show?", "2.2.2");
                 linksList[3] = new Reply("But where is my home? Who am I really?", "12");
                 linksList[4] = new Reply("Before I leave, there are more questions", "0");

@@ -930,7 +930,7 @@ public partial class ConversationMainAIMain : MonoBehaviour
             {
                 returnAddress = "3.2.2.4.1";
                 speech = "You can try looking for her in other rooms.";
-                replies[1] = new Reply("Another room from same section", "3.2.1");
+                replies[1] = new Reply("Another room from same section", "3.2.2");
                 replies[2] = new Reply("Show other rooms from Main Deck", "3.2");
                 replies[3] = new Reply("Return to main camera feed list", "3");
                 GV.MainAIConversation.Add(new Phrase(returnAddress, speech, replies));
@@ -2068,7 +2068,7 @@ public partial class ConversationMainAIMain : MonoBehaviour
                 returnAddress = "4.4.1.1";
                 speech = "Should we discuss this option?";
                 replies[1] = new Reply("Yes", "7");
-                replies[2] = new Reply("Not now", "4.1");
+                replies[2] = new Reply("Not now", "4.4");
 
                 GV.MainAIConversation.Add(new Phrase(returnAddress, speech, replies));
             }
@@ -2973,7 +2973,7 @@ public partial class ConversationMainAIMain : MonoBehaviour
 
             if (i == 181)
             {
-                returnAddress = "6.1.4.1.3.3.1";
+                returnAddress = "6.1.4.1.4.3.1";
                 speech = "We don't know if you could access it. Also, both officers and Rupa Nakali have weapons on them. They are dead or missing, so we can't be sure that you couldn't take their weapons.";
                 replies[1] = new Reply("Weapons are fingerprint locked", "6.1.4.1.4.3.2");
                 replies[2] = new Reply("I guess I can't prove that", "6.1.4.1.3.4");
@@ -2993,7 +2993,7 @@ public partial class ConversationMainAIMain : MonoBehaviour
 
             if (i == 183)
             {
-                returnAddress = "6.1.4.1.3.4";
+                returnAddress = "6.1.4.1.4.4";
                 speech = "What do you want to do then?";
                 replies[1] = new Reply("I want to prove my innocence in something else!", "6.1.4.1");
                 GV.MainAIConversation.Add(new Phrase(returnAddress, speech, replies));
@@ -3063,7 +3063,7 @@ public partial class ConversationMainAIMain : MonoBehaviour
                 replies[4] = new Reply("No way I disassembled your servers", "6.1.4.10.4");
                 replies[5] = new Reply("I am not the one who ransacked the pharmacy", "6.1.4.10.5");
                 replies[6] = new Reply("Something else about sabotage", "6.1.4.10.6");
-                replies[7] = new Reply("Better we discuss another suspect", "10");
+                replies[7] = new Reply("Better we discuss another suspect", "16");
                 GV.MainAIConversation.Add(new Phrase(returnAddress, speech, replies));
             }
 
@@ -3072,7 +3072,7 @@ public partial class ConversationMainAIMain : MonoBehaviour
                 returnAddress = "6.1.4.10.1";
                 speech = "You could erase your own memory to make an alibi that even you believe at.";
                 replies[1] = new Reply("Only medics have access to Oblivion", "6.1.4.10.1.1");
-                replies[2] = new Reply("How did I manage to choose the correct dosage?", "6.1.4.10.1.1");
+                replies[2] = new Reply("How did I manage to choose the correct dosage?", "6.1.4.10.1.2");
                 replies[3] = new Reply(" I guess I can't prove that", "6.1.4.1.1.4");
                 GV.MainAIConversation.Add(new Phrase(returnAddress, speech, replies));
             }
@@ -3630,7 +3630,7 @@ public partial class ConversationMainAIMain : MonoBehaviour
             {
                 returnAddress = "7.2.3.2";
                 speech = "I think you should try and find them, before they find you! This way, you might have a chance.";
-                replies[1] = new Reply("I think we should check another pair, just in case", "7.2.3");
+                replies[1] = new Reply("I think we should check another pair, just in case", "7");
                 GV.MainAIConversation.Add(new Phrase(returnAddress, speech, replies));
             }
 
@@ -3960,7 +3960,7 @@ public partial class ConversationMainAIMain : MonoBehaviour
             {
                 returnAddress = "9.1.2.2";
                 speech = "How horrid! If my algorithms have a flaw, that is placed on purpose, there is no way I can detect it! And the only person, who could manually check my code is now dead! I am afraid, that if I have a flaw, and cause all the damage on purpose, you can do nothing about that. You can only try doing something physical to prevent or minimize damage.";
-                replies[1] = new Reply("Maybe I should shut you down", "9.1.2.1.1");
+                replies[1] = new Reply("Maybe I should shut you down", "9.1.2.2.1");
                 replies[2] = new Reply("Let's discuss Archimedes again", "9.1.2");
                 replies[3] = new Reply("What other corporations are involved?", "9.1");
                 GV.MainAIConversation.Add(new Phrase(returnAddress, speech, replies));
@@ -3990,7 +3990,7 @@ public partial class ConversationMainAIMain : MonoBehaviour
                 returnAddress = "9.1.2.3.1";
                 speech = "Why would my creators want us to die?";
                 replies[1] = new Reply("If this trip fails, they can demand more money next time", "9.1.2.3.1.1");
-                replies[2] = new Reply("Maybe the trip MUST fail?", "9.1.2.3.1.1");
+                replies[2] = new Reply("Maybe the trip MUST fail?", "9.1.2.3.1.2");
                 replies[3] = new Reply("No idea, but let's continue discussing 'Archimedes'", "9.1.2");
                 replies[4] = new Reply("Let's talk about other companies", "9.1");
                 GV.MainAIConversation.Add(new Phrase(returnAddress, speech, replies));
