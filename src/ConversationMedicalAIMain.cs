@@ -527,7 +527,7 @@ public class ConversationMedicalAIMain : MonoBehaviour
 				Text = "Welcome to the Medical Bay, Peri Res. What kind of treatment you require?";
 				// The AI line at "1.1" follows this same MedicalBayRoom test, so the two branches
 				// stay consistent. Whatever the outcome, slot 1 links to "1.1".
-				if (globalvariables.MedicalBayRoom != "PsychiatricWard") {
+				if (globalvariables.MedicalBayRoom != "areaPsychiatricWard") {
 					Reply [1] = new Reply("(Proceed to Psychiatric Ward)", "1.1");
 				} else {
 					Reply [1] = new Reply("I am already there", "1.1");
@@ -539,7 +539,7 @@ public class ConversationMedicalAIMain : MonoBehaviour
 			}
 			if (i == 02) {
 				key = "1.1";
-				if (globalvariables.MedicalBayRoom != "PsychiatricWard") {
+				if (globalvariables.MedicalBayRoom != "areaPsychiatricWard") {
 					Text = "Please enter the Treatment Pod, mistress Peri";
 				} else {
 					Text = "Apologies. In some cases I can't distinct between my consoles. Please enter the treatment pod";
@@ -691,11 +691,8 @@ public class ConversationMedicalAIMain : MonoBehaviour
 				key = "10";
 				Text = "Of course. Please proceed to the morgue";
 				
-				// Building the phrase list itself writes MedicalBayRoom here whenever it differs
-				// from "Morgue", so calling the builder has a side effect.
-				if (globalvariables.MedicalBayRoom != "Morgue") {
+				if (globalvariables.MedicalBayRoom != "areaMorgue") {
 					Reply [1] = new Reply("(Proceed to morgue)", "10.2");
-					globalvariables.MedicalBayRoom = "Morgue";
 				} else {
 					Reply [1] = new Reply("I am already here!", "10.2");
 				}
@@ -920,7 +917,7 @@ public class ConversationMedicalAIMain : MonoBehaviour
 				key = "10.2.1.3.1.2";
 				Text = "You think it was the source of poison? I can check it. Please insert the shell into the console slot on its right";
 				Reply [1] = new Reply("(Insert the item into slot)", "10.2.1.3.1.2.1");
-				Reply [2] = new Reply("Is there an antidote?", "10.2.1.3.1.2.2");
+				Reply [2] = new Reply("Is there an antidote?", "10.2.1.3.1.2.1.2");
 				Reply [3] = new Reply("Were others also poisoned?", "10");
 				Reply [4] = new Reply("Let's better talk about something else", "0");
 				
@@ -968,7 +965,7 @@ public class ConversationMedicalAIMain : MonoBehaviour
 				
 			}
 			
-			// No reply built in this method links to "10.2.1.3.1.2.1.2". It points into the same
+			// "Is there an antidote?" links here. It points into the same
 			// antidote nodes as "10.2.1.3.1.2.1.1".
 			if (i == 28) {
 				key = "10.2.1.3.1.2.1.2";
@@ -1190,7 +1187,7 @@ public class ConversationMedicalAIMain : MonoBehaviour
 					+ "Mental health: Amnesia, can be potentially dangerous";
 				// Replacing "@" turns each ";@;" into ";", a newline and ";". The doubled "@;"
 				// pair yields an extra blank line before the medical section.
-				Text = globalvariables.SpeakedText.Replace ("@", Environment.NewLine);
+				Text = Text.Replace ("@", Environment.NewLine);
 				
 				Reply [1] = new Reply("I was a book shop clerk? Maybe that's why I remember books I read earlier!", "6.1");
 				Reply [2] = new Reply("I don't remember home or family", "6.2");
