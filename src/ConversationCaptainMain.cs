@@ -418,10 +418,10 @@ public class ConversationCaptainMain : MonoBehaviour {
             if (i == 14) {
                 Number = "4";
                 Text = "God help us all! I hope that at least Alexandra lives. She can command if something happens with me. Help me, then go find her!";
-                // Story flags are read when the tree is built, so the antidote option only appears
-                // if HaveAntidote was set before this method ran. Without it, the carry and robot
+                // The inventory is read when the tree is built, so the antidote option only appears
+                // if itm_antidote is held when this method runs. Without it, the carry and robot
                 // replies move up to slots 1 and 2.
-                if (bs.CheckStoryElements("HaveAntidote")) {
+                if (bs.CheckIfItemInInventory("itm_antidote")) {
                     Reply[1] = new Reply("I have an antidote for you. It will help you enough to get there!", "4.1");
                     Reply[2] = new Reply("I'll carry you to medical bay", "4.2");
                     Reply[3] = new Reply("Our Robot Butler can carry you", "4.3");
@@ -457,7 +457,7 @@ public class ConversationCaptainMain : MonoBehaviour {
                 Text = "Not a chance. You are just a frail girl, how do you plan to carry me?";
                 // Same antidote check as phrase "4". It also decides whether the robot reply sits
                 // in slot 1 or slot 2.
-                if (bs.CheckStoryElements("HaveAntidote")) {
+                if (bs.CheckIfItemInInventory("itm_antidote")) {
                     Reply[1] = new Reply("Take this antidote, it will help you", "4.1");
                     Reply[2] = new Reply("Then I'll call Robot Butler", "4.3"); gv.CaptainConversation.Add(new Phrase(Number, Text, Reply));
                 }

@@ -702,9 +702,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
             {
                 ide = "4.1.3.1";
                 text = "I think I know what Maya will try to do.";
-                // This reply links back to "1", the introduction with the full question list,
-                // rather than to "5".
-                replies[1] = new Reply("What?", "1");
+                replies[1] = new Reply("What?", "5");
 
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }

@@ -200,7 +200,9 @@ public class ConversationNavaAndVeraSedatedGoodGunMain : MonoBehaviour
             gv.CurrentPhrase.id == "4.1.1" && gv.NavaAndVeraSedatedGoodGunConversationChoice == 3 ||
             gv.CurrentPhrase.id == "4.1.2" && gv.NavaAndVeraSedatedGoodGunConversationChoice == 2 ||
             gv.CurrentPhrase.id == "4.1.3.1" && gv.NavaAndVeraSedatedGoodGunConversationChoice == 1 ||
-            gv.CurrentPhrase.id == "4.1.4" && gv.NavaAndVeraSedatedGoodGunConversationChoice == 1)
+            gv.CurrentPhrase.id == "4.1.4" && gv.NavaAndVeraSedatedGoodGunConversationChoice == 1 ||
+            gv.CurrentPhrase.id == "4.3" && gv.NavaAndVeraSedatedGoodGunConversationChoice == 2 ||
+            gv.CurrentPhrase.id == "4.4" && gv.NavaAndVeraSedatedGoodGunConversationChoice == 2)
         {
             // The story flag is what prevents a second card. The first visit loads "4.2" and
             // grants the item. Any later visit loads "4.2.1", which says the key is already taken.

@@ -560,9 +560,7 @@ public class ConversationRobotButlerMain : MonoBehaviour
             {
                 IkPhraseNumber = "1.2.1";
                 answer = "I am sorry Mistress Peri, I am not a medical droid. You'll have to take the body to the morgue in medical bay for examination";
-                // The link "1.2" does not match the id of this line's source, "1.2.2"; the reply
-                // text and the target are set independently.
-                reply1 = new Reply("Has anyone else passed here?", "1.2");
+                reply1 = new Reply("Has anyone else passed here?", "1.2.2");
 
                 globalVariablesScript.RobotButlerConversation.Add(new Phrase(IkPhraseNumber, answer, new Reply[8] { default(Reply), reply1, reply2, reply3, reply4, reply5, reply6, reply7 }));
             }
@@ -699,7 +697,7 @@ public class ConversationRobotButlerMain : MonoBehaviour
             {
                 IkPhraseNumber = "1.4.2.2";
                 answer = "Max Smith is a nurse. His task is to help patients in Medical Bay";
-                reply1 = new Reply("He is dead", "1.4.2.1.1");
+                reply1 = new Reply("He is dead", "1.4.2.2.1");
                 reply2 = new Reply("I need to know about someone else", "1.4.2");
                 reply3 = new Reply("Nevermind", "0");
 

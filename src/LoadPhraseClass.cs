@@ -225,10 +225,10 @@ public class LoadPhraseClass : MonoBehaviour
                     //12
                     else if (p.id == "12")
                     {
-                        // The crafting flag is added only when all four ingredients are in the
+                        // The crafting flag is added only when all three ingredients are in the
                         // inventory. The text is shown either way. Phrases 13 and 16 follow the
                         // same rule with their own ingredients.
-                        if (thisBooleansScript.CheckIfItemInInventory("itm_mirror_alloy") && thisBooleansScript.CheckIfItemInInventory("itm_contained_antimatter") && thisBooleansScript.CheckIfItemInInventory("itm_kevlar_vest") && thisBooleansScript.CheckIfItemInInventory("itm_kevlar_helmet"))
+                        if (thisBooleansScript.CheckIfItemInInventory("itm_mirror_alloy") && thisBooleansScript.CheckIfItemInInventory("itm_kevlar_vest") && thisBooleansScript.CheckIfItemInInventory("itm_kevlar_helmet"))
                         {
                             thisGlobalVariables.StoryElements.Add("CreateMirrorArmor");
                         }
@@ -549,11 +549,11 @@ public class LoadPhraseClass : MonoBehaviour
                             {
                                 thisGetObjectScript.GetObjectFeed("feedareaAlexandrasRoom", "imgAlexandrasRoomBook").SetActive(false);
                             }
-
-                            thisGetObjectScript.GetObjectFeed("feedareaAlexandrasRoom", "imgAlexandrasRoomDoor").SetActive(true);
-
-                            thisGlobalVariables.PreCamera = p.id + "c";
                         }
+
+                        thisGetObjectScript.GetObjectFeed("feedareaAlexandrasRoom", "imgAlexandrasRoomDoor").SetActive(true);
+
+                        thisGlobalVariables.PreCamera = p.id + "c";
 
                         
                     }
@@ -880,6 +880,7 @@ public class LoadPhraseClass : MonoBehaviour
                         thisAreaContainer.ActivateArea("feedareaWestBedroom");
 
                         thisGetObjectScript.GetObjectFeed("feedareaWestBedroom", "imgWestBedroomDoor").SetActive(true);
+                        thisGlobalVariables.PreCamera = p.id + "c";
                     }
                     //3.2.1.5
                     else if (p.id == "3.2.1.5")
