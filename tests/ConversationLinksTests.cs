@@ -1,0 +1,46 @@
+using UnityEngine.UI;
+using Xunit;
+
+public class ConversationLinksTests
+{
+    static string Label(string area, string name) =>
+        Game.Get<GetObjectScript>().GetObjectConversation(area, name).GetComponent<Text>().text;
+
+    [Fact]
+    public void TheConsoleTalkSavedAfterTheCableOpensAfterALoad()
+    {
+        Game.NewGame();
+        Game.Give("itm_cable");
+        Game.Do("click BtnUseScript", "click BtnInventory1Script", "click ObjHibernation1ConsoleScript", "wait 8",
+            "click BtnMenuScript", "click BtnSaveGameScript", "wait 1", "click BtnSave2Script", "wait 1");
+
+        Program.Start();
+        Game.Do("wait 12", "click BtnLoadGameScript", "wait 1", "click BtnLoad2Script", "wait 1",
+            "click BtnUseScript", "click ObjHibernation1ConsoleScript");
+        Assert.True(Game.Shown("areaConversationHibernation"));
+        Assert.StartsWith("Greetings, user.", Label("areaConversationHibernation", "convHibernationConversation"));
+        Assert.Equal("Who or what are you?", Label("areaConversationHibernation", "convHibernation1"));
+    }
+
+    [Fact]
+    public void TheButlerAndTheMainAIRepliesLeadToTheirAnswers()
+    {
+        Game.NewGame();
+        Game.Room("areaHibernation2");
+        Game.Do("click BtnOpenCloseScript", "click ObjHibernation2MiddleDoorScript", "wait 1", "click ObjCrewQuartersRobotButlerScript", "click BtnRobotButlerReply3Script", "click BtnRobotButlerReply1Script");
+        Assert.Equal("1.2.1", Game.Vars.CurrentPhrase.id);
+        Game.Do("click BtnRobotButlerReply1Script");
+        Assert.Equal("1.2.2", Game.Vars.CurrentPhrase.id);
+
+        Game.NewGame();
+        Game.Vars.StoryElements.Add("ServersFixed");
+        Game.Room("areaMainConsole");
+        Game.Do("click BtnUseScript", "click ObjMainConsoleConsoleScript", "click BtnMainAIReply2Script",
+            "click BtnMainAIReply4Script", "click BtnMainAIReply1Script", "click BtnMainAIReply1Script",
+            "click BtnMainAIReply4Script", "click BtnMainAIReply1Script", "click BtnMainAIReply5Script");
+        Assert.Equal("6.1.4.10", Game.Vars.CurrentPhrase.id);
+        Game.Do("click BtnMainAIReply7Script");
+        Assert.Equal("16", Game.Vars.CurrentPhrase.id);
+        Assert.Equal(Game.Vars.CurrentPhrase.text, Label("areaConversationMainAI", "convMainAIConversation"));
+    }
+}
