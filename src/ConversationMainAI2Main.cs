@@ -773,7 +773,7 @@ public class ConversationMainAI2Main : MonoBehaviour {
             if (ShoebilionFlower == 24)
             {
                 // Both "10000" and "100000" have empty AI text and a single "(Turn off)" reply.
-                // The "(Leave)" and "Fine (Turn off)" replies point to them.
+                // The "(Leave)", "Fine (Turn off)" and "Great! Thank you!" replies point to them.
                 link = "10000";
                 text = string.Empty;
 
