@@ -1,11 +1,7 @@
-using UnityEngine.UI;
 using Xunit;
 
 public class ConversationLinksTests
 {
-    static string Label(string area, string name) =>
-        Game.Get<GetObjectScript>().GetObjectConversation(area, name).GetComponent<Text>().text;
-
     [Fact]
     public void TheConsoleTalkSavedAfterTheCableOpensAfterALoad()
     {
@@ -18,8 +14,8 @@ public class ConversationLinksTests
         Game.Do("wait 12", "click BtnLoadGameScript", "wait 1", "click BtnLoad2Script", "wait 1",
             "click BtnUseScript", "click ObjHibernation1ConsoleScript");
         Assert.True(Game.Shown("areaConversationHibernation"));
-        Assert.StartsWith("Greetings, user.", Label("areaConversationHibernation", "convHibernationConversation"));
-        Assert.Equal("Who or what are you?", Label("areaConversationHibernation", "convHibernation1"));
+        Assert.StartsWith("Greetings, user.", Game.Label("areaConversationHibernation", "convHibernationConversation"));
+        Assert.Equal("Who or what are you?", Game.Label("areaConversationHibernation", "convHibernation1"));
     }
 
     [Fact]
@@ -41,6 +37,6 @@ public class ConversationLinksTests
         Assert.Equal("6.1.4.10", Game.Vars.CurrentPhrase.id);
         Game.Do("click BtnMainAIReply7Script");
         Assert.Equal("16", Game.Vars.CurrentPhrase.id);
-        Assert.Equal(Game.Vars.CurrentPhrase.text, Label("areaConversationMainAI", "convMainAIConversation"));
+        Assert.Equal(Game.Vars.CurrentPhrase.text, Game.Label("areaConversationMainAI", "convMainAIConversation"));
     }
 }

@@ -1,12 +1,8 @@
 using UnityEngine;
-using UnityEngine.UI;
 using Xunit;
 
 public class ConversationTests
 {
-    static string Label(string area, string name) =>
-        Game.Get<GetObjectScript>().GetObjectConversation(area, name).GetComponent<Text>().text;
-
     /// <summary>A new game in the first room with the console switched on and its talk defined.</summary>
     static void HibernationConsole(params string[] story)
     {
@@ -25,12 +21,12 @@ public class ConversationTests
         HibernationConsole("PeriAmnesia", "PeriDressed");
         Game.Do("click BtnUseScript", "click ObjHibernation1ConsoleScript");
         Assert.True(Game.Shown("areaConversationHibernation"));
-        Assert.StartsWith("Greetings, user.", Label("areaConversationHibernation", "convHibernationConversation"));
-        Assert.Equal("Who or what are you?", Label("areaConversationHibernation", "convHibernation1"));
+        Assert.StartsWith("Greetings, user.", Game.Label("areaConversationHibernation", "convHibernationConversation"));
+        Assert.Equal("Who or what are you?", Game.Label("areaConversationHibernation", "convHibernation1"));
 
         Game.Do("click BtnHibernationReply6Script");
         Assert.Equal("6", Game.Vars.CurrentPhrase.id);
-        Assert.Equal(Game.Vars.CurrentPhrase.text, Label("areaConversationHibernation", "convHibernationConversation"));
+        Assert.Equal(Game.Vars.CurrentPhrase.text, Game.Label("areaConversationHibernation", "convHibernationConversation"));
         Assert.Contains("HibernationMiddleDoorUnlocked", Game.Vars.StoryElements);
     }
 
@@ -54,8 +50,8 @@ public class ConversationTests
         Game.Vars.Language = "Russian";
         Game.Vars.EnglishToRussianConversations["Who or what are you?"] = "Кто ты?";
         Game.Do("click BtnUseScript", "click ObjHibernation1ConsoleScript");
-        Assert.Equal("Кто ты?", Label("areaConversationHibernation", "convHibernation1"));
-        Assert.Equal("What is this place?", Label("areaConversationHibernation", "convHibernation2"));
+        Assert.Equal("Кто ты?", Game.Label("areaConversationHibernation", "convHibernation1"));
+        Assert.Equal("What is this place?", Game.Label("areaConversationHibernation", "convHibernation2"));
     }
 
     [Fact]
@@ -68,8 +64,8 @@ public class ConversationTests
         Assert.Equal("11", Game.Vars.CurrentPhrase.id);
         Game.Do("click BtnRupaReply1Script", "click BtnRupaReply1Script");
         Assert.Equal("0", Game.Vars.CurrentPhrase.id);
-        Assert.Equal(Game.Vars.CurrentPhrase.text, Label("areaConversationRupa", "convRupaConversation"));
-        Assert.Equal(Game.Vars.CurrentPhrase.Reply1.reply, Label("areaConversationRupa", "convRupa1"));
+        Assert.Equal(Game.Vars.CurrentPhrase.text, Game.Label("areaConversationRupa", "convRupaConversation"));
+        Assert.Equal(Game.Vars.CurrentPhrase.Reply1.reply, Game.Label("areaConversationRupa", "convRupa1"));
         Assert.Equal(20, Game.Vars.MaxRupaTransitions);
     }
 
@@ -81,7 +77,7 @@ public class ConversationTests
         Open("areaConversationNavaAndVeraSedatedBadGun", "5", Game.Vars.NavaAndVeraSedatedBadGunConversation);
         Game.Do("click BtnNavaAndVeraSedatedBadGunReply1Script");
         Assert.Equal("0", Game.Vars.CurrentPhrase.id);
-        Assert.Equal(Game.Vars.CurrentPhrase.text, Label("areaConversationNavaAndVeraSedatedBadGun", "convNavaAndVeraSedatedBadGunConversation"));
+        Assert.Equal(Game.Vars.CurrentPhrase.text, Game.Label("areaConversationNavaAndVeraSedatedBadGun", "convNavaAndVeraSedatedBadGunConversation"));
 
         Game.Vars.NavaAndVeraSedatedBadGunTransitions = Game.Vars.MaxNavaAndVeraSedatedBadGunTransitions;
         Game.Do("click BtnNavaAndVeraSedatedBadGunReply1Script");

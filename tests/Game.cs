@@ -54,6 +54,10 @@ public static class Game
         Get<AreaContainerScript>().MediumAreas.First(a => a.name == area).SendMessage("LoadMe");
     }
 
+    /// <summary>The text of a conversation area's label.</summary>
+    public static string Label(string area, string name) =>
+        Get<GetObjectScript>().GetObjectConversation(area, name).GetComponent<UnityEngine.UI.Text>().text;
+
     public static bool ShownInRoom(string room, string name) => Get<GetObjectScript>().GetObjectRoom(room, name).activeSelf;
 
     public static T Get<T>() where T : Component => Host.AllObjects().Select(g => g.GetComponent<T>()).First(c => c != null);

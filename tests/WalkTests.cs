@@ -1,13 +1,9 @@
 // Faults met while playing on from the first room: a flag set under one name and read under
 // another, and camera replies linked one level off.
-using UnityEngine.UI;
 using Xunit;
 
 public class WalkTests
 {
-    static string Label(string area, string name) =>
-        Game.Get<GetObjectScript>().GetObjectConversation(area, name).GetComponent<Text>().text;
-
     [Fact]
     public void ATakenSandwichIsGoneWhenTheCrewQuartersLoadAgain()
     {
@@ -55,10 +51,10 @@ public class WalkTests
         Game.NewGame();
         Game.Get<AreaContainerScript>().ActivateArea("areaMedicalBay");
         Game.Do("click BtnUseScript", "click ObjMedicalBayConsoleScript", "click BtnMedicalAIReply3Script");
-        Assert.Equal("I am tired of blind exploration and need a map of the ship, do you have one?", Label("areaConversationMedicalAI", "convMedicalAI4"));
+        Assert.Equal("I am tired of blind exploration and need a map of the ship, do you have one?", Game.Label("areaConversationMedicalAI", "convMedicalAI4"));
 
         Game.Do("click BtnMedicalAIReply4Script", "click BtnMedicalAIReply1Script");
         Assert.Equal("3", Game.Vars.CurrentPhrase.id);
-        Assert.Equal("Can you tell me more about crew members?", Label("areaConversationMedicalAI", "convMedicalAI4"));
+        Assert.Equal("Can you tell me more about crew members?", Game.Label("areaConversationMedicalAI", "convMedicalAI4"));
     }
 }
