@@ -139,7 +139,7 @@ public class Achievements : MonoBehaviour
         // cached at this point.
         SteamUserStats.GetStat(stat_name, out current_state); //outputs to int current_state and performs operations on which part of this binary string we need to change
 
-        char[] stats_array = current_state.ToString().ToCharArray(); //convert the output to array of chars (what a mouthful)
+        char[] stats_array = current_state.ToString().PadLeft(degree + 1, '0').ToCharArray(); //convert the output to array of chars (what a mouthful)
         // With "101" and degree 1 the index is 3 - 1 - 1 = 1, the middle digit; setting it gives
         // 111.
         int improve_stat_number = (stats_array.Length - degree - 1); //because it's binary interpretation, we need to calculate index from the end
