@@ -110,6 +110,20 @@ public class AreaCaptainQuartersMainScript : MonoBehaviour
                 getObjectScript.GetObjectRoom("areaCaptainQuarters", "objCaptainQuartersNavaAndVeraDead").SetActive(true);
                 getObjectScript.GetObjectRoom("areaCaptainQuarters", "objCaptainQuartersNavaAndVeraDead_Copy").SetActive(true);
             }
+            else if (booleansScript.CheckStoryElements("CaptainCabinUsedSedative"))
+            {
+                getObjectScript.GetObjectRoom("areaCaptainQuarters", "imgCaptainQuartersNavaSit").SetActive(true);
+                getObjectScript.GetObjectRoom("areaCaptainQuarters", "imgCaptainQuartersVeraSit").SetActive(true);
+                getObjectScript.GetObjectRoom("areaCaptainQuarters", "objCaptainQuartersNavaAndVeraSit").SetActive(true);
+                getObjectScript.GetObjectRoom("areaCaptainQuarters", "objCaptainQuartersNavaAndVeraSit_Copy").SetActive(true);
+            }
+            else if (booleansScript.CheckStoryElements("CaptainCabinUsedOblivion"))
+            {
+                getObjectScript.GetObjectRoom("areaCaptainQuarters", "imgCaptainQuartersNavaDazed").SetActive(true);
+                getObjectScript.GetObjectRoom("areaCaptainQuarters", "imgCaptainQuartersVeraDazed").SetActive(true);
+                getObjectScript.GetObjectRoom("areaCaptainQuarters", "objCaptainQuartersNavaAndVeraDazed").SetActive(true);
+                getObjectScript.GetObjectRoom("areaCaptainQuarters", "objCaptainQuartersNavaAndVeraDazed_Copy").SetActive(true);
+            }
         }
 
         // Book and safe state are applied on every load, first visit or not.

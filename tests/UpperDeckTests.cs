@@ -17,6 +17,15 @@ public class UpperDeckTests
     }
 
     [Fact]
+    public void AfterTheSedativeNavaAndVeraStillSitInTheCabinOnLaterVisits()
+    {
+        Game.NewGame();
+        Game.Vars.StoryElements.AddRange(new[] { "VisitedCaptainCabin", "CaptainCabinUsedSedative" });
+        Game.Room("areaCaptainQuarters");
+        Assert.True(Game.ShownInRoom("areaCaptainQuarters", "objCaptainQuartersNavaAndVeraSit"));
+    }
+
+    [Fact]
     public void TheArmoryGunIsTakenOnce()
     {
         Game.NewGame();
