@@ -83,7 +83,7 @@ public class AreaConfirmSaveMainScript : MonoBehaviour {
 		InventoryVisual inventoryVisualScript = InventoryObjects.GetComponent<InventoryVisual>();
 		InventoryActions inventoryActionsScript = InventoryObjects.GetComponent<InventoryActions>();	
 	
-		getObjectScript.GetObjectMenu("imgConfirmSaveOk").SetActive(false);			
+		getObjectScript.GetObjectConfirmSave("imgConfirmSaveOk").SetActive(false);			
 		Invoke("tmrConfirmSaveOkEnd",0.5f);
 	}		
 
