@@ -472,7 +472,7 @@ public partial class AreaContainerScript : MonoBehaviour {
         GameObject areaVideo = globVarsClass.areaVideo;
         GameObject areaMain = globVarsClass.areaMain;
 
-        clip = GameObject.Find("areaVideo").GetComponent<VideoClip>();
+        clip = areaVideo.GetComponent<VideoPlayer>() != null ? areaVideo.GetComponent<VideoPlayer>().clip : null;
 
         //get object in the videos area.
         foreach (Transform area in areaVideo.transform)

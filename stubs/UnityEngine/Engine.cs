@@ -180,6 +180,7 @@ namespace UnityEngine.Video
     {
         public VideoSource source { get; set; }
         public string url { get; set; }
+        public VideoClip clip { get; set; }
         public bool isPlaying { get; private set; }
         public void Play() => isPlaying = true;
         public void Stop() => isPlaying = false;
