@@ -25,6 +25,7 @@ public class AreaCrewQuartersMainScript : MonoBehaviour
 		GlobalVariables_Script.PausedRoom = "CrewQuarters";
 		// The door the player just walked through is hidden so it looks open; a closing timer
 		// shows it again half a second later.
+		if (!GlobalVariables_Script.CameFrom.ContainsKey ("CrewQuarters")) { GlobalVariables_Script.CameFrom.Add ("CrewQuarters", "Loaded"); }
 		if (GlobalVariables_Script.CameFrom["CrewQuarters"] == "Hibernation1") {
 			GetObjectScript_Script.GetObjectRoom ("areaCrewQuarters", "imgCrewQuartersHibernationDoor").SetActive (false);
 		}
