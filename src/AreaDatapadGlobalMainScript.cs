@@ -603,8 +603,9 @@ public class AreaDatapadGlobalMainScript : MonoBehaviour
 
 
 		// Label names are tried from lblDatapadText1 to lblDatapadText999, each with a "RUS" twin.
-		// GameObject.Find returns only active objects, so a label already hidden is not found and
-		// cannot be turned back on here.
+		// The scene objects are gathered including inactive ones, so a label already hidden can
+		// be turned back on here.
+		Transform[] datapadLabels = Resources.FindObjectsOfTypeAll<Transform> ().Where (t => t.gameObject.scene.IsValid ()).ToArray ();
 		if (thisGlobalVariablesScript.Language == "English") {
 			for (int i = 1; i < 1000; i++) {
 
@@ -612,39 +613,47 @@ public class AreaDatapadGlobalMainScript : MonoBehaviour
 				string keyValueEng = "lblDatapadText" + i.ToString ();
 				string keyValueRus = "lblDatapadText" + i.ToString () + "RUS";
 
-				if (GameObject.Find (keyValueEng) != null) {
-					// Find runs a second time here instead of reusing the first result, so each
-					// label can cost two scene searches.
-					GameObject.Find (keyValueEng).SetActive (true);
+				if (FindLabel (datapadLabels, keyValueEng) != null) {
+					// The search runs a second time here instead of reusing the first result, so
+					// each label can cost two searches.
+					FindLabel (datapadLabels, keyValueEng).SetActive (true);
 
 				}
-				if (GameObject.Find (keyValueRus) != null) {
-					GameObject.Find (keyValueRus).SetActive (false);
+				if (FindLabel (datapadLabels, keyValueRus) != null) {
+					FindLabel (datapadLabels, keyValueRus).SetActive (false);
 				}
 
 			}
 		}
 
-		// Mirror of the English branch: the English labels are hidden and their RUS twins shown,
-		// but only those still active are found.
+		// Mirror of the English branch: the English labels are hidden and their RUS twins shown.
 		if (thisGlobalVariablesScript.Language == "Russian") {
 			for (int i = 1; i < 1000; i++) {
 
 				string keyValueEng = "lblDatapadText" + i.ToString ();
 				string keyValueRus = "lblDatapadText" + i.ToString () + "RUS";
 
-				if (GameObject.Find (keyValueEng) != null) {
-					GameObject.Find (keyValueEng).SetActive (false);
+				if (FindLabel (datapadLabels, keyValueEng) != null) {
+					FindLabel (datapadLabels, keyValueEng).SetActive (false);
 
 				}
-				if (GameObject.Find (keyValueRus) != null) {
-					GameObject.Find (keyValueRus).SetActive (true);
+				if (FindLabel (datapadLabels, keyValueRus) != null) {
+					FindLabel (datapadLabels, keyValueRus).SetActive (true);
 				}
 
 			}
 		}
 	}
 
+
+	private GameObject FindLabel (Transform[] labels, string labelName) {
+		foreach (Transform label in labels) {
+			if (label.name == labelName) {
+				return label.gameObject;
+			}
+		}
+		return null;
+	}
 
 	/// <summary>
 	/// Leave handler: all fourteen slots go back to black, not just the one that was highlighted.

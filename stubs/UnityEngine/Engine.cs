@@ -3,6 +3,7 @@
 // audio plays nothing and the screen is a size.
 using System;
 using System.IO;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -56,6 +57,9 @@ namespace UnityEngine
     public static class Resources
     {
         public static void UnloadUnusedAssets() { }
+
+        /// <summary>Every object of that type, shown or not; there are no assets beside the scene.</summary>
+        public static T[] FindObjectsOfTypeAll<T>() where T : Object => Host.AllObjects().SelectMany(g => g.GetComponents<T>()).ToArray();
     }
 
     public static class ScreenCapture

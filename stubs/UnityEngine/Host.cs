@@ -172,6 +172,7 @@ namespace UnityEngine.SceneManagement
     {
         public Scene(string name) { this.name = name; }
         public string name { get; }
+        public bool IsValid() => name != null;
     }
 
     public static class SceneManager

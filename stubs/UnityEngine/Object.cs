@@ -75,6 +75,9 @@ namespace UnityEngine
 
         public void SetActive(bool value) => active = value;
 
+        /// <summary>The loaded scene for an object in it, else an invalid one.</summary>
+        public SceneManagement.Scene scene => SceneGraph.Contains(this) ? SceneGraph.Active : default;
+
         internal void MarkDestroyed()
         {
             destroyed = true;
