@@ -46,6 +46,7 @@ public class AreaEngineeringBayMainScript : MonoBehaviour {
 			GOS.GetObjectRoom("areaEngineeringBay", "imgEngineeringBay_Light_Lance").SetActive(false);
 			GOS.GetObjectRoom("areaEngineeringBay", "imgEngineeringBay_Light_Locker").SetActive(false);
 
+			GOS.GetObjectRoom("areaEngineeringBay", "imgEngineeringBay_Light").SetActive(false);
 			GOS.GetObjectRoom("areaEngineeringBay", "imgEngineeringBay_Dark").SetActive(true);
 			GOS.GetObjectRoom("areaEngineeringBay", "imgEngineeringBay_Robot_Dark").SetActive(true);
 
