@@ -168,7 +168,6 @@ public class AreaKitchenMainScript : MonoBehaviour
         BooleansScript BooleansScript = areaContainer.GetComponent<BooleansScript>();
         DefineAllAudioScript DefineAllAudioScript = common_sounds.GetComponent<DefineAllAudioScript>();
 
-        DefineAllAudioScript.PlayVoiceover("vcoInteract__Kitchen_Storage_Dark_Oh_my_what_was_that");
         Cursor.lockState = CursorLockMode.None;
         Cursor.visible = true;
     }
