@@ -241,6 +241,7 @@ public class AreaRubbishChuteMainScript : MonoBehaviour
 			GETOBJECTSCRIPT.GetObjectRoom ("areaRubbishChute","objRubbishChuteFlashlight").SetActive (false);
 			GETOBJECTSCRIPT.GetObjectRoom ("areaRubbishChute","imgRubbishChuteNails").SetActive (false);
 			GETOBJECTSCRIPT.GetObjectRoom ("areaRubbishChute","objRubbishChuteNails").SetActive (false);
+			GETOBJECTSCRIPT.GetObjectRoom ("areaRubbishChute","objRubbishChuteBoard").SetActive (false);
 		}
 	}
 
