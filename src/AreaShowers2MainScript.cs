@@ -90,6 +90,7 @@ public class AreaShowers2MainScript : MonoBehaviour
             // Any value other than "Loaded" means the player came through a door, so the door
             // closes after about 0.5 s. The method is called by its name as a string.
             Invoke("tmrShowers2DoorClosing", 0.5f);
+            instanceOfGlobals.CameFrom["Showers2"] = "Loaded";
 
         }
         else if (instanceOfGlobals.CameFrom["Showers2"] == "Loaded")

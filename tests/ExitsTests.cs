@@ -17,7 +17,7 @@ public class ExitsTests
     public void EachRoomWithNoWayOutLeadsToItsDestination()
     {
         Game.NewGame();
-        // The Medical Bay's and Showers 2's LoadMe keep the value the door set.
+        // The Medical Bay's LoadMe keeps the value the door set.
         Leave("areaMorgue", "ObjMorgueDoorScript", "areaMedicalBay", "MedicalBay", "Morgue");
         Leave("areaNeoPhysicsLab", "ObjNeoPhysicsDoorScript", "areaScienceCorridorEast", "ScienceCorridorEast", "Loaded");
         Leave("areaPrototypeDrugsLab", "ObjPrototypeDrugsLabDoorScript", "areaScienceCorridorEast", "ScienceCorridorEast", "Loaded");
@@ -25,6 +25,6 @@ public class ExitsTests
         Leave("areaSeperator", "ObjSeperatorDoorScript", "areaScienceCorridorWest", "ScienceCorridorWest", "Loaded");
         Leave("areaSelfDestructRoom", "ObjSelfDestructRoomDoorScript", "areaUpperDeck", "UpperDeck", "Loaded");
         Leave("areaHibernation2", "ObjHibernation2MiddleDoorScript", "areaCrewQuarters", "CrewQuarters", "Loaded");
-        Leave("areaHibernation2", "ObjHibernation2LeftDoorScript", "areaShowers2", "Showers2", "Hibernation2");
+        Leave("areaHibernation2", "ObjHibernation2LeftDoorScript", "areaShowers2", "Showers2", "Loaded");
     }
 }
