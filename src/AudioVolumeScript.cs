@@ -109,6 +109,8 @@ public class AudioVolumeScript : MonoBehaviour {
 		gosScript.GetObjectOptions ("imgOptionsSoundBar8").SetActive (false);
 		gosScript.GetObjectOptions ("imgOptionsSoundBar9").SetActive (false);
 		gosScript.GetObjectOptions ("imgOptionsSoundBar10").SetActive (false);
+		for (int i = 1; i <= 10; i++)
+			gosScript.GetObjectOptions ("lblOptionsSoundBar" + i).SetActive (false);
 	}
 
 	/// <summary>
