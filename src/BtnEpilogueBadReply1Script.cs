@@ -68,4 +68,9 @@ public class BtnEpilogueBadReply1Script : MonoBehaviour
 
 	}
 	// ********** MouseLeave ********** //
+
+	private void OnMouseExit()
+	{
+		OnMouseLeave();
+	}
 }
