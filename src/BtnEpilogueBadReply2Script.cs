@@ -64,5 +64,10 @@ public class BtnEpilogueBadReply2Script : MonoBehaviour
 		Text ConvTextEpilogueBadReplyText = ConvTextEpilogueBadReply.GetComponent<Text>();
 		ConvTextEpilogueBadReplyText.color = Color.black;
 	}
+
+	private void OnMouseExit()
+	{
+		OnMouseLeave();
+	}
 	// ********** MouseLeave ********** //
 }
