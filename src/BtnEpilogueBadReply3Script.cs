@@ -65,5 +65,10 @@ public class BtnEpilogueBadReply3Script : MonoBehaviour
 		Text ConvTextEpilogueBadReplyText = ConvTextEpilogueBadReply.GetComponent<Text>();
 		ConvTextEpilogueBadReplyText.color = Color.black;
 	}
+
+	private void OnMouseExit()
+	{
+		OnMouseLeave();
+	}
 	// ********** MouseLeave ********** //
 }
