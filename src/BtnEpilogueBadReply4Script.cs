@@ -65,5 +65,11 @@ public class BtnEpilogueBadReply4Script : MonoBehaviour
 		Text ConvTextEpilogueBadReplyText = ConvTextEpilogueBadReply.GetComponent<Text>();
 		ConvTextEpilogueBadReplyText.color = Color.black;
 	}
+
+	// Unity sends OnMouseExit when the pointer leaves the collider.
+	private void OnMouseExit()
+	{
+		OnMouseLeave();
+	}
 	// ********** MouseLeave ********** //
 }
