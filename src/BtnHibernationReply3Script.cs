@@ -47,6 +47,11 @@ public class BtnHibernationReply3Script : MonoBehaviour
 
     }
 
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
         //Hibernation3
