@@ -47,6 +47,11 @@ public class BtnHibernationReply5Script : MonoBehaviour
 
     }
 
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
         //Hibernation5
