@@ -47,6 +47,11 @@ public class BtnHibernationReply6Script : MonoBehaviour
 
     }
 
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
         //Hibernation6
