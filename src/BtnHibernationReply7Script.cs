@@ -65,4 +65,9 @@ public class BtnHibernationReply7Script : MonoBehaviour
         lbl.color = Color.black;
 
     }
+
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
 }
