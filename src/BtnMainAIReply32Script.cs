@@ -55,4 +55,9 @@ public class BtnMainAIReply32Script : MonoBehaviour {
         UnityEngine.UI.Text Text2 = Text2Object.GetComponent<UnityEngine.UI.Text>();
         Text2.color = Color.black;
     }
+
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
 }
