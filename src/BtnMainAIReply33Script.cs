@@ -42,6 +42,11 @@ public class BtnMainAIReply33Script : MonoBehaviour {
         ConversationsPart.ConversationMainAI3Generic();
     }
 
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
         GameObject AreaContainer = GameObject.Find("areaContainer");
