@@ -52,6 +52,12 @@ public class BtnMainAIReply34Script : MonoBehaviour
         _convScript.ConversationMainAI3Generic();
     }
 
+    // Unity sends OnMouseExit when the pointer leaves the collider.
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     /// <summary>
     /// This restores the reply text to black after the blue hover highlight, using the same object
     /// lookup as the hover handler.
@@ -108,6 +114,12 @@ public class BtnMainAIReply35Script : MonoBehaviour
         _convScript.ConversationMainAI3Generic();
     }
 
+    // Unity sends OnMouseExit when the pointer leaves the collider.
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
         GameObject _AreaContainer = GameObject.Find("areaContainer");
@@ -156,6 +168,12 @@ public class BtnMainAIReply36Script : MonoBehaviour
         _convScript.ConversationMainAI3Generic();
     }
 
+    // Unity sends OnMouseExit when the pointer leaves the collider.
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
         GameObject _AreaContainer = GameObject.Find("areaContainer");
@@ -202,6 +220,12 @@ public class BtnMainAIReply37Script : MonoBehaviour
         // Reply 37 stores 7 under the same minus-30 rule.
         _globalVariables.MainAI3ConversationChoice = 7;
         _convScript.ConversationMainAI3Generic();
+    }
+
+    // Unity sends OnMouseExit when the pointer leaves the collider.
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
     }
 
     public void OnMouseLeave()
