@@ -61,4 +61,9 @@ public class BtnNavaAndVeraSedatedBadGunReply7Script : MonoBehaviour
         Text attachedText = theSelectedConvObject.GetComponent<Text>();
         attachedText.color = Color.black;
     }
+
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
 }
