@@ -48,6 +48,14 @@ public class BtnNavaAndVeraSedatedGoodGunReply6Script: MonoBehaviour
 	}	
 	
 	/// <summary>
+	/// Unity sends OnMouseExit when the pointer leaves the collider.
+	/// </summary>
+	private void OnMouseExit()
+	{
+			OnMouseLeave();
+	}
+
+	/// <summary>
 	/// This is the counterpart of OnMouseOver and puts the reply back to black once the pointer
 	/// leaves the collider.
 	/// </summary>
