@@ -47,6 +47,12 @@ public class BtnNavaAndVeraSedatedGoodGunReply7Script: MonoBehaviour
 				conversationNavaAndVeraSedatedGoodGunMainScript1.ConversationNavaAndVeraSedatedGoodGunGeneric();
 	}	
 	
+	// Unity sends OnMouseExit when the pointer leaves the collider.
+	private void OnMouseExit()
+	{
+			OnMouseLeave();
+	}
+
 	/// <summary>
 	/// This is the counterpart of OnMouseOver and puts the reply back to black once the pointer
 	/// leaves the collider.
