@@ -39,6 +39,10 @@ public class BtnNavaAndVeraSedatedNoGunReply5Script : MonoBehaviour {
 		scriptConv.ConversationNavaAndVeraSedatedNoGunGeneric ();
 	}
 
+	private void OnMouseExit(){
+		OnMouseLeave ();
+	}
+
 	/// <summary>
 	/// Undoes the blue set on hover.
 	/// </summary>
