@@ -54,4 +54,8 @@ public class BtnNavaAndVeraSedatedNoGunReply6Script : MonoBehaviour {
 		textConversationText = gameObjConversationText.GetComponent<UnityEngine.UI.Text> ();
 		textConversationText.color = Color.black;
 	}
+
+	private void OnMouseExit(){
+		OnMouseLeave ();
+	}
 }
