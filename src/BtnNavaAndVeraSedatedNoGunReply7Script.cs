@@ -39,6 +39,10 @@ public class BtnNavaAndVeraSedatedNoGunReply7Script : MonoBehaviour {
 		scriptConv.ConversationNavaAndVeraSedatedNoGunGeneric ();
 	}
 
+	private void OnMouseExit(){
+		OnMouseLeave ();
+	}
+
 	/// <summary>
 	/// Undoes the blue set on hover.
 	/// </summary>
