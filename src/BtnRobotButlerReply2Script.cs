@@ -4,7 +4,7 @@ using UnityEngine.UI;
 
 /// <summary>
 /// Hover and click handler for reply option 2 of the robot butler conversation. OnMouseOver,
-/// OnMouseDown and OnMouseLeave are Unity mouse events, so this object needs a collider for them to
+/// OnMouseDown and OnMouseExit (which calls OnMouseLeave) are Unity mouse events, so this object needs a collider for them to
 /// fire.
 /// </summary>
 public class BtnRobotButlerReply2Script : MonoBehaviour
@@ -54,5 +54,10 @@ public class BtnRobotButlerReply2Script : MonoBehaviour
 		GameObject txtBtn = GetObjectScript.GetObjectConversation("areaConversationRobotButler", "convRobotButler2");
 		Text Text = txtBtn.GetComponent<Text>();
 		Text.color = Color.black;
+	}
+
+	private void OnMouseExit()
+	{
+		OnMouseLeave();
 	}
 }
