@@ -40,6 +40,11 @@ public class BtnRobotButlerReply3Script : MonoBehaviour
 		ConversationRobotButlerMainScript.ConversationRobotButlerGeneric();
 	}
 
+	private void OnMouseExit()
+	{
+		OnMouseLeave();
+	}
+
 	public void OnMouseLeave()
 	{
 		//areaContainer is the container gameobject that stores all of the children.
