@@ -47,4 +47,9 @@ public class BtnRobotButlerReply5Script : MonoBehaviour
 		Text Text = txtBtn.GetComponent<Text>();
 		Text.color = Color.black;
 	}
+
+	private void OnMouseExit()
+	{
+		OnMouseLeave();
+	}
 }
