@@ -48,4 +48,9 @@ public class BtnRobotButlerReply6Script : MonoBehaviour
 		Text Text = txtBtn.GetComponent<Text>();
 		Text.color = Color.black;
 	}
+
+	private void OnMouseExit()
+	{
+		OnMouseLeave();
+	}
 }
