@@ -51,4 +51,9 @@ public class BtnVeraReply4Script : MonoBehaviour {
 		Text label = areaConversation.GetComponent<Text> ();
 		label.color = Color.black;
 	}
+
+	private void OnMouseExit ()
+	{
+		OnMouseLeave ();
+	}
 }
