@@ -39,6 +39,11 @@ public class BtnVeraReply5Script : MonoBehaviour {
 		scrConversationVera.ConversationVeraGeneric ();
 	}
 
+	private void OnMouseExit ()
+	{
+		OnMouseLeave ();
+	}
+
 	public void OnMouseLeave ()
 	{
 		//Change conversation text color to black
