@@ -55,4 +55,9 @@ public class BtnVeraReply6Script : MonoBehaviour
 
         convVera6ObjText.color = Color.black;
     }
+
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
 }
