@@ -54,4 +54,9 @@ public class BtnVeraReply7Script : MonoBehaviour
 
         convVera7ObjText.color = Color.black;
     }
+
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
 }
