@@ -58,4 +58,9 @@ public class BtnWalkieTalkieReply1Script : MonoBehaviour
 
         convWalkieTalkie1ObjText.color = Color.black;
     }
+
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
 }
