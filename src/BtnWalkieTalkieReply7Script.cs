@@ -32,6 +32,11 @@ public class BtnWalkieTalkieReply7Script : MonoBehaviour
         conversationWarehouseMainScript.ConversationWalkieTalkieGeneric ();
     }
 
+    private void OnMouseExit ()
+    {
+        OnMouseLeave ();
+    }
+
     public void OnMouseLeave ()
     {
         GameObject areaContainer = GameObject.Find ("areaContainer");
