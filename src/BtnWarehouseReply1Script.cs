@@ -48,4 +48,9 @@ public class BtnWarehouseReply1Script : MonoBehaviour
         // This resets to black unconditionally, whatever color the label had before the hover.
         replyText.color = (Color.black);
     }
+
+    public void OnMouseExit ()
+    {
+        OnMouseLeave ();
+    }
 }
