@@ -43,4 +43,9 @@ public class BtnWarehouseReply2Script : MonoBehaviour
         // Black is the resting color of the reply labels.
         replyText.color = (Color.black);
     }
+
+    private void OnMouseExit ()
+    {
+        OnMouseLeave ();
+    }
 }
