@@ -43,4 +43,9 @@ public class BtnWarehouseReply3Script : MonoBehaviour
         // Black is the resting color of the reply labels.
         replyText.color = (Color.black);
     }
+
+    private void OnMouseExit ()
+    {
+        OnMouseLeave ();
+    }
 }
