@@ -270,7 +270,7 @@ public class ConversationEpilogueBadMain : MonoBehaviour {
 
 		// The dialogue is ended and areaMain is hidden before areaVideo is shown, so the two areas
 		// are never visible together.
-		LoadPhraseClass1.EndConversation ("areaEpilogueBadConversation");
+		LoadPhraseClass1.EndConversation ("areaConversationEpilogueBad");
 		AreaContainerScript1.DeactivateArea ("areaMain");		
 
 		AreaContainerScript1.ActivateArea ("areaVideo");
@@ -377,7 +377,7 @@ public class ConversationEpilogueBadMain : MonoBehaviour {
 				replies [1] = new Reply ("Where are we?", "2.1");
 				replies [2] = new Reply ("Mad maniac Maya Ada butchered everyone and also escaped!", "2.2");
 				replies [3] = new Reply ("Who are you?", "2.3");
-				replies [4] = new Reply ("Help me! I won't hold out much longer!", "2.4");
+				replies [4] = new Reply ("Help me! I won't hold out much longer!", "3");
 
 				GlobalVariables1.EpilogueBadConversation.Add (new Phrase (id, text, replies));
 			}
@@ -391,7 +391,7 @@ public class ConversationEpilogueBadMain : MonoBehaviour {
 				replies [1] = new Reply ("London? So, this isn't Mars? Are we on Earth?", "2.1.1");
 				replies [2] = new Reply ("I just escaped a slaughter on a spaceship!", "2.2");
 				replies [3] = new Reply ("I barely survived. Who are you?", "2.3");
-				replies [4] = new Reply ("Please help, I feel I will faint soon!", "2.4");
+				replies [4] = new Reply ("Please help, I feel I will faint soon!", "3");
 
 				GlobalVariables1.EpilogueBadConversation.Add (new Phrase (id, text, replies));
 			}

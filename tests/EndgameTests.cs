@@ -24,6 +24,16 @@ public class EndgameTests
     }
 
     [Fact]
+    public void TheBadEpilogueGoesOnFromTheCryForHelp()
+    {
+        Game.NewGame();
+        Game.Get<ConversationEpilogueBadMain>().DefineEpilogueBadTextConversation();
+        Game.Get<LoadPhraseClass>().StartConversation("areaConversationEpilogueBad", "2", Game.Vars.EpilogueBadConversation);
+        Game.Do("click BtnEpilogueBadReply4Script");
+        Assert.Equal("3", Game.Vars.CurrentPhrase.id);
+    }
+
+    [Fact]
     public void TheCaptainAnswersWhatCanBeDoneAboutThePoison()
     {
         Game.NewGame();
