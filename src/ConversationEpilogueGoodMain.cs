@@ -260,7 +260,7 @@ public class ConversationEpilogueGoodMain : MonoBehaviour {
 		AreaContainerScript areaContainerScr = goAreaContainer.GetComponent<AreaContainerScript> ();
 		// The conversation is ended before the areas are switched, so it is no longer active when
 		// the main area is deactivated.
-		loadPhraseClass.EndConversation ("areaEpilogueGoodConversation");
+		loadPhraseClass.EndConversation ("areaConversationEpilogueGood");
 		areaContainerScr.DeactivateArea ("areaMain");
 		areaContainerScr.ActivateArea ("areaVideo");
 		// The cursor is unlocked and shown so the player can use the mouse on the video screen.
@@ -893,6 +893,7 @@ public class ConversationEpilogueGoodMain : MonoBehaviour {
 				//7.7
 				phraseId = "7.7";
 				phrase = "You… you are android of another corporation, came here just to spoil our best reality show?! It won't help either of you. You both will be dead now.";
+				replys = (Reply[])replys.Clone ();
 				replys [1] = new Reply ("(Look at Ray again)", "7.8");
 				globVars.EpilogueGoodConversation.Add(new Phrase(phraseId, phrase, replys));
 			}	
