@@ -277,7 +277,7 @@ public class ConversationMayaAda2Main : MonoBehaviour
         invact.AddItemToInventory("itm_neo_physics_lab_access_card");
         invact.AddItemToInventory("itm_microscheme");
         globvar.StoryElements.Add("PeriPossessionEnded");     
-        lpc.EndConversation("areaMayaAda2Conversation");            
+        lpc.EndConversation("areaConversationMayaAda2");            
  	    // This stays an empty fresh object unless a medium area is named exactly "areaTrashPit".
  	    // In that case GetComponent returns null and LoadMe fails.
  	    GameObject buf = new GameObject();
