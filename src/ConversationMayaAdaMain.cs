@@ -322,7 +322,7 @@ public class ConversationMayaAdaMain : MonoBehaviour {
 
         // The conversation is ended before the area changes, so its UI is closed before the next
         // area is activated.
-        loadphraseclass.EndConversation("areaMayaAdaConversation");
+        loadphraseclass.EndConversation("areaConversationMayaAda");
 
         GameObject matchMe = new GameObject();
         var nextArea = "areaTrashPit";
