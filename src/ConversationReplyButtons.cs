@@ -8,6 +8,11 @@ using UnityEngine.UI;
 /// </summary>
 public class BtnMainAIReply1Script : MonoBehaviour {
 
+    // Unity sends OnMouseExit when the pointer leaves the collider.
+    private void OnMouseExit() {
+        OnMouseLeave();
+    }
+
     /// <summary>
     /// Unity calls OnMouseOver on every frame while the pointer stays over this object's collider,
     /// not just once on entry. Everything here, including the GameObject.Find scans by name,
@@ -94,6 +99,11 @@ public class BtnMainAIReply1Script : MonoBehaviour {
 /// </summary>
 public class BtnMainAIReply2Script : MonoBehaviour {
 
+    // Unity sends OnMouseExit when the pointer leaves the collider.
+    private void OnMouseExit() {
+        OnMouseLeave();
+    }
+
     /// <summary>
     /// Runs every frame while hovered. It throws if "areaContainer" is inactive or missing.
     /// </summary>
@@ -155,6 +165,11 @@ public class BtnMainAIReply2Script : MonoBehaviour {
 /// </summary>
 public class BtnMainAIReply3Script : MonoBehaviour {
 
+    // Unity sends OnMouseExit when the pointer leaves the collider.
+    private void OnMouseExit() {
+      OnMouseLeave();
+    }
+
     public void OnMouseOver() {
 
       GameObject areaContainer = GameObject.Find("areaContainer");
@@ -214,6 +229,11 @@ public class BtnMainAIReply3Script : MonoBehaviour {
 /// </summary>
 public class BtnMainAIReply4Script : MonoBehaviour {
 
+    // Unity sends OnMouseExit when the pointer leaves the collider.
+    private void OnMouseExit() {
+      OnMouseLeave();
+    }
+
     public void OnMouseOver() {
 
       GameObject areaContainer = GameObject.Find("areaContainer");
@@ -271,6 +291,11 @@ public class BtnMainAIReply4Script : MonoBehaviour {
 /// Reply 5. Same pattern, using "convMainAI5" and choice 5.
 /// </summary>
 public class BtnMainAIReply5Script : MonoBehaviour {
+
+    // Unity sends OnMouseExit when the pointer leaves the collider.
+    private void OnMouseExit() {
+      OnMouseLeave();
+    }
 
     public void OnMouseOver() {
 
@@ -330,6 +355,11 @@ public class BtnMainAIReply5Script : MonoBehaviour {
 /// </summary>
 public class BtnMainAIReply6Script : MonoBehaviour {
 
+    // Unity sends OnMouseExit when the pointer leaves the collider.
+    private void OnMouseExit() {
+      OnMouseLeave();
+    }
+
     public void OnMouseOver() {
 
       GameObject areaContainer = GameObject.Find("areaContainer");
@@ -388,6 +418,11 @@ public class BtnMainAIReply6Script : MonoBehaviour {
 /// highest value any of them stores.
 /// </summary>
 public class BtnMainAIReply7Script : MonoBehaviour {
+
+    // Unity sends OnMouseExit when the pointer leaves the collider.
+    private void OnMouseExit() {
+      OnMouseLeave();
+    }
 
     public void OnMouseOver() {
 
