@@ -303,7 +303,7 @@ public class ConversationSelfDestructMain : MonoBehaviour
 	
 		// The conversation is ended before the area switch so the room is loaded with the console
 		// closed.
-		loadPhraseClass.EndConversation("areaSelfDestructConversation");
+		loadPhraseClass.EndConversation("areaConversationSelfDestruct");
 
 		// When several medium areas share the name, the last one in the list wins.
 		foreach (GameObject areaMedium in areaContainerScript.MediumAreas)
