@@ -254,8 +254,8 @@ public class DefineAllAudioScript : MonoBehaviour
 
     public GameObject GetSoundOrVoice(string thisName)
     {
-        // Creates a new empty scene object every call and returns it when no name matches.
-        GameObject thisGameObject = new GameObject();
+        // Creates a new empty scene object and returns it when no name matches.
+        GameObject thisGameObject = null;
         DefineAllAudio();
 
         //Sound
@@ -278,6 +278,11 @@ public class DefineAllAudioScript : MonoBehaviour
 
                 gameObject.SetActive(true);
             }
+        }
+
+        if (thisGameObject == null)
+        {
+            thisGameObject = new GameObject();
         }
 
         return thisGameObject;
