@@ -15,10 +15,10 @@ public class GetObjectScript : MonoBehaviour
         GameObject myAreaContainer = GameObject.Find("areaContainer");
         GlobalVariables MyGlobalVars = myAreaContainer.GetComponent<GlobalVariables>();
         GameObject? UserInterface = MyGlobalVars.areaMain;
-        // A new GameObject always lands in the open scene, even when a match is found and this one
-        // is dropped. A failed lookup returns that empty object rather than null, so callers get
+        // A new GameObject lands in the open scene only when no child matches. A failed lookup
+        // returns that empty object rather than null, so callers get
         // no null check and act on a blank object.
-        GameObject result = new GameObject();
+        GameObject? result = null;
         foreach (Transform child1 in UserInterface.transform)
         {
             if (child1.gameObject.name == TargetObject)
@@ -27,7 +27,7 @@ public class GetObjectScript : MonoBehaviour
                 result = child1.gameObject;
             }
         }
-        return result;
+        return result != null ? result : new GameObject();
     }
 
     /// <summary>
@@ -97,17 +97,17 @@ public class GetObjectScript : MonoBehaviour
 
     /// <summary>
     /// Two-step lookup: first a room in AreaC.MediumAreas by name, then a child of that room. If no
-    /// room matches, the second loop walks the empty placeholder and returns another placeholder.
+    /// room matches, the second loop is skipped and an empty placeholder is returned.
     /// </summary>
     public GameObject GetObjectRoom(string TargetArea, string TargetObject)
     {
         GameObject myAreaContainer = GameObject.Find("areaContainer");
         AreaContainerScript AreaC = myAreaContainer.GetComponent<AreaContainerScript>();
 
-        // Both placeholders are created on every call, so up to two empty objects enter the scene
-        // whether or not the lookup succeeds.
-        GameObject TargetGameObject = new GameObject();
-        GameObject result = new GameObject();
+        // A placeholder is created only when the lookup fails, so a successful call adds no
+        // empty object to the scene.
+        GameObject? TargetGameObject = null;
+        GameObject? result = null;
 
         foreach (var item1 in AreaC.MediumAreas)
         {
@@ -117,7 +117,7 @@ public class GetObjectScript : MonoBehaviour
                 TargetGameObject = item1;
             }
         }
-        foreach (Transform child1 in TargetGameObject.transform)
+        if (TargetGameObject != null) foreach (Transform child1 in TargetGameObject.transform)
         {
             if (child1.gameObject.name == TargetObject)
             {
@@ -126,7 +126,7 @@ public class GetObjectScript : MonoBehaviour
             }
         }
 
-        return result;
+        return result != null ? result : new GameObject();
 
     }
 
@@ -140,8 +140,8 @@ public class GetObjectScript : MonoBehaviour
         AreaContainerScript AreaC = myAreaContainer.GetComponent<AreaContainerScript>();
         GlobalVariables MyGlobalVars = myAreaContainer.GetComponent<GlobalVariables>();
 
-        GameObject TargetGameObject = new GameObject();
-        GameObject result = new GameObject();
+        GameObject? TargetGameObject = null;
+        GameObject? result = null;
 
         foreach (Transform child1 in MyGlobalVars.areaCameraFeed.transform)
         {
@@ -150,7 +150,7 @@ public class GetObjectScript : MonoBehaviour
                 TargetGameObject = child1.gameObject;
             }
         }
-        foreach (Transform child1 in TargetGameObject.transform)
+        if (TargetGameObject != null) foreach (Transform child1 in TargetGameObject.transform)
         {
             if (child1.gameObject.name == TargetObject)
             {
@@ -158,7 +158,7 @@ public class GetObjectScript : MonoBehaviour
             }
         }
 
-        return result;
+        return result != null ? result : new GameObject();
     }
 
     /// <summary>
@@ -289,8 +289,8 @@ public class GetObjectScript : MonoBehaviour
         GameObject LargeArea = MyGlobalVars.areaMenu;
 
 
-        GameObject result = new GameObject();
-        GameObject TargetGameObject = new GameObject();
+        GameObject? result = null;
+        GameObject? TargetGameObject = null;
 
         foreach (var item1 in AreaContainerScript.LargeAreas)
         {
@@ -320,7 +320,7 @@ public class GetObjectScript : MonoBehaviour
         }
 
 
-        return result;
+        return result != null ? result : new GameObject();
 
     }
 
@@ -337,8 +337,8 @@ public class GetObjectScript : MonoBehaviour
         GameObject LargeArea = MyGlobalVars.areaOptions;
 
 
-        GameObject result = new GameObject();
-        GameObject TargetGameObject = new GameObject();
+        GameObject? result = null;
+        GameObject? TargetGameObject = null;
 
         AreaC.ActivateArea("areaOptions");
 
@@ -350,7 +350,7 @@ public class GetObjectScript : MonoBehaviour
             }
         }
 
-        return result;
+        return result != null ? result : new GameObject();
 
     }
 
@@ -361,10 +361,10 @@ public class GetObjectScript : MonoBehaviour
     /// </summary>
     public GameObject GetObjectConversation(string TargetArea, string TargetObject)
     {
-        // This placeholder stays the search parent when TargetArea matches nothing, so the result
-        // is then another empty object.
-        GameObject LargeArea = new GameObject();
-        GameObject result = new GameObject();
+        // When TargetArea matches nothing the child search is skipped, so the result
+        // is then an empty object.
+        GameObject? LargeArea = null;
+        GameObject? result = null;
         GameObject myAreaContainer = GameObject.Find("areaContainer");
         GameObject myAreaConversations = GameObject.Find("Conversations");
         AreaContainerScript AreaC = myAreaContainer.GetComponent<AreaContainerScript>();
@@ -377,7 +377,7 @@ public class GetObjectScript : MonoBehaviour
             }
         }
 
-        foreach (Transform child1 in LargeArea.transform)
+        if (LargeArea != null) foreach (Transform child1 in LargeArea.transform)
         {
             if (child1.gameObject.name == TargetObject)
             {
@@ -385,7 +385,7 @@ public class GetObjectScript : MonoBehaviour
             }
         }
 
-        return result;
+        return result != null ? result : new GameObject();
     }
 
     public GameObject GetDatapadObject(string TargetObject)
