@@ -1823,7 +1823,7 @@ public class InventoryActions : MonoBehaviour
         {
             // Only markers written by TemporaryLoseItems start with "litm_". The cat items are
             // left out and are not given back here.
-            if(story_element.StartsWith("litm_") && !story_element.StartsWith("itm_mini_disc") && story_element != "litm_cat" && story_element != "litm_mind_controlled_cat")
+            if(story_element.StartsWith("litm_") && !story_element.StartsWith("litm_mini_disc") && story_element != "litm_cat" && story_element != "litm_mind_controlled_cat")
             {
                 // Dropping the leading "l" gives the original item id back.
                 string item_name = story_element.Substring(1);
