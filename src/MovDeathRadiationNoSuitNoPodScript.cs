@@ -34,10 +34,13 @@ public class MovDeathRadiationNoSuitNoPodScript : MonoBehaviour
             areaContainerScript.StopVideo("movDeathRadiationNoSuitNoPod");
             areaContainerScript.DeactivateArea("areaVideo");
             areaContainerScript.DeactivateArea("areaMain");
-            // The English death area is activated here before the language check. So with Russian
-            // it is on together with the Russian area.
-            areaContainerScript.ActivateArea("areaDeath");
             GlobalVariables globalVariables = gameObject.GetComponent<GlobalVariables>();
+            // The English death area is activated here before the language check, for every language
+            // except Russian, which has its own area.
+            if (globalVariables.Language != "Russian")
+            {
+                areaContainerScript.ActivateArea("areaDeath");
+            }
             // Only English and Russian get a specific screen and voiceover.
             if (globalVariables.Language == "English")
             {
