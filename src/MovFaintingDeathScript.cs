@@ -43,9 +43,11 @@ public class MovFaintingDeathScript : MonoBehaviour {
 
 			AreaContainerScript.StopVideo ("movFaintingDeath");
 			AreaContainerScript.DeactivateArea ("areaVideo");
-			// Whatever the language, areaDeath is activated here as well, even for Russian.
+			// areaDeath is activated here for every language except Russian.
 			AreaContainerScript.DeactivateArea ("areaMain");
-			AreaContainerScript.ActivateArea ("areaDeath");
+			if (areaContainer.GetComponent <GlobalVariables> ().Language != "Russian") {
+				AreaContainerScript.ActivateArea ("areaDeath");
+			}
 
 			GlobalVariables GlobalVariables = areaContainer.GetComponent <GlobalVariables> ();
 
