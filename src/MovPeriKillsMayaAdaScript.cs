@@ -39,7 +39,7 @@ public class MovPeriKillsMayaAdaScript : MonoBehaviour
             AreaContainerScript AreaContainerScriptInstance = areaContainer.GetComponent<AreaContainerScript>();
             InventoryVisual InventoryVisualScriptInstance = Inventory.GetComponent<InventoryVisual>();
             UnPauseRoomScript UnPauseRoomScriptInstance = areaContainer.GetComponent<UnPauseRoomScript>();
-            DefineAllAudioScript DefineAllAudioScriptInstance = areaContainer.GetComponent<DefineAllAudioScript>();
+            DefineAllAudioScript DefineAllAudioScriptInstance = GameObject.Find("Common_Sounds").GetComponent<DefineAllAudioScript>();
             BooleansScript BooleansScriptInstance = areaContainer.GetComponent<BooleansScript>();
             
             AreaContainerScriptInstance.StopVideo("movPeriKillsMayaAda");
