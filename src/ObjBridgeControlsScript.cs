@@ -115,13 +115,21 @@ public class ObjBridgeControlsScript : MonoBehaviour
             }
             else if(gv.Item_Used == "itm_ray")
             {
-                // Unlike Use, giving Ray launches the landing at once, with no KnowsVelesLocation
-                // check and no ActionsReset.
-                acs.DeactivateArea("areaMain");
-                acs.ActivateArea("areaVideo");
-                MovLandingScript mls = acs.GetVideo("movLanding").GetComponent<MovLandingScript>();
-                mls.started = true;
-                acs.PlayVideo("movLanding");
+                // Unlike Use, giving Ray launches the landing with no ActionsReset, once the
+                // destination is known.
+                if(bs.CheckStoryElements("KnowsVelesLocation"))
+                {
+                    acs.DeactivateArea("areaMain");
+                    acs.ActivateArea("areaVideo");
+                    MovLandingScript mls = acs.GetVideo("movLanding").GetComponent<MovLandingScript>();
+                    mls.started = true;
+                    acs.PlayVideo("movLanding");
+                }
+                else
+                {
+                    tus.ShowTextOutput("Yes, Ray knows how to land, but we should also choose where we want to");
+                    dazs.PlayVoiceover("vco_Interact_Bridge_Yes_Ray_knows_how_to_land_but_we_should_also_choose_where_we_want_to");
+                }
             }
             else if(gv.Item_Used == "itm_alexandras_book")
             {

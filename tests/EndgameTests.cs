@@ -8,10 +8,15 @@ public class EndgameTests
     public void TheLandingLeadsThroughTheHeadquartersToTheGoodEnding()
     {
         Game.NewGame();
-        Game.Get<InventoryActions>().AddItemToInventory("itm_ray");
-        Game.Vars.StoryElements.Add("KnowsVelesLocation");
+        Game.Give("itm_ray");
         Game.Get<AreaContainerScript>().ActivateArea("areaBridge");
         Game.Get<AreaBridgeMainScript>().LoadMe();
+        // Ray given to the controls lands only once the destination is known.
+        Game.Do("click BtnUseScript", "click BtnInventory1Script", "click ObjBridgeControlsScript", "wait 5");
+        Assert.False(Game.Shown("areaVideo"));
+        Assert.True(Game.Shown("areaBridge"));
+        Game.Do("click BtnUseScript");
+        Game.Vars.StoryElements.Add("KnowsVelesLocation");
         Game.Do("click BtnUseScript", "click ObjBridgeControlsScript", "wait 5");
         Assert.True(Game.Shown("areaHeadquarters"));
 
