@@ -159,6 +159,11 @@ public class ObjBunkerVeraAndNavaScript : MonoBehaviour
                 TextUpdate.ShowTextOutput("Slicing open Maya Ada was more then enough, I won't do it again!");
 
             }
+            else if (GlobalVariables.Act == "UseWith")
+            {
+                invScript.GetUsedItem();
+                GenericPhraseScript.GenericPhrase();
+            }
         }
 
     }
