@@ -30,6 +30,8 @@ public class ObjKeyboardEnterScript : MonoBehaviour
 	/// </summary>
 	public void OnMouseDown ()
 	{
+		if (IsInvoking ("GuessedPassword"))
+			return;
 		//Get Components
 		GameObject areaContainer = GameObject.Find ("areaContainer");
 		GameObject inv = GameObject.Find ("Inventory");
@@ -63,8 +65,7 @@ public class ObjKeyboardEnterScript : MonoBehaviour
 			{
 				txtUpdScr.ShowTextOutput ("Hooray, I guessed password correctly!");
 				audioScript.PlayVoiceover("vcoKeyboard_Hooray_I_guessed_password_correctly");
-				// Story flags are added to a list; pressing Enter twice within the delay could add
-				// the same flag twice.
+				// Story flags are added to a list; Enter presses within the delay are ignored.
 				g_vars.StoryElements.Add ("UnlockedCaptainsQuarters");
 				Invoke ("GuessedPassword", 2f);
 			}

@@ -1,5 +1,6 @@
 // Keypads, the on-screen keyboard, reading screens (datapad, note, map, dossier, book) and camera
 // feeds, played through the start as a player would.
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -77,6 +78,18 @@ public class ReadingTests
         Assert.Contains("UnlockedCaptainsQuarters", Game.Vars.StoryElements);
         Assert.True(Game.Shown("areaUpperDeck"));
         Assert.Equal("", Game.Vars.KeyboardPassword);
+    }
+
+    [Fact]
+    public void StrongboxKeyboardGivesItsItemsOnceWhenEnterIsPressedTwice()
+    {
+        Game.NewGame();
+        Game.Give("itm_strongbox");
+        Game.Do("click BtnOpenCloseScript", "click BtnInventory1Script");
+        Keys("ObjKeyboard", "PERFECTION");
+        Game.Do("click ObjKeyboardEnterScript", "click ObjKeyboardEnterScript", "wait 2");
+        Assert.Contains("UnlockedStrongbox", Game.Vars.StoryElements);
+        Assert.Equal(1, Game.Vars.inventory_id.Count(i => i == "itm_harigol"));
     }
 
     [Fact]

@@ -38,6 +38,8 @@ namespace UnityEngine
         internal static void Schedule(MonoBehaviour target, string method, float delay) =>
             timers.Add(new Timer { due = Time.time + delay, order = counter++, target = target, method = method });
 
+        internal static bool IsScheduled(MonoBehaviour target, string method) => timers.Any(t => t.target == target && t.method == method);
+
         internal static void RequestScene(string name) => pendingScene = name;
 
         /// <summary>Throws the scene away and builds it again, as a scene load does.</summary>

@@ -154,6 +154,7 @@ namespace UnityEngine
         internal bool started;
 
         public void Invoke(string methodName, float time) => Host.Schedule(this, methodName, time);
+        public bool IsInvoking(string methodName) => Host.IsScheduled(this, methodName);
 
         public Coroutine StartCoroutine(IEnumerator routine)
         {
