@@ -76,7 +76,7 @@ public class ObjLockers1Locker2Script : MonoBehaviour {
 		}
 		else if (globalVariables.Act == "Use") {
 			//check if already unlocked - if locked - "no, DNA not match" else not locked
-			if (booleansScript.CheckStoryElements("LockerRoomLocker2Open") == false) {
+			if (booleansScript.CheckStoryElements("LockerRoomLocker2Unlocked") == false) {
 				textUpdateScript.ShowTextOutput("Nothing. My DNA doesn't match");
 				defineAllAudioScript.PlayVoiceover("vcoInteract__Locker Room_nothing my dna doesnt match");
 			}
