@@ -185,11 +185,11 @@ public class ObjMedicalBayBloodPack3Script : MonoBehaviour
         TextUpdateScript textUpdate = getObject.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();
         BooleansScript booleans = globalVariables.GetComponent<BooleansScript> ();
 
-        if (booleans.CheckStoryElements("TwoBloodPackTaken")) {
+        if (booleans.CheckStoryElements("ThreeBloodPackTaken")) {
             textUpdate.ShowTextOutput(""+ "Those bastards Removed all the labels on purpose!");
-        } else if (!booleans.CheckStoryElements("OneBloodPackTaken")) {
+        } else if (booleans.CheckStoryElements("OneBloodPackTaken")) {
             textUpdate.ShowTextOutput(""+ "Yes, better not left it here");
-        } else if (!booleans.CheckStoryElements("OneBloodPackTaken")) {
+        } else if (booleans.CheckStoryElements("TwoBloodPackTaken")) {
             textUpdate.ShowTextOutput(""+ "What the hell? Where are labels?");
         }
 
