@@ -160,8 +160,8 @@ public class ObjMedicalBayFreezerScript : MonoBehaviour
 					GetObject.GetObjectRoom("areaMedicalBay","imgMedicalBayFreezerOpen").SetActive(true);
 					GetObject.GetObjectRoom("areaMedicalBay","imgMedicalBayFreezerClosed").SetActive(false);
 
-					// On a reopen only packs 1 and 2 are restored here. Pack 3 is handled only in
-					// the first-open branch.
+					// On a reopen each blood pack is restored from its Taken flag, as on the
+					// first open.
 					if (Booleans.CheckStoryElements("MedicalBayBloodpack1Taken") == false)
 					{
 						GetObject.GetObjectRoom("areaMedicalBay", "imgMedicalBayBloodpack1").SetActive(true);
@@ -183,6 +183,17 @@ public class ObjMedicalBayFreezerScript : MonoBehaviour
 						GetObject.GetObjectRoom("areaMedicalBay", "imgMedicalBayBloodpack2").SetActive(false);
 						GetObject.GetObjectRoom("areaMedicalBay", "objMedicalBayBloodPack2").SetActive(false);
 					}
+
+					if (Booleans.CheckStoryElements("MedicalBayBloodpack3Taken") == false)
+					{
+						GetObject.GetObjectRoom("areaMedicalBay", "imgMedicalBayBloodpack3").SetActive(true);
+						GetObject.GetObjectRoom("areaMedicalBay", "objMedicalBayBloodPack3").SetActive(true);
+					}
+					else
+					{
+						GetObject.GetObjectRoom("areaMedicalBay", "imgMedicalBayBloodpack3").SetActive(false);
+						GetObject.GetObjectRoom("areaMedicalBay", "objMedicalBayBloodPack3").SetActive(false);
+					}
 				}
 			}
 			else
@@ -196,13 +207,15 @@ public class ObjMedicalBayFreezerScript : MonoBehaviour
 				GetObject.GetObjectRoom("areaMedicalBay","imgMedicalBayFreezerOpen").SetActive(false);
 				GetObject.GetObjectRoom("areaMedicalBay","imgMedicalBayFreezerClosed").SetActive(true);
 
-				// Closing hides packs 1 and 2 whether or not they were taken. Their visibility is
+				// Closing hides all three packs whether or not they were taken. Their visibility is
 				// worked out again on the next open.
 				GetObject.GetObjectRoom("areaMedicalBay", "imgMedicalBayBloodpack1").SetActive(false);
 				GetObject.GetObjectRoom("areaMedicalBay", "imgMedicalBayBloodpack2").SetActive(false);
+				GetObject.GetObjectRoom("areaMedicalBay", "imgMedicalBayBloodpack3").SetActive(false);
 
 				GetObject.GetObjectRoom("areaMedicalBay", "objMedicalBayBloodPack1").SetActive(false);
 				GetObject.GetObjectRoom("areaMedicalBay", "objMedicalBayBloodPack2").SetActive(false);
+				GetObject.GetObjectRoom("areaMedicalBay", "objMedicalBayBloodPack3").SetActive(false);
 			}
 		}
 		/* Use With */
