@@ -266,8 +266,8 @@ public class ObjRubbishChuteCabinetScript : MonoBehaviour
                 }
                 else if (booleans.CheckStoryElements("TrashCabinetStatus2") == true)
                 {
-                    // The hammer works only on the open, empty cabinet at stage 2. It adds stage 3
-                    // without removing stage 2, and the later stage checks depend on that order.
+                    // The hammer works only on the open, empty cabinet at stage 2. It moves the
+                    // cabinet from stage 2 to stage 3.
                     SoundPlayer.PlaySoundOrVoice("sndNailsPulled");
                     txtOutput.ShowTextOutput("This cabinet is so old, that even I managed to pull those nails out out");
                     SoundPlayer.PlayVoiceover("vcoInteract__Rubbish_Chute_Room_This_cabinet_is_so_old_that_even_I_managed_to_pull_those_nails_out");
@@ -275,6 +275,7 @@ public class ObjRubbishChuteCabinetScript : MonoBehaviour
                     // NailsFallen records that the nails are on the floor. The nails object
                     // removes it again when they are picked up.
                     variableContainer.StoryElements.Add("TrashCabinetStatus3");
+                    variableContainer.StoryElements.Remove("TrashCabinetStatus2");
                     variableContainer.StoryElements.Add("NailsFallen");
                     getMeObject.GetObjectRoom("areaRubbishChute", "imgRubbishChuteNails").SetActive(true);
                     getMeObject.GetObjectRoom("areaRubbishChute", "objRubbishChuteNails").SetActive(true);

@@ -12,8 +12,10 @@ public class BunkerTests
             "click BtnOpenCloseScript", "click ObjRubbishChuteCabinetScript", "click BtnTakeScript", "click ObjRubbishChuteFlashlightScript");
         Game.Get<InventoryActions>().AddItemToInventory("itm_hammer");
         Game.Get<InventoryVisual>().RefreshInventory();
-        Game.Do("click BtnUseScript", "click BtnInventory2Script", "click ObjRubbishChuteCabinetScript",
-            "click BtnTakeScript", "click ObjRubbishChuteNailsScript",
+        Game.Do("click BtnUseScript", "click BtnInventory2Script", "click ObjRubbishChuteCabinetScript");
+        // The pulled nails are still on the floor when the room loads again.
+        Game.Room("areaRubbishChute");
+        Game.Do("click BtnTakeScript", "click ObjRubbishChuteNailsScript",
             "click BtnUseScript", "click BtnInventory2Script", "click ObjRubbishChuteCabinetScript",
             "click BtnTakeScript", "click ObjRubbishChuteBoardScript", "wait 1",
             "click ObjRubbishChuteCabinetScript");
