@@ -191,6 +191,9 @@ public class ObjScienceCorridorEastNeoPhysicsLabDoorScript : MonoBehaviour
 			else
 			{
 				txtUpdate.ShowTextOutput("I must get a working weapon before I face Maya Ada");
+				getObj.GetObjectRoom("areaScienceCorridorEast", "imgScienceCorridorEastNeoPhysicsLabDoor").SetActive(true);
+				Cursor.lockState = CursorLockMode.None;
+				Cursor.visible = true;
 			}
 		}
 		else

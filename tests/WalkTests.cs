@@ -30,6 +30,17 @@ public class WalkTests
     }
 
     [Fact]
+    public void WithTheTrapSetAndNoGunTheNeoPhysicsLabDoorGivesControlBack()
+    {
+        Game.NewGame();
+        Game.Vars.StoryElements.AddRange(new[] { "NeoPhysicsLabUnlocked", "MustTrapMayaAda", "EngineeringBaySignalEmitterPlaced" });
+        Game.Get<AreaContainerScript>().ActivateArea("areaScienceCorridorEast");
+        Game.Do("click BtnOpenCloseScript", "click ObjScienceCorridorEastNeoPhysicsLabDoorScript", "wait 1");
+        Assert.True(Game.ShownInRoom("areaScienceCorridorEast", "imgScienceCorridorEastNeoPhysicsLabDoor"));
+        Assert.True(UnityEngine.Cursor.visible);
+    }
+
+    [Fact]
     public void MainDeckCamerasLeadBackToTheirListAndSeeLauraMoved()
     {
         Game.NewGame();
