@@ -100,9 +100,9 @@ public class ObjUpperDeckCaptainQuartersDoorScript : MonoBehaviour
                 globals.CameFrom["CaptainQuarters"] = "UpperDeck";
 
                 // With none of the three items used on the door, the first entry plays the
-                // "nothing" cutscene and records CaptainCabinUsedNothing. Later entries still pass
-                // this check, so each plain open adds that flag again and replays that video.
-                if (!booleans.CheckStoryElements("CaptainCabinUsedOblivion") && !booleans.CheckStoryElements("CaptainCabinUsedSedative") && !booleans.CheckStoryElements("CaptainCabinUsedHarigol"))
+                // "nothing" cutscene and records CaptainCabinUsedNothing. Later entries fail
+                // this check and load the room directly.
+                if (!booleans.CheckStoryElements("CaptainCabinUsedOblivion") && !booleans.CheckStoryElements("CaptainCabinUsedSedative") && !booleans.CheckStoryElements("CaptainCabinUsedHarigol") && !booleans.CheckStoryElements("CaptainCabinUsedNothing"))
                 {
                     globals.StoryElements.Add("CaptainCabinUsedNothing");
                     Invoke("tmrUpperDeckCaptainCabinDoorOpeningFirst", 0.5f);
