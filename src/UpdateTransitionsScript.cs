@@ -63,6 +63,7 @@ public class UpdateTransitionsScript : MonoBehaviour
                 // follows the video.
                 Cursor.lockState = CursorLockMode.None;
                 Cursor.visible = true;
+                break;
             }
         }
     }
