@@ -36,7 +36,7 @@ public class GetObjectScript : MonoBehaviour
     /// </summary>
     public GameObject GetInventoryImage(string TargetImage)
     {
-        GameObject result = new GameObject();
+        GameObject? result = null;
 
         GameObject? Inventory = GameObject.Find("Inventory");
 
@@ -47,7 +47,7 @@ public class GetObjectScript : MonoBehaviour
                 result = child1.gameObject;
             }
         }
-        return result;
+        return result != null ? result : new GameObject();
     }
 
     /// <summary>
@@ -61,7 +61,7 @@ public class GetObjectScript : MonoBehaviour
         GlobalVariables MyGlobalVars = myAreaContainer.GetComponent<GlobalVariables>();
         GameObject? SaveArea = MyGlobalVars.areaSave;
 
-        GameObject result = new GameObject();
+        GameObject? result = null;
 
         foreach (Transform child1 in SaveArea.transform)
         {
@@ -70,7 +70,7 @@ public class GetObjectScript : MonoBehaviour
                 result = child1.gameObject;
             }
         }
-        return result;
+        return result != null ? result : new GameObject();
     }
 
     /// <summary>
@@ -83,7 +83,7 @@ public class GetObjectScript : MonoBehaviour
         GlobalVariables MyGlobalVars = myAreaContainer.GetComponent<GlobalVariables>();
         GameObject? LoadArea = MyGlobalVars.areaLoad;
 
-        GameObject result = new GameObject();
+        GameObject? result = null;
 
         foreach (Transform child1 in LoadArea.transform)
         {
@@ -92,7 +92,7 @@ public class GetObjectScript : MonoBehaviour
                 result = child1.gameObject;
             }
         }
-        return result;
+        return result != null ? result : new GameObject();
     }
 
     /// <summary>
@@ -169,7 +169,7 @@ public class GetObjectScript : MonoBehaviour
     {
         GameObject myAreaContainer = GameObject.Find("areaContainer");
         AreaContainerScript AreaC = myAreaContainer.GetComponent<AreaContainerScript>();
-        GameObject TargetGameObject = new GameObject();
+        GameObject? TargetGameObject = null;
 
         foreach (var item1 in AreaC.MediumAreas)
         {
@@ -179,7 +179,7 @@ public class GetObjectScript : MonoBehaviour
             }
         }
 
-        return TargetGameObject;
+        return TargetGameObject != null ? TargetGameObject : new GameObject();
 
     }
 
@@ -191,7 +191,7 @@ public class GetObjectScript : MonoBehaviour
     {
         GameObject myAreaContainer = GameObject.Find("areaContainer");
         GlobalVariables MyGlobalVars = myAreaContainer.GetComponent<GlobalVariables>();
-        GameObject result = new GameObject();
+        GameObject? result = null;
 
         foreach (Transform child1 in MyGlobalVars.areaMenu.transform)
         {
@@ -201,7 +201,7 @@ public class GetObjectScript : MonoBehaviour
                 result = child1.gameObject;
             }
         }
-        return result;
+        return result != null ? result : new GameObject();
 
     }
 
@@ -214,7 +214,7 @@ public class GetObjectScript : MonoBehaviour
         GlobalVariables MyGlobalVars = myAreaContainer.GetComponent<GlobalVariables>();
         GameObject? QuitArea = MyGlobalVars.areaConfirmQuit;
 
-        GameObject result = new GameObject();
+        GameObject? result = null;
         AreaContainerScript AreaC = myAreaContainer.GetComponent<AreaContainerScript>();
 
         foreach (Transform child1 in QuitArea.transform)
@@ -225,7 +225,7 @@ public class GetObjectScript : MonoBehaviour
                 result = child1.gameObject;
             }
         }
-        return result;
+        return result != null ? result : new GameObject();
 
     }
 
@@ -236,7 +236,7 @@ public class GetObjectScript : MonoBehaviour
     public GameObject GetObjectConfirmSave(string TargetObject)
     {
         GameObject Area = GetObjectMenu("areaConfirmSave");
-        GameObject result = new GameObject();
+        GameObject? result = null;
         GameObject myAreaContainer = GameObject.Find("areaContainer");
         AreaContainerScript AreaC = myAreaContainer.GetComponent<AreaContainerScript>();
 
@@ -248,7 +248,7 @@ public class GetObjectScript : MonoBehaviour
                 result = child1.gameObject;
             }
         }
-        return result;
+        return result != null ? result : new GameObject();
 
     }
 
@@ -258,7 +258,7 @@ public class GetObjectScript : MonoBehaviour
     public GameObject GetObjectConfirmLoad(string TargetObject)
     {
         GameObject Area = GetObjectMenu("areaConfirmLoad");
-        GameObject result = new GameObject();
+        GameObject? result = null;
         GameObject myAreaContainer = GameObject.Find("areaContainer");
         AreaContainerScript AreaC = myAreaContainer.GetComponent<AreaContainerScript>();
 
@@ -270,7 +270,7 @@ public class GetObjectScript : MonoBehaviour
                 result = child1.gameObject;
             }
         }
-        return result;
+        return result != null ? result : new GameObject();
 
     }
 
@@ -394,7 +394,7 @@ public class GetObjectScript : MonoBehaviour
         AreaContainerScript AreaC = myAreaContainer.GetComponent<AreaContainerScript>();
         GlobalVariables MyGlobalVars = myAreaContainer.GetComponent<GlobalVariables>();
 
-        GameObject result = new GameObject();
+        GameObject? result = null;
         GameObject DataPadArea = MyGlobalVars.areaDatapad;
 
         foreach (Transform child1 in DataPadArea.transform)
@@ -404,7 +404,7 @@ public class GetObjectScript : MonoBehaviour
                 result = child1.gameObject;
             }
         }
-        return result;
+        return result != null ? result : new GameObject();
     }
 
     /// <summary>
@@ -417,7 +417,7 @@ public class GetObjectScript : MonoBehaviour
         AreaContainerScript AreaC = myAreaContainer.GetComponent<AreaContainerScript>();
         GlobalVariables MyGlobalVars = myAreaContainer.GetComponent<GlobalVariables>();
 
-        GameObject result = new GameObject();
+        GameObject? result = null;
         GameObject DataPadArea = MyGlobalVars.areaDatapad;
         GameObject DataPadOperatingArea = GetDatapadObject("areaDatapadMain");
 
@@ -428,7 +428,7 @@ public class GetObjectScript : MonoBehaviour
                 result = child1.gameObject;
             }
         }
-        return result;
+        return result != null ? result : new GameObject();
     }
 
     /// <summary>
@@ -440,7 +440,7 @@ public class GetObjectScript : MonoBehaviour
         AreaContainerScript AreaC = myAreaContainer.GetComponent<AreaContainerScript>();
         GlobalVariables MyGlobalVars = myAreaContainer.GetComponent<GlobalVariables>();
 
-        GameObject result = new GameObject();
+        GameObject? result = null;
         GameObject CrewDossierArea = MyGlobalVars.areaCrewDossier;
 
         foreach (Transform child1 in CrewDossierArea.transform)
@@ -450,7 +450,7 @@ public class GetObjectScript : MonoBehaviour
                 result = child1.gameObject;
             }
         }
-        return result;
+        return result != null ? result : new GameObject();
     }
 
     /// <summary>
@@ -462,7 +462,7 @@ public class GetObjectScript : MonoBehaviour
         AreaContainerScript AreaC = myAreaContainer.GetComponent<AreaContainerScript>();
         GlobalVariables MyGlobalVars = myAreaContainer.GetComponent<GlobalVariables>();
 
-        GameObject result = new GameObject();
+        GameObject? result = null;
         GameObject NeoPhysicsBookArea = MyGlobalVars.areaNeoPhysicsBook;
 
         foreach (Transform child1 in NeoPhysicsBookArea.transform)
@@ -472,7 +472,7 @@ public class GetObjectScript : MonoBehaviour
                 result = child1.gameObject;
             }
         }
-        return result;
+        return result != null ? result : new GameObject();
     }
 
 
