@@ -225,11 +225,12 @@ public class AreaBunkerMainScript : MonoBehaviour {
 		BooleansScript booleans = (BooleansScript) areaContainer.GetComponent(typeof(BooleansScript));
 		
 		areaContainerScript.DeactivateArea("areaMain");
-		// This English death area is activated here for every language, before the language check
-		// below.
-		areaContainerScript.ActivateArea("areaDeath");
-		
 		GlobalVariables global = (GlobalVariables) areaContainer.GetComponent(typeof(GlobalVariables));
+		// The English death area is activated here for every language except Russian, which has
+		// its own area.
+		if (global.Language != "Russian") {
+			areaContainerScript.ActivateArea("areaDeath");
+		}
 		// The cursor was locked in LoadMe; it has to be freed here or the death screen could not
 		// be clicked.
 		Cursor.lockState = CursorLockMode.None;

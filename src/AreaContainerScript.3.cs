@@ -52,7 +52,10 @@ public partial class AreaContainerScript : MonoBehaviour
                 if (BooleansScript.CheckStoryElements("SelfDestructRemaining0"))
                 {
                     AreaContainerScript.DeactivateArea("areaMain");
-                    AreaContainerScript.ActivateArea("areaDeath");
+                    if (GlobalVariablesScript.Language != "Russian")
+                    {
+                        AreaContainerScript.ActivateArea("areaDeath");
+                    }
                     // The cursor is unlocked and shown so the player can use the death screen.
                     Cursor.lockState = CursorLockMode.None;
                     Cursor.visible = true;

@@ -44,7 +44,9 @@ public class MovPoisonDeathScript : MonoBehaviour {
 			AreaContainerScript.StopVideo ("movPoisonDeath");
 			AreaContainerScript.DeactivateArea ("areaVideo");
 			AreaContainerScript.DeactivateArea ("areaMain");
-			AreaContainerScript.ActivateArea ("areaDeath");
+			if (areaContainer.GetComponent <GlobalVariables> ().Language != "Russian") {
+				AreaContainerScript.ActivateArea ("areaDeath");
+			}
 
 			GlobalVariables GlobalVariables = areaContainer.GetComponent <GlobalVariables> ();
 
