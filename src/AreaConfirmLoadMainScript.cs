@@ -65,7 +65,7 @@ public class AreaConfirmLoadMainScript : MonoBehaviour
 		AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
 		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
 
-		getObjectScript.GetObjectMenu("imgConfirmLoadOk").SetActive(false);
+		getObjectScript.GetObjectConfirmLoad("imgConfirmLoadOk").SetActive(false);
 
 		Invoke ("tmrConfirmLoadOkEnd", 0.5f);
 	}
