@@ -93,6 +93,7 @@ public class AreaAirlockMainScript : MonoBehaviour {
             }
 
             Invoke("tmrAirlockDoorClosing", 0.5f - 0f);
+            globalVariables.CameFrom["Airlock"] = "Loaded";
 
         } else if (globalVariables.CameFrom["Airlock"] == "Loaded") {
 

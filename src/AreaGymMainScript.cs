@@ -114,6 +114,7 @@ public class AreaGymMainScript : MonoBehaviour {
 			// The 0.5 s delay lets the hidden door appear after a pause, then the closing sound
 			// plays and the cursor is released.
 			Invoke("tmrGymDoorClosing", 0.5f);
+			GlobalVariablesScriptObject.CameFrom["Gym"] = "Loaded";
 		}
 		else if (GlobalVariablesScriptObject.CameFrom["Gym"] == "Loaded")
 		{

@@ -49,6 +49,7 @@ public class AreaLibraryMainScript : MonoBehaviour
 		if (GlobalVariablesScript.CameFrom["Library"] != "Loaded") {
 			UpdateTransitionsScript UpdateTransitionsScriptScript = areaContainer.GetComponent<UpdateTransitionsScript>();
 			Invoke("tmrLibraryDoorClosing", 0.5f);		
+			GlobalVariablesScript.CameFrom["Library"] = "Loaded";
 		}
 		else if (GlobalVariablesScript.CameFrom["Library"] == "Loaded") {
 			GetObjectScript.GetObjectRoom("areaLibrary","imgLibraryDoor").SetActive(true);

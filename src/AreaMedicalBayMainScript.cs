@@ -122,6 +122,7 @@ public class AreaMedicalBayMainScript : MonoBehaviour
 		if(globalVariables.CameFrom["MedicalBay"] != "Loaded")
 		{
 			Invoke("tmrMedicalBayDoorsClosing", 0.5f);
+			globalVariables.CameFrom["MedicalBay"] = "Loaded";
 		}
 		else
 		{

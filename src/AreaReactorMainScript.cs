@@ -104,6 +104,7 @@ public class AreaReactorMainScript : MonoBehaviour
                 areaObject.GetObjectRoom("areaReactor", "imgReactor_Light_Door").SetActive(false);
             }
             Invoke("tmrReactorRoomDoorClosing", 0.5f);               
+            myVariables.CameFrom["ReactorRoom"] = "Loaded";
         }
         else if (myVariables.CameFrom["ReactorRoom"] == "Loaded")
         {

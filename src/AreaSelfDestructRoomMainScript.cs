@@ -76,6 +76,7 @@ public class AreaSelfDestructRoomMainScript : MonoBehaviour {
                 // The door stays hidden for half a second, then tmrSelfDestructDoorsClosing shows
                 // it again with a sound.
                 Invoke("tmrSelfDestructDoorsClosing", 0.5f);
+                GlobVars.CameFrom["SelfDestructRoom"] = "Loaded";
 
             }
             else if (GlobVars.CameFrom["SelfDestructRoom"] == "Loaded")

@@ -76,6 +76,7 @@ if (GlobalScript.CameFrom["WestBedroom"] != "Loaded")
             // starts open.
             GetObject.GetObjectRoom("areaWestBedroom", "imgWestBedroomDoor").SetActive(false);
             Invoke("tmrWestBedroomDoorsClosing", 0.5f);
+            GlobalScript.CameFrom["WestBedroom"] = "Loaded";
 
         }
         else if (GlobalScript.CameFrom["WestBedroom"] == "Loaded")

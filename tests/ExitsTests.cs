@@ -17,8 +17,7 @@ public class ExitsTests
     public void EachRoomWithNoWayOutLeadsToItsDestination()
     {
         Game.NewGame();
-        // The Medical Bay's LoadMe keeps the value the door set.
-        Leave("areaMorgue", "ObjMorgueDoorScript", "areaMedicalBay", "MedicalBay", "Morgue");
+        Leave("areaMorgue", "ObjMorgueDoorScript", "areaMedicalBay", "MedicalBay", "Loaded");
         Leave("areaNeoPhysicsLab", "ObjNeoPhysicsDoorScript", "areaScienceCorridorEast", "ScienceCorridorEast", "Loaded");
         Leave("areaPrototypeDrugsLab", "ObjPrototypeDrugsLabDoorScript", "areaScienceCorridorEast", "ScienceCorridorEast", "Loaded");
         Leave("areaMerger", "ObjMergerDoorScript", "areaScienceCorridorWest", "ScienceCorridorWest", "Loaded");
