@@ -42,6 +42,11 @@ public class BtnCaptainReply1Script : MonoBehaviour
         ConversationCaptainMainScript.ConversationCaptainGeneric();
     }
 
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
         GameObject areaContainer = GameObject.Find("areaContainer");

@@ -35,6 +35,11 @@ public class BtnCaptainReply3Script : MonoBehaviour
         ConversationCaptainMainScript.ConversationCaptainGeneric();
     }
 
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     /// <summary>
     /// Puts the reply back to its resting black colour.
     /// </summary>

@@ -36,6 +36,11 @@ public class BtnCaptainReply4Script : MonoBehaviour
         ConversationCaptainMainScript.ConversationCaptainGeneric();
     }
 
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     /// <summary>
     /// Puts the reply back to its resting black colour.
     /// </summary>

@@ -33,6 +33,10 @@ public class BtnCaptainReply5Script : MonoBehaviour {
         convCaptain.ConversationCaptainGeneric();
     }
 
+    private void OnMouseExit() {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave() {
         GameObject area = GameObject.Find("areaContainer");
         GlobalVariables gv = area.GetComponent<GlobalVariables>();

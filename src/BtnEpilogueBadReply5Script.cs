@@ -50,6 +50,11 @@ public class BtnEpilogueBadReply5Script : MonoBehaviour
 	}
 	// ********** MouseButton 0 ********** //
 	
+	private void OnMouseExit()
+	{
+		OnMouseLeave();
+	}
+
 	// ********** MouseLeave ********** //
 	public void OnMouseLeave()
 	{

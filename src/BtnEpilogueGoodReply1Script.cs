@@ -45,6 +45,10 @@ public class BtnEpilogueGoodReply1Script : MonoBehaviour {
 		ConversationEpilogueGoodMain1.ConversationEpilogueGoodGeneric ();
 	}
 
+	private void OnMouseExit () {
+		OnMouseLeave ();
+	}
+
 	/// <summary>
 	/// Sets the reply text back to black; without this the last hovered reply would stay blue.
 	/// </summary>

@@ -42,6 +42,10 @@ public class BtnEpilogueGoodReply2Script : MonoBehaviour {
 		ConversationEpilogueGoodMain1.ConversationEpilogueGoodGeneric ();
 	}
 
+	private void OnMouseExit () {
+		OnMouseLeave ();
+	}
+
 	/// <summary>
 	/// Restoring black here keeps only the reply currently under the pointer highlighted.
 	/// </summary>

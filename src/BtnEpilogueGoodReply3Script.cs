@@ -41,6 +41,10 @@ public class BtnEpilogueGoodReply3Script : MonoBehaviour {
 		ConversationEpilogueGoodMain1.ConversationEpilogueGoodGeneric ();
 	}
 
+	private void OnMouseExit () {
+		OnMouseLeave ();
+	}
+
 	/// <summary>
 	/// Sets the text back to black when the pointer leaves, undoing the blue set on hover.
 	/// </summary>

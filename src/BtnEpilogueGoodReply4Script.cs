@@ -41,6 +41,10 @@ public class BtnEpilogueGoodReply4Script : MonoBehaviour {
 		ConversationEpilogueGoodMain1.ConversationEpilogueGoodGeneric ();
 	}
 
+	private void OnMouseExit () {
+		OnMouseLeave ();
+	}
+
 	/// <summary>
 	/// Without this reset the text would stay blue after the mouse moves away.
 	/// </summary>

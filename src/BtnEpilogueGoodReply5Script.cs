@@ -40,6 +40,10 @@ public class BtnEpilogueGoodReply5Script : MonoBehaviour {
 		ConversationEpilogueGoodMain1.ConversationEpilogueGoodGeneric ();
 	}
 
+	private void OnMouseExit () {
+		OnMouseLeave ();
+	}
+
 	/// <summary>
 	/// Sets the reply text back to black, its normal colour, when the pointer leaves.
 	/// </summary>

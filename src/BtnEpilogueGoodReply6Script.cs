@@ -41,6 +41,10 @@ public class BtnEpilogueGoodReply6Script : MonoBehaviour {
 		ConversationEpilogueGoodMain1.ConversationEpilogueGoodGeneric ();
 	}
 
+	private void OnMouseExit () {
+		OnMouseLeave ();
+	}
+
 	/// <summary>
 	/// Sets the text back to black so the highlight follows the pointer.
 	/// </summary>

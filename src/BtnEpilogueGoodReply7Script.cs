@@ -63,6 +63,11 @@ public class BtnEpilogueGoodReply7Script : MonoBehaviour
 
     }
 
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
 

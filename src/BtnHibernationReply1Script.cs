@@ -48,6 +48,11 @@ public class BtnHibernationReply1Script : MonoBehaviour
 
     }
 
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
         //Hibernation1

@@ -46,6 +46,11 @@ public class BtnMainAIReply23Script : MonoBehaviour
         conversationMainAI2Main.ConversationMainAI2Generic();
     }
 
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     /// <summary>
     /// Sets the same label back to black, undoing the hover tint.
     /// </summary>

@@ -48,6 +48,11 @@ public class BtnMainAIReply27Script : MonoBehaviour
         conversationMainAI2Main.ConversationMainAI2Generic();
     }
 
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     /// <summary>
     /// Sets the same label back to black, undoing the hover tint.
     /// </summary>

@@ -47,6 +47,11 @@ public class BtnMainAIReply31Script : MonoBehaviour {
         ConversationsPart.ConversationMainAI3Generic();
     }
 
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
         GameObject AreaContainer = GameObject.Find("areaContainer");

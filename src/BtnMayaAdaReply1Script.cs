@@ -40,6 +40,11 @@ public class BtnMayaAdaReply1Script : MonoBehaviour
         globalScript.MayaAdaConversationChoice = 1;
         loadPhraseClass.ConversationMayaAdaGeneric(); 
     }
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
         GameObject areaContainer = GameObject.Find("areaContainer");

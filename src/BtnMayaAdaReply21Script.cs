@@ -39,6 +39,11 @@ public class BtnMayaAdaReply21Script : MonoBehaviour {
         globalvariables.MayaAda2ConversationChoice = 1;
         convmayaada2reply.ConversationMayaAda2Generic();
     }
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
         GameObject container = GameObject.Find("areaContainer");

@@ -35,6 +35,11 @@ public class BtnMayaAdaReply22Script : MonoBehaviour {
         globalvariables.MayaAda2ConversationChoice = 2;
         convmayaada2reply.ConversationMayaAda2Generic();
     }
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
         GameObject container = GameObject.Find("areaContainer");

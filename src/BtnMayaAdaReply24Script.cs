@@ -42,6 +42,11 @@ public class BtnMayaAdaReply24Script : MonoBehaviour
         globvar.MayaAda2ConversationChoice = 4;
         convmain.ConversationMayaAda2Generic();
     }
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
         GameObject thisArea = GameObject.Find("areaContainer");

@@ -43,6 +43,11 @@ public class BtnMayaAdaReply25Script : MonoBehaviour
         globvar.MayaAda2ConversationChoice = 5;
         convmain.ConversationMayaAda2Generic();
     }
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
         GameObject thisArea = GameObject.Find("areaContainer");

@@ -42,6 +42,11 @@ public class BtnMayaAdaReply26Script : MonoBehaviour
         globvar.MayaAda2ConversationChoice = 6;
         convmain.ConversationMayaAda2Generic();
     }
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
         GameObject thisArea = GameObject.Find("areaContainer");

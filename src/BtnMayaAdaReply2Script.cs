@@ -34,6 +34,11 @@ public class BtnMayaAdaReply2Script : MonoBehaviour
         globalScript.MayaAdaConversationChoice = 2;
         loadPhraseClass.ConversationMayaAdaGeneric();
     }
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
         GameObject areaContainer = GameObject.Find("areaContainer");

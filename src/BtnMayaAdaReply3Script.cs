@@ -34,6 +34,11 @@ public class BtnMayaAdaReply3Script : MonoBehaviour
         globalScript.MayaAdaConversationChoice = 3;
         loadPhraseClass.ConversationMayaAdaGeneric();
     }
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
         GameObject areaContainer = GameObject.Find("areaContainer");

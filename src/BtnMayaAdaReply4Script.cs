@@ -34,6 +34,11 @@ public class BtnMayaAdaReply4Script : MonoBehaviour
         globalScript.MayaAdaConversationChoice = 4;
         loadPhraseClass.ConversationMayaAdaGeneric();
     }
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
         GameObject areaContainer = GameObject.Find("areaContainer");

@@ -34,6 +34,11 @@ public class BtnMayaAdaReply5Script : MonoBehaviour
         globalScript.MayaAdaConversationChoice = 5;
         loadPhraseClass.ConversationMayaAdaGeneric();
     }
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
         GameObject areaContainer = GameObject.Find("areaContainer");

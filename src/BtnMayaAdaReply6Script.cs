@@ -34,6 +34,11 @@ public class BtnMayaAdaReply6Script : MonoBehaviour
         globalScript.MayaAdaConversationChoice = 6;
         loadPhraseClass.ConversationMayaAdaGeneric();
     }
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
         GameObject areaContainer = GameObject.Find("areaContainer");

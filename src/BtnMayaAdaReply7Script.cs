@@ -34,6 +34,11 @@ public class BtnMayaAdaReply7Script : MonoBehaviour
         globalScript.MayaAdaConversationChoice = 7;
         loadPhraseClass.ConversationMayaAdaGeneric();
     }
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
         GameObject areaContainer = GameObject.Find("areaContainer");

@@ -44,6 +44,11 @@ public class BtnMedicalAIReply1Script : MonoBehaviour
         globvar.MedicalAIConversationChoice = 1;
         convmain.ConversationMedicalAIGeneric();
     }
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
         GameObject thisArea = GameObject.Find("areaContainer");

@@ -42,6 +42,11 @@ public class BtnMedicalAIReply2Script : MonoBehaviour
         globvar.MedicalAIConversationChoice = 2;
         convmain.ConversationMedicalAIGeneric();
     }
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
         GameObject thisArea = GameObject.Find("areaContainer");

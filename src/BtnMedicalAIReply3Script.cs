@@ -47,6 +47,11 @@ public class BtnMedicalAIReply3Script : MonoBehaviour
         return;
     }
 
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     /// <summary>
     /// Restores black on exit; the text stays blue if the pointer leaves while the object is
     /// disabled and this never fires.

@@ -47,6 +47,11 @@ public class BtnMedicalAIReply4Script : MonoBehaviour
         return;
     }
 
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     /// <summary>
     /// Leaving the option turns it back to black, mirroring the hover colour.
     /// </summary>

@@ -45,6 +45,11 @@ public class BtnMedicalAIReply5Script : MonoBehaviour
         return;
     }
 
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     /// <summary>
     /// Returns the label to black once the pointer leaves.
     /// </summary>

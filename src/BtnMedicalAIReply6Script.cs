@@ -43,6 +43,11 @@ public class BtnMedicalAIReply6Script : MonoBehaviour
         return;
     }
 
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     /// <summary>
     /// Resets the hover colour to black.
     /// </summary>

@@ -45,6 +45,11 @@ public class BtnMedicalAIReply7Script : MonoBehaviour
         return;
     }
 
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     /// <summary>
     /// Puts the label back to black after the hover ends.
     /// </summary>

@@ -42,6 +42,11 @@ public class BtnNavaAndVeraOblivionReply3Script : MonoBehaviour
         ConvNAVOP.ConversationNavaAndVeraOblivionGeneric(); // Conversation script with Nava and Vera
     }
 
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     // Mouse has left the object
     public void OnMouseLeave()
     {

@@ -43,6 +43,11 @@ public class BtnNavaAndVeraOblivionReply7Script : MonoBehaviour
         ConvNAVOP.ConversationNavaAndVeraOblivionGeneric(); // Conversation script with Nava and Vera
     }
 
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     // Mouse has left the object
     public void OnMouseLeave()
     {

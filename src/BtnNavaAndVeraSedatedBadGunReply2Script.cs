@@ -47,6 +47,11 @@ public class BtnNavaAndVeraSedatedBadGunReply2Script : MonoBehaviour
         theTalkingScript.ConversationNavaAndVeraSedatedBadGunGeneric();
     }
 
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
         GameObject theScriptHolderObj = GameObject.Find("areaContainer");

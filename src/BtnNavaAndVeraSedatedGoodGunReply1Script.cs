@@ -49,6 +49,11 @@ public class BtnNavaAndVeraSedatedGoodGunReply1Script : MonoBehaviour
         return;
     }
 
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
         GameObject containerObject = GameObject.Find("areaContainer");

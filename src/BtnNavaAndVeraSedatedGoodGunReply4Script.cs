@@ -47,6 +47,11 @@ public class BtnNavaAndVeraSedatedGoodGunReply4Script: MonoBehaviour
 				conversationNavaAndVeraSedatedGoodGunMainScript1.ConversationNavaAndVeraSedatedGoodGunGeneric();
 	}	
 	
+	private void OnMouseExit()
+	{
+		OnMouseLeave();
+	}
+
 	/// <summary>
 	/// This is the counterpart of OnMouseOver and puts the reply back to black once the pointer
 	/// leaves the collider.

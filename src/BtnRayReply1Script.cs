@@ -46,6 +46,11 @@ public class BtnRayReply1Script : MonoBehaviour
         ConvRayMain.ConversationRayGeneric();
     }
 
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
         GameObject AreaContainer = GameObject.Find("areaContainer");

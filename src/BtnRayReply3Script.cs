@@ -43,6 +43,11 @@ public class BtnRayReply3Script : MonoBehaviour
         ConvRayMain.ConversationRayGeneric();
     }
 
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
         GameObject AreaContainer = GameObject.Find("areaContainer");

@@ -33,6 +33,11 @@ public class BtnRayReply4Script : MonoBehaviour
         mainScript.ConversationRayGeneric();
     }
 
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
         var goContainer = GameObject.Find("areaContainer");

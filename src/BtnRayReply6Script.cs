@@ -32,6 +32,11 @@ public class BtnRayReply6Script : MonoBehaviour
         mainScript.ConversationRayGeneric();
     }
 
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
         var goContainer = GameObject.Find("areaContainer");

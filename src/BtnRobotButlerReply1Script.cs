@@ -36,6 +36,11 @@ public class BtnRobotButlerReply1Script : MonoBehaviour
         mainScript.ConversationRobotButlerGeneric();
     }
 
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
         var goContainer = GameObject.Find("areaContainer");

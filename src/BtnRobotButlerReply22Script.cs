@@ -33,6 +33,10 @@ public class BtnRobotButlerReply22Script : MonoBehaviour {
 
         CRobotButler2.ConversationRobotButler2Generic();
     }
+	private void OnMouseExit() {
+		OnMouseLeave();
+	}
+
 	public void OnMouseLeave() {
         GameObject areaContainer = GameObject.Find("areaContainer");
         GlobalVariables GC = areaContainer.GetComponent<GlobalVariables>();

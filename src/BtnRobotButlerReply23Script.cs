@@ -31,6 +31,10 @@ public class BtnRobotButlerReply23Script : MonoBehaviour {
 
 		CRobotButler2.ConversationRobotButler2Generic();
 	}
+	private void OnMouseExit() {
+		OnMouseLeave();
+	}
+
 	public void OnMouseLeave() {
 		GameObject areaContainer = GameObject.Find("areaContainer");
 		GlobalVariables GC = areaContainer.GetComponent<GlobalVariables>();

@@ -37,6 +37,11 @@ public class BtnRobotButlerReply7Script : MonoBehaviour
 		ConversationRobotButlerMainScript.ConversationRobotButlerGeneric();
 	}
 
+	private void OnMouseExit()
+	{
+		OnMouseLeave();
+	}
+
 	public void OnMouseLeave()
 	{
 		//areaContainer is the container gameobject that stores all of the children.

@@ -39,6 +39,11 @@ public class BtnRupaReply1Script : MonoBehaviour
 		miaClassLocal.ConversationRupaGeneric();
 	}
 
+	private void OnMouseExit()
+	{
+		OnMouseLeave();
+	}
+
 	public void OnMouseLeave()
 	{
 		var containerLocal = GameObject.Find("areaContainer");

@@ -38,6 +38,11 @@ public class BtnRupaReply4Script : MonoBehaviour
 		miaClassLocal.ConversationRupaGeneric();
 	}
 	
+	private void OnMouseExit()
+	{
+		OnMouseLeave();
+	}
+
 	public void OnMouseLeave()
 	{
 		var containerLocal = GameObject.Find("areaContainer");

@@ -37,6 +37,11 @@ public class BtnRupaReply5Script : MonoBehaviour
 		miaClassLocal.ConversationRupaGeneric();
 	}
 	
+	private void OnMouseExit()
+	{
+		OnMouseLeave();
+	}
+
 	public void OnMouseLeave()
 	{
 		var containerLocal = GameObject.Find("areaContainer");

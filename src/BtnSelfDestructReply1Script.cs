@@ -37,6 +37,10 @@ public class BtnSelfDestructReply1Script : MonoBehaviour {
 
         cSDM.ConversationSelfDestructGeneric();
     }
+    private void OnMouseExit() {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave() {
         GameObject container = GameObject.Find("areaContainer");
         GlobalVariables gVCL = container.GetComponent<GlobalVariables>();

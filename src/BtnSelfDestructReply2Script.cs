@@ -32,6 +32,10 @@ public class BtnSelfDestructReply2Script : MonoBehaviour {
 
         cSDM.ConversationSelfDestructGeneric();
     }
+    private void OnMouseExit() {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave() {
         GameObject container = GameObject.Find("areaContainer");
         GlobalVariables gVCL = container.GetComponent<GlobalVariables>();

@@ -31,6 +31,10 @@ public class BtnSelfDestructReply4Script : MonoBehaviour {
 
         cSDM.ConversationSelfDestructGeneric();
     }
+    private void OnMouseExit() {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave() {
         GameObject container = GameObject.Find("areaContainer");
         GlobalVariables gVCL = container.GetComponent<GlobalVariables>();

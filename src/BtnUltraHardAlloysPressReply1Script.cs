@@ -39,6 +39,11 @@ public class BtnUltraHardAlloysPressReply1Script : MonoBehaviour {
 		conversationUltaHardAlloysPressMain.ConversationUltaHardAlloysPressGeneric();
 	}
 	
+	private void OnMouseExit()
+	{
+		OnMouseLeave();
+	}
+
 	public void OnMouseLeave()
 	{
 		GameObject areaContainer = GameObject.Find("areaContainer");

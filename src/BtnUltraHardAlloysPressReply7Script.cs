@@ -44,6 +44,11 @@ public class BtnUltraHardAlloysPressReply7Script : MonoBehaviour {
 		scrConversationUltaHardAlloysPress.ConversationUltaHardAlloysPressGeneric ();
 	}
 
+	private void OnMouseExit ()
+	{
+		OnMouseLeave ();
+	}
+
 	public void OnMouseLeave ()
 	{
 		//Change conversation text color to black

@@ -43,6 +43,11 @@ public class BtnVeraReply1Script : MonoBehaviour {
 		scrConversationVera.ConversationVeraGeneric ();
 	}
 
+	private void OnMouseExit ()
+	{
+		OnMouseLeave ();
+	}
+
 	public void OnMouseLeave ()
 	{
 		//Change conversation text color to black

@@ -41,6 +41,11 @@ public class BtnWalkieTalkieReply5Script : MonoBehaviour
 
     }
 
+    private void OnMouseExit()
+    {
+        OnMouseLeave();
+    }
+
     public void OnMouseLeave()
     {
         GameObject gobj = GameObject.Find("areaContainer");

@@ -36,6 +36,11 @@ public class BtnWalkieTalkieReply6Script : MonoBehaviour
         conversationWarehouseMainScript.ConversationWalkieTalkieGeneric ();
     }
 
+    private void OnMouseExit ()
+    {
+        OnMouseLeave ();
+    }
+
     public void OnMouseLeave ()
     {
         GameObject areaContainer = GameObject.Find ("areaContainer");
