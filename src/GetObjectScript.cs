@@ -15,10 +15,10 @@ public class GetObjectScript : MonoBehaviour
         GameObject myAreaContainer = GameObject.Find("areaContainer");
         GlobalVariables MyGlobalVars = myAreaContainer.GetComponent<GlobalVariables>();
         GameObject? UserInterface = MyGlobalVars.areaMain;
-        // A new GameObject always lands in the open scene, even when a match is found and this one
-        // is dropped. A failed lookup returns that empty object rather than null, so callers get
+        // A new GameObject lands in the open scene only when no child matches. A failed lookup
+        // returns that empty object rather than null, so callers get
         // no null check and act on a blank object.
-        GameObject result = new GameObject();
+        GameObject? result = null;
         foreach (Transform child1 in UserInterface.transform)
         {
             if (child1.gameObject.name == TargetObject)
@@ -27,7 +27,7 @@ public class GetObjectScript : MonoBehaviour
                 result = child1.gameObject;
             }
         }
-        return result;
+        return result != null ? result : new GameObject();
     }
 
     /// <summary>
@@ -36,7 +36,7 @@ public class GetObjectScript : MonoBehaviour
     /// </summary>
     public GameObject GetInventoryImage(string TargetImage)
     {
-        GameObject result = new GameObject();
+        GameObject? result = null;
 
         GameObject? Inventory = GameObject.Find("Inventory");
 
@@ -47,7 +47,7 @@ public class GetObjectScript : MonoBehaviour
                 result = child1.gameObject;
             }
         }
-        return result;
+        return result != null ? result : new GameObject();
     }
 
     /// <summary>
@@ -61,7 +61,7 @@ public class GetObjectScript : MonoBehaviour
         GlobalVariables MyGlobalVars = myAreaContainer.GetComponent<GlobalVariables>();
         GameObject? SaveArea = MyGlobalVars.areaSave;
 
-        GameObject result = new GameObject();
+        GameObject? result = null;
 
         foreach (Transform child1 in SaveArea.transform)
         {
@@ -70,7 +70,7 @@ public class GetObjectScript : MonoBehaviour
                 result = child1.gameObject;
             }
         }
-        return result;
+        return result != null ? result : new GameObject();
     }
 
     /// <summary>
@@ -83,7 +83,7 @@ public class GetObjectScript : MonoBehaviour
         GlobalVariables MyGlobalVars = myAreaContainer.GetComponent<GlobalVariables>();
         GameObject? LoadArea = MyGlobalVars.areaLoad;
 
-        GameObject result = new GameObject();
+        GameObject? result = null;
 
         foreach (Transform child1 in LoadArea.transform)
         {
@@ -92,22 +92,22 @@ public class GetObjectScript : MonoBehaviour
                 result = child1.gameObject;
             }
         }
-        return result;
+        return result != null ? result : new GameObject();
     }
 
     /// <summary>
     /// Two-step lookup: first a room in AreaC.MediumAreas by name, then a child of that room. If no
-    /// room matches, the second loop walks the empty placeholder and returns another placeholder.
+    /// room matches, the second loop is skipped and an empty placeholder is returned.
     /// </summary>
     public GameObject GetObjectRoom(string TargetArea, string TargetObject)
     {
         GameObject myAreaContainer = GameObject.Find("areaContainer");
         AreaContainerScript AreaC = myAreaContainer.GetComponent<AreaContainerScript>();
 
-        // Both placeholders are created on every call, so up to two empty objects enter the scene
-        // whether or not the lookup succeeds.
-        GameObject TargetGameObject = new GameObject();
-        GameObject result = new GameObject();
+        // A placeholder is created only when the lookup fails, so a successful call adds no
+        // empty object to the scene.
+        GameObject? TargetGameObject = null;
+        GameObject? result = null;
 
         foreach (var item1 in AreaC.MediumAreas)
         {
@@ -117,7 +117,7 @@ public class GetObjectScript : MonoBehaviour
                 TargetGameObject = item1;
             }
         }
-        foreach (Transform child1 in TargetGameObject.transform)
+        if (TargetGameObject != null) foreach (Transform child1 in TargetGameObject.transform)
         {
             if (child1.gameObject.name == TargetObject)
             {
@@ -126,7 +126,7 @@ public class GetObjectScript : MonoBehaviour
             }
         }
 
-        return result;
+        return result != null ? result : new GameObject();
 
     }
 
@@ -140,8 +140,8 @@ public class GetObjectScript : MonoBehaviour
         AreaContainerScript AreaC = myAreaContainer.GetComponent<AreaContainerScript>();
         GlobalVariables MyGlobalVars = myAreaContainer.GetComponent<GlobalVariables>();
 
-        GameObject TargetGameObject = new GameObject();
-        GameObject result = new GameObject();
+        GameObject? TargetGameObject = null;
+        GameObject? result = null;
 
         foreach (Transform child1 in MyGlobalVars.areaCameraFeed.transform)
         {
@@ -150,7 +150,7 @@ public class GetObjectScript : MonoBehaviour
                 TargetGameObject = child1.gameObject;
             }
         }
-        foreach (Transform child1 in TargetGameObject.transform)
+        if (TargetGameObject != null) foreach (Transform child1 in TargetGameObject.transform)
         {
             if (child1.gameObject.name == TargetObject)
             {
@@ -158,7 +158,7 @@ public class GetObjectScript : MonoBehaviour
             }
         }
 
-        return result;
+        return result != null ? result : new GameObject();
     }
 
     /// <summary>
@@ -169,7 +169,7 @@ public class GetObjectScript : MonoBehaviour
     {
         GameObject myAreaContainer = GameObject.Find("areaContainer");
         AreaContainerScript AreaC = myAreaContainer.GetComponent<AreaContainerScript>();
-        GameObject TargetGameObject = new GameObject();
+        GameObject? TargetGameObject = null;
 
         foreach (var item1 in AreaC.MediumAreas)
         {
@@ -179,7 +179,7 @@ public class GetObjectScript : MonoBehaviour
             }
         }
 
-        return TargetGameObject;
+        return TargetGameObject != null ? TargetGameObject : new GameObject();
 
     }
 
@@ -191,7 +191,7 @@ public class GetObjectScript : MonoBehaviour
     {
         GameObject myAreaContainer = GameObject.Find("areaContainer");
         GlobalVariables MyGlobalVars = myAreaContainer.GetComponent<GlobalVariables>();
-        GameObject result = new GameObject();
+        GameObject? result = null;
 
         foreach (Transform child1 in MyGlobalVars.areaMenu.transform)
         {
@@ -201,7 +201,7 @@ public class GetObjectScript : MonoBehaviour
                 result = child1.gameObject;
             }
         }
-        return result;
+        return result != null ? result : new GameObject();
 
     }
 
@@ -214,7 +214,7 @@ public class GetObjectScript : MonoBehaviour
         GlobalVariables MyGlobalVars = myAreaContainer.GetComponent<GlobalVariables>();
         GameObject? QuitArea = MyGlobalVars.areaConfirmQuit;
 
-        GameObject result = new GameObject();
+        GameObject? result = null;
         AreaContainerScript AreaC = myAreaContainer.GetComponent<AreaContainerScript>();
 
         foreach (Transform child1 in QuitArea.transform)
@@ -225,7 +225,7 @@ public class GetObjectScript : MonoBehaviour
                 result = child1.gameObject;
             }
         }
-        return result;
+        return result != null ? result : new GameObject();
 
     }
 
@@ -236,7 +236,7 @@ public class GetObjectScript : MonoBehaviour
     public GameObject GetObjectConfirmSave(string TargetObject)
     {
         GameObject Area = GetObjectMenu("areaConfirmSave");
-        GameObject result = new GameObject();
+        GameObject? result = null;
         GameObject myAreaContainer = GameObject.Find("areaContainer");
         AreaContainerScript AreaC = myAreaContainer.GetComponent<AreaContainerScript>();
 
@@ -248,7 +248,7 @@ public class GetObjectScript : MonoBehaviour
                 result = child1.gameObject;
             }
         }
-        return result;
+        return result != null ? result : new GameObject();
 
     }
 
@@ -258,7 +258,7 @@ public class GetObjectScript : MonoBehaviour
     public GameObject GetObjectConfirmLoad(string TargetObject)
     {
         GameObject Area = GetObjectMenu("areaConfirmLoad");
-        GameObject result = new GameObject();
+        GameObject? result = null;
         GameObject myAreaContainer = GameObject.Find("areaContainer");
         AreaContainerScript AreaC = myAreaContainer.GetComponent<AreaContainerScript>();
 
@@ -270,7 +270,7 @@ public class GetObjectScript : MonoBehaviour
                 result = child1.gameObject;
             }
         }
-        return result;
+        return result != null ? result : new GameObject();
 
     }
 
@@ -289,8 +289,8 @@ public class GetObjectScript : MonoBehaviour
         GameObject LargeArea = MyGlobalVars.areaMenu;
 
 
-        GameObject result = new GameObject();
-        GameObject TargetGameObject = new GameObject();
+        GameObject? result = null;
+        GameObject? TargetGameObject = null;
 
         foreach (var item1 in AreaContainerScript.LargeAreas)
         {
@@ -320,7 +320,7 @@ public class GetObjectScript : MonoBehaviour
         }
 
 
-        return result;
+        return result != null ? result : new GameObject();
 
     }
 
@@ -337,8 +337,8 @@ public class GetObjectScript : MonoBehaviour
         GameObject LargeArea = MyGlobalVars.areaOptions;
 
 
-        GameObject result = new GameObject();
-        GameObject TargetGameObject = new GameObject();
+        GameObject? result = null;
+        GameObject? TargetGameObject = null;
 
         AreaC.ActivateArea("areaOptions");
 
@@ -350,7 +350,7 @@ public class GetObjectScript : MonoBehaviour
             }
         }
 
-        return result;
+        return result != null ? result : new GameObject();
 
     }
 
@@ -361,10 +361,10 @@ public class GetObjectScript : MonoBehaviour
     /// </summary>
     public GameObject GetObjectConversation(string TargetArea, string TargetObject)
     {
-        // This placeholder stays the search parent when TargetArea matches nothing, so the result
-        // is then another empty object.
-        GameObject LargeArea = new GameObject();
-        GameObject result = new GameObject();
+        // When TargetArea matches nothing the child search is skipped, so the result
+        // is then an empty object.
+        GameObject? LargeArea = null;
+        GameObject? result = null;
         GameObject myAreaContainer = GameObject.Find("areaContainer");
         GameObject myAreaConversations = GameObject.Find("Conversations");
         AreaContainerScript AreaC = myAreaContainer.GetComponent<AreaContainerScript>();
@@ -377,7 +377,7 @@ public class GetObjectScript : MonoBehaviour
             }
         }
 
-        foreach (Transform child1 in LargeArea.transform)
+        if (LargeArea != null) foreach (Transform child1 in LargeArea.transform)
         {
             if (child1.gameObject.name == TargetObject)
             {
@@ -385,7 +385,7 @@ public class GetObjectScript : MonoBehaviour
             }
         }
 
-        return result;
+        return result != null ? result : new GameObject();
     }
 
     public GameObject GetDatapadObject(string TargetObject)
@@ -394,7 +394,7 @@ public class GetObjectScript : MonoBehaviour
         AreaContainerScript AreaC = myAreaContainer.GetComponent<AreaContainerScript>();
         GlobalVariables MyGlobalVars = myAreaContainer.GetComponent<GlobalVariables>();
 
-        GameObject result = new GameObject();
+        GameObject? result = null;
         GameObject DataPadArea = MyGlobalVars.areaDatapad;
 
         foreach (Transform child1 in DataPadArea.transform)
@@ -404,7 +404,7 @@ public class GetObjectScript : MonoBehaviour
                 result = child1.gameObject;
             }
         }
-        return result;
+        return result != null ? result : new GameObject();
     }
 
     /// <summary>
@@ -417,7 +417,7 @@ public class GetObjectScript : MonoBehaviour
         AreaContainerScript AreaC = myAreaContainer.GetComponent<AreaContainerScript>();
         GlobalVariables MyGlobalVars = myAreaContainer.GetComponent<GlobalVariables>();
 
-        GameObject result = new GameObject();
+        GameObject? result = null;
         GameObject DataPadArea = MyGlobalVars.areaDatapad;
         GameObject DataPadOperatingArea = GetDatapadObject("areaDatapadMain");
 
@@ -428,7 +428,7 @@ public class GetObjectScript : MonoBehaviour
                 result = child1.gameObject;
             }
         }
-        return result;
+        return result != null ? result : new GameObject();
     }
 
     /// <summary>
@@ -440,7 +440,7 @@ public class GetObjectScript : MonoBehaviour
         AreaContainerScript AreaC = myAreaContainer.GetComponent<AreaContainerScript>();
         GlobalVariables MyGlobalVars = myAreaContainer.GetComponent<GlobalVariables>();
 
-        GameObject result = new GameObject();
+        GameObject? result = null;
         GameObject CrewDossierArea = MyGlobalVars.areaCrewDossier;
 
         foreach (Transform child1 in CrewDossierArea.transform)
@@ -450,7 +450,7 @@ public class GetObjectScript : MonoBehaviour
                 result = child1.gameObject;
             }
         }
-        return result;
+        return result != null ? result : new GameObject();
     }
 
     /// <summary>
@@ -462,7 +462,7 @@ public class GetObjectScript : MonoBehaviour
         AreaContainerScript AreaC = myAreaContainer.GetComponent<AreaContainerScript>();
         GlobalVariables MyGlobalVars = myAreaContainer.GetComponent<GlobalVariables>();
 
-        GameObject result = new GameObject();
+        GameObject? result = null;
         GameObject NeoPhysicsBookArea = MyGlobalVars.areaNeoPhysicsBook;
 
         foreach (Transform child1 in NeoPhysicsBookArea.transform)
@@ -472,7 +472,7 @@ public class GetObjectScript : MonoBehaviour
                 result = child1.gameObject;
             }
         }
-        return result;
+        return result != null ? result : new GameObject();
     }
 
 

@@ -17,14 +17,13 @@ public class ExitsTests
     public void EachRoomWithNoWayOutLeadsToItsDestination()
     {
         Game.NewGame();
-        // The Medical Bay's and Showers 2's LoadMe keep the value the door set.
-        Leave("areaMorgue", "ObjMorgueDoorScript", "areaMedicalBay", "MedicalBay", "Morgue");
+        Leave("areaMorgue", "ObjMorgueDoorScript", "areaMedicalBay", "MedicalBay", "Loaded");
         Leave("areaNeoPhysicsLab", "ObjNeoPhysicsDoorScript", "areaScienceCorridorEast", "ScienceCorridorEast", "Loaded");
         Leave("areaPrototypeDrugsLab", "ObjPrototypeDrugsLabDoorScript", "areaScienceCorridorEast", "ScienceCorridorEast", "Loaded");
         Leave("areaMerger", "ObjMergerDoorScript", "areaScienceCorridorWest", "ScienceCorridorWest", "Loaded");
         Leave("areaSeperator", "ObjSeperatorDoorScript", "areaScienceCorridorWest", "ScienceCorridorWest", "Loaded");
         Leave("areaSelfDestructRoom", "ObjSelfDestructRoomDoorScript", "areaUpperDeck", "UpperDeck", "Loaded");
         Leave("areaHibernation2", "ObjHibernation2MiddleDoorScript", "areaCrewQuarters", "CrewQuarters", "Loaded");
-        Leave("areaHibernation2", "ObjHibernation2LeftDoorScript", "areaShowers2", "Showers2", "Hibernation2");
+        Leave("areaHibernation2", "ObjHibernation2LeftDoorScript", "areaShowers2", "Showers2", "Loaded");
     }
 }

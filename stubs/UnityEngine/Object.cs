@@ -75,6 +75,9 @@ namespace UnityEngine
 
         public void SetActive(bool value) => active = value;
 
+        /// <summary>The loaded scene for an object in it, else an invalid one.</summary>
+        public SceneManagement.Scene scene => SceneGraph.Contains(this) ? SceneGraph.Active : default;
+
         internal void MarkDestroyed()
         {
             destroyed = true;
@@ -151,6 +154,7 @@ namespace UnityEngine
         internal bool started;
 
         public void Invoke(string methodName, float time) => Host.Schedule(this, methodName, time);
+        public bool IsInvoking(string methodName) => Host.IsScheduled(this, methodName);
 
         public Coroutine StartCoroutine(IEnumerator routine)
         {
