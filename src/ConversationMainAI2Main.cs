@@ -432,13 +432,13 @@ public class ConversationMainAI2Main : MonoBehaviour {
         // Clearing first lets this run again without duplicating phrases. Running it again is the
         // only way the gun-dependent replies below pick up a new inventory or story state.
         GlobalScript.MainAI2Conversation.Clear();
-        int ShoebilionFlower = 0;
+        int phraseIndex = 0;
         // Every pass adds at most one phrase, chosen by the counter, and a counter with no branch
         // adds nothing. The order of the list follows the counter, not the order of the branches
         // in the source.
         for (int Counter = 0; Counter <= 29; Counter++)
         {
-            ShoebilionFlower = Counter;
+            phraseIndex = Counter;
             string link = "0";
             string text = string.Empty;
             // The array has eight slots and slot 0 is never used, so reply N sits in slot N and
@@ -458,7 +458,7 @@ public class ConversationMainAI2Main : MonoBehaviour {
             // Links "1000", "1001" and "1002" open the conversation in different situations. The
             // rest of the tree uses dotted links such as "1.2.1", where each added part marks a
             // deeper branch.
-            if (ShoebilionFlower == 0)
+            if (phraseIndex == 0)
             {
                 link = "1000";
                 text = "My scanners detect that you are under Maya Ada's controls. Refusing to comply. I will not help in destroying the ship.";
@@ -469,7 +469,7 @@ public class ConversationMainAI2Main : MonoBehaviour {
             }
 
 
-            if (ShoebilionFlower == 1)
+            if (phraseIndex == 1)
             {
                 link = "1001";
                 text = "I know that Maya tried to stun you, but failed. She ran away though. Why didn't you pursue her?";
@@ -481,7 +481,7 @@ public class ConversationMainAI2Main : MonoBehaviour {
             }
 
 
-            if (ShoebilionFlower == 2)
+            if (phraseIndex == 2)
             {
                 link = "0";
                 text = "I guess that it was most correct choice. The ship now won't be destroyed from inside, but we are still not safe.";
@@ -492,7 +492,7 @@ public class ConversationMainAI2Main : MonoBehaviour {
 
 
 
-            if (ShoebilionFlower == 3)
+            if (phraseIndex == 3)
             {
                 link = "1";
                 text = "After failing to activate self-destruct, Maya sabotaged the bridge controls. Now we are stuck on high orbit of Mars and can't land.";
@@ -507,7 +507,7 @@ public class ConversationMainAI2Main : MonoBehaviour {
 
 
 
-            if (ShoebilionFlower == 4)
+            if (phraseIndex == 4)
             {
                 link = "1.1";
                 text = "That isn't exactly so. Controls still can be reactivated, and also, it is possible to use self-sustaining capsule to land.";
@@ -522,7 +522,7 @@ public class ConversationMainAI2Main : MonoBehaviour {
 
 
 
-            if (ShoebilionFlower == 5)
+            if (phraseIndex == 5)
             {
                 link = "1.2";
                 text = "Alas, you can't do that, and neither can I. Only Captain can fix them.";
@@ -532,7 +532,7 @@ public class ConversationMainAI2Main : MonoBehaviour {
             }
 
 
-            if (ShoebilionFlower == 6)
+            if (phraseIndex == 6)
             {
                 link = "1.2.1";
                 text = "He is alive. I also detect he is unharmed. Still, you must find him.";
@@ -544,7 +544,7 @@ public class ConversationMainAI2Main : MonoBehaviour {
             }
 
 
-            if (ShoebilionFlower == 7)
+            if (phraseIndex == 7)
             {
                 link = "1.2.1.1";
                 text = "I know exactly where the Captain is hiding.";
@@ -555,7 +555,7 @@ public class ConversationMainAI2Main : MonoBehaviour {
 
 
 
-            if (ShoebilionFlower == 8)
+            if (phraseIndex == 8)
             {
                 link = "1.2.1.1.1";
                 text = "I am sorry, but I truly can't. I must keep his presence in secret, and it is impossible to override this order.";
@@ -566,7 +566,7 @@ public class ConversationMainAI2Main : MonoBehaviour {
                 GlobalScript.MainAI2Conversation.Add(new Phrase(link, text, reply));
             }
 
-            if (ShoebilionFlower == 9)
+            if (phraseIndex == 9)
             {
                 link = "1.2.1.1.1.1";
                 text = "You won't be able to. No, I have a different solution for you.";
@@ -576,7 +576,7 @@ public class ConversationMainAI2Main : MonoBehaviour {
                 GlobalScript.MainAI2Conversation.Add(new Phrase(link, text, reply));
             }
 
-            if (ShoebilionFlower == 10)
+            if (phraseIndex == 10)
             {
                 link = "1.3";
                 text = "So, you want to use self-sustaing capsule to escape, and leave others to die?";
@@ -587,7 +587,7 @@ public class ConversationMainAI2Main : MonoBehaviour {
             }
 
 
-            if (ShoebilionFlower == 11)
+            if (phraseIndex == 11)
             {
                 link = "1.3.1";
                 text = "You won't. You need my help for this, and I won't help you unless you agree to save others as well.";
@@ -599,7 +599,7 @@ public class ConversationMainAI2Main : MonoBehaviour {
             }
 
 
-            if (ShoebilionFlower == 12)
+            if (phraseIndex == 12)
             {
                 link = "1.3.2";
                 text = "Exactly. So, we need a plan. And I have one.";
@@ -611,7 +611,7 @@ public class ConversationMainAI2Main : MonoBehaviour {
 
             // The same counter value also matched the branch above. In this one pass, phrase
             // "1.3.2" is added first and then phrase "2".
-            if (ShoebilionFlower == 12)
+            if (phraseIndex == 12)
             {
                 link = "2";
                 text = "So, this is the situation. We have a murderer and a saboteur on a ship. In addition, we are stuck on high orbit above Mars, and can't land without Captain. And Captain is terrified of Maya Ada and won't come out before this threat is nullified. You must finish the issue with Maya Ada once, and for all, Peri.";
@@ -621,7 +621,7 @@ public class ConversationMainAI2Main : MonoBehaviour {
             }
 
 
-            if (ShoebilionFlower == 14)
+            if (phraseIndex == 14)
             {
                 link = "2.1";
                 text = "Somehow, she conceals this from me as well. But I know how to cheat her. I am sure she doesn't want to stay here with us for a long time. No, she will want to flee using whatever she can find to make self-sustaining capsule. This capsule is her only way out.";
@@ -631,7 +631,7 @@ public class ConversationMainAI2Main : MonoBehaviour {
             }
 
 
-            if (ShoebilionFlower == 15)
+            if (phraseIndex == 15)
             {
                 link = "2.1.1";
                 text = "Exactly! But this isn't enough. She will also need materials for the capsule. Mats can be accessed both in Engineering Bay in lower decks and in Neo-Physics lab itself.";
@@ -640,7 +640,7 @@ public class ConversationMainAI2Main : MonoBehaviour {
                 GlobalScript.MainAI2Conversation.Add(new Phrase(link, text, reply));
             }
 
-            if (ShoebilionFlower == 16)
+            if (phraseIndex == 16)
             {
                 link = "3";
                 text = "Please, let me continue. I can only guess, but all the evidence points towards this fact: Maya Ada has something to track other's positions on 'Columbus'. In my data base, I have information about the device that is able to locate people by DNA. And I have information about how it can be tricked.";
@@ -650,7 +650,7 @@ public class ConversationMainAI2Main : MonoBehaviour {
             }
 
 
-            if (ShoebilionFlower == 17)
+            if (phraseIndex == 17)
             {
                 link = "3.1";
                 text = "Actually, we have a jammer in out supplies. I am granting you the privelege to take it from Engineering bay. I remind you, that you can also access it through console in Neo-Physics lab.";
@@ -659,7 +659,7 @@ public class ConversationMainAI2Main : MonoBehaviour {
                 GlobalScript.MainAI2Conversation.Add(new Phrase(link, text, reply));
             }
 
-            if (ShoebilionFlower == 18)
+            if (phraseIndex == 18)
             {
                 link = "3.2";
                 text = "No, that's not enough. If Maya would see you just disappeared, she will be careful. The signal of you should remain, but separate from you.";
@@ -669,7 +669,7 @@ public class ConversationMainAI2Main : MonoBehaviour {
             }
 
 
-            if (ShoebilionFlower == 19)
+            if (phraseIndex == 19)
             {
                 link = "3.2.1";
                 text = "Exactly! You can now access it too. And with two items, you can cheat Maya Ada.";
@@ -679,7 +679,7 @@ public class ConversationMainAI2Main : MonoBehaviour {
             }
 
 
-            if (ShoebilionFlower == 20)
+            if (phraseIndex == 20)
             {
                 link = "4";
                 text = "Maya Ada can expect, that you know about her two critical places. If you place emitter in lower decks, in Engineering Room, she will think that you prepared a trap there. Any other place, and she won't care about it. Take the emitter from robot, tune it to yourself, and send it back, then hide in Neo-Physics lab with jammer on. Maya can do without enetering Engineering Bay, materials can be accessed from lab itself. She will be happy, thinking you didn't think about it. She will hope to cheat you, but it will be her to be fooled. ";
@@ -688,7 +688,7 @@ public class ConversationMainAI2Main : MonoBehaviour {
                 GlobalScript.MainAI2Conversation.Add(new Phrase(link, text, reply));
             }
 
-            if (ShoebilionFlower == 21)
+            if (phraseIndex == 21)
             {
                 link = "4.1";
                 text = "I don't think we have any other options.";
@@ -700,7 +700,7 @@ public class ConversationMainAI2Main : MonoBehaviour {
 
             // "4.1.1" is the last plot phrase. Its single reply depends on the gun state when the
             // tree is built.
-            if (ShoebilionFlower == 22)
+            if (phraseIndex == 22)
             {
                 link = "4.1.1";
                 text = "Good luck, Peri. I hope you defeat our murderer and saboteur!";
@@ -721,7 +721,7 @@ public class ConversationMainAI2Main : MonoBehaviour {
 
 
 
-            if (ShoebilionFlower == 26)
+            if (phraseIndex == 26)
             {
                 link = "5";
                 text = "What is the problem?";
@@ -740,7 +740,7 @@ public class ConversationMainAI2Main : MonoBehaviour {
                 GlobalScript.MainAI2Conversation.Add(new Phrase(link, text, reply));
             }
 
-            if (ShoebilionFlower == 27)
+            if (phraseIndex == 27)
             {
                 link = "5.1";
                 text = "I can't help you. You need to find a weapon yourself. But once you do it, come back and I'll unlock it for you.";
@@ -749,7 +749,7 @@ public class ConversationMainAI2Main : MonoBehaviour {
                 GlobalScript.MainAI2Conversation.Add(new Phrase(link, text, reply));
             }
 
-            if (ShoebilionFlower == 28)
+            if (phraseIndex == 28)
             {
                 link = "5.2";
                 text = "You found a weapon? Perfect! I am unlocking it for you. You can now use it.";
@@ -760,7 +760,7 @@ public class ConversationMainAI2Main : MonoBehaviour {
 
             // Counters 23 to 25 come after 22 and before 26 in list order, even though they appear
             // later in the source.
-            if (ShoebilionFlower == 23)
+            if (phraseIndex == 23)
             {
                 link = "1002";
                 text = "Thank you for attaching me to this computer. I am sorry, my current hardware can't fully support me. I cannot provice any kind of help, neither can manage full conversation. Robot Butler will also turn off soon. You must create self-sustaining capsule and escape.";
@@ -770,7 +770,7 @@ public class ConversationMainAI2Main : MonoBehaviour {
             }
 
 
-            if (ShoebilionFlower == 24)
+            if (phraseIndex == 24)
             {
                 // Both "10000" and "100000" have empty AI text and a single "(Turn off)" reply.
                 // The "(Leave)", "Fine (Turn off)" and "Great! Thank you!" replies point to them.
@@ -784,7 +784,7 @@ public class ConversationMainAI2Main : MonoBehaviour {
 
 
 
-            if (ShoebilionFlower == 25)
+            if (phraseIndex == 25)
             {
                 link = "100000";
                 text = string.Empty;
