@@ -408,7 +408,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
 
         // This mirrors the loop counter. Each iteration adds at most the one phrase whose index
         // matches, so the list order follows these index numbers.
-        int infiniteVariable = 0;
+        int phraseIndex = 0;
 
         // The bound is inclusive: indices 0 to 42, 43 passes. Indices 35, 36, 37, 39 and 42 match
         // no branch and add nothing. A new phrase needs an unused index here, and the bound must
@@ -417,7 +417,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
               {
 
 
-              infiniteVariable = i2;
+              phraseIndex = i2;
 
               // These are overwritten by the branch that matches. On an index with no branch, they
               // are discarded without being added.
@@ -445,7 +445,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
             // Ids are strings and links are matched against them. For example, reply "10.1" leads
             // to the phrase with ide "10.1". Dots only mark the branch depth; they are not numeric
             // ordering.
-            if (infiniteVariable == 0)
+            if (phraseIndex == 0)
             {
                 // The opening runs in a straight line through 10, 10.1, 10.2, 10.3 and 10.4, one
                 // reply each, before reaching the question hub "0".
@@ -455,7 +455,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 1)
+            if (phraseIndex == 1)
             {
                 ide = "10.1";
                 text = "I… I don't know? And Vera is here too? What happened?";
@@ -464,7 +464,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 2)
+            if (phraseIndex == 2)
             {
                 ide = "10.2";
                 text = "I feel… weird. I woke and I… don't remember what happened for… at least a day or two. Who are you? Where are we?";
@@ -473,7 +473,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 3)
+            if (phraseIndex == 3)
             {
                 ide = "10.3";
                 text = "Ah, yes, we are part of 'Columbus' crew. I remember seeing you earlier, but don't remember in which circumstances. What's up, Peri?";
@@ -482,7 +482,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 4)
+            if (phraseIndex == 4)
             {
                 ide = "10.4";
                 text = "What?! How horrid! We should do something then!";
@@ -493,7 +493,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 5)
+            if (phraseIndex == 5)
             {
                 // This is the central hub. Most branches link back to "1", "2", "3", "4" or "5",
                 // so the player can ask the questions in any order.
@@ -510,7 +510,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
             }
 
 
-            if (infiniteVariable == 6)
+            if (phraseIndex == 6)
             {
                 ide = "1";
                 text = "I am Nava Okaihana, the one supposed to run Merger. And she is Vera, specialist of Neo-Physics.";
@@ -526,7 +526,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 7)
+            if (phraseIndex == 7)
             {
                 ide = "1.1";
                 text = "Huh? How come? Ah, well, I guess I lost my access card. Please, give it back!";
@@ -535,7 +535,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 8)
+            if (phraseIndex == 8)
             {
                 ide = "1.1.1";
                 text = "Really? Well, I guess I better comply in situation like this one. If you know what to do, you may keep the card.";
@@ -547,7 +547,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 9)
+            if (phraseIndex == 9)
             {
                 ide = "2";
                 text = "How could we know? Something strange happenned, it seems that I forgot everything that happened in the last few days.";
@@ -559,7 +559,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 10)
+            if (phraseIndex == 10)
             {
                 ide = "2.1";
                 text = "Do you think he is alive?";
@@ -568,7 +568,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 11)
+            if (phraseIndex == 11)
             {
                 ide = "2.1.1";
                 text = "Then what happened? Why you don't know where he is know?";
@@ -577,7 +577,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 12)
+            if (phraseIndex == 12)
             {
                 ide = "2.1.1.1";
                 text = "How horrid! Not only the Captain is now missing, but we are also left without medical help! But no, I don't know where he might be. If there is somewhere to hide on this ship, I am not aware of this.";
@@ -588,7 +588,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 13)
+            if (phraseIndex == 13)
             {
                 ide = "3";
                 text = "A weapon? Yeah, I guess in situation like this is better to be armed. We have guns, but we won't give them to you. In any case, they are fingerprint locked. Try the Armory on Upper Deck, maybe there is something there.";
@@ -601,7 +601,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 14)
+            if (phraseIndex == 14)
             {
                 ide = "3.1";
                 text = "No way! We also don't want to be killed! Our weapons stay with us!";
@@ -613,7 +613,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 15)
+            if (phraseIndex == 15)
             {
                 ide = "3.2";
                 text = "Well, things like this can be overriden. Try using the Main AI Console, it might help you.";
@@ -624,7 +624,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 16)
+            if (phraseIndex == 16)
             {
                 ide = "4";
                 text = "Neo-Physics lab is a wondrous place. There, everyone can create truly wondrous devices, much beyond the capabilities of Merger.";
@@ -640,7 +640,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 17)
+            if (phraseIndex == 17)
             {
                 ide = "4.1";
                 text = "There aren't any stored weapons in Neo-Physics, but some can be made there, provided you have blueprints and materials. I am not sure this will be an easy way to get armed. I'd recommend looking for a gun alsewhere.";
@@ -650,7 +650,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 18)
+            if (phraseIndex == 18)
             {
                 ide = "4.2";
                 text = "Many things. For example you can make there a weapon, or a robot bodyguard, or a unique vest that can deflect any kind of damage. And other things. Why do you think, we didn't prepare any escape pods? Because with the help of Neo-Physics eqipment, everyone can create a self sustaining pod, that will fully support him or her, while returning back to Earth.";
@@ -666,7 +666,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 19)
+            if (phraseIndex == 19)
             {
                 ide = "4.1.1";
                 text = "Plasma weapons, yes. You will need blueprint though. And mats. But I guess mats can be found in lower decks storage.";
@@ -678,7 +678,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 20)
+            if (phraseIndex == 20)
             {
                 ide = "4.1.2";
                 text = "Alas, this one can't be made this easily. It requires very rare alloy as one of ingridients. The only way to get this alloy during transit, is to literally detach one of ship's external plates.";
@@ -689,7 +689,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 21)
+            if (phraseIndex == 21)
             {
                 ide = "4.1.3";
                 text = "It's more a highly advanced spacesuit. It has a full life-support system, and also engines to move back to Earth, and also not get burned in an atmosphere.";
@@ -698,7 +698,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 22)
+            if (phraseIndex == 22)
             {
                 ide = "4.1.3.1";
                 text = "I think I know what Maya will try to do.";
@@ -707,7 +707,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 23)
+            if (phraseIndex == 23)
             {
                 ide = "4.1.4";
                 text = "Many other things. I don't remember them all. Maybe if you think of something specific.";
@@ -717,7 +717,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 24)
+            if (phraseIndex == 24)
             {
                 ide = "4.5";
                 // The card is only promised here. It is actually added in
@@ -731,7 +731,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 25)
+            if (phraseIndex == 25)
             {
                 // No reply shown in this list links to "4.5.1". It is reachable only if a link to
                 // it is set elsewhere.
@@ -743,7 +743,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 26)
+            if (phraseIndex == 26)
             {
                 ide = "4.3";
                 text = "Anyone can use the lab equipment. No special skills are needed. But, I don't think anyone can really memorize crafting instructions. It's always good to have a blueprint on a mini-disc.";
@@ -754,7 +754,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 27)
+            if (phraseIndex == 27)
             {
                 ide = "4.4";
                 text = "Nope. All blueprints are in the library. I never thought I'll need to carry a weapon blueprint on myself!";
@@ -765,7 +765,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 28)
+            if (phraseIndex == 28)
             {
                 ide = "4.4.1";
                 text = "Yes, I do have one mini-disc. I forgot to put it with the rest. It's for creating container for moving anti-matter around.";
@@ -774,7 +774,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 29)
+            if (phraseIndex == 29)
             {
                 ide = "4.4.1.1";
                 // Like the card, the disc is added only when the conversation ends.
@@ -787,7 +787,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 30)
+            if (phraseIndex == 30)
             {
                 ide = "4.4.1.2";
                 text = "I already gave you the disc, did you forget?";
@@ -798,7 +798,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 31)
+            if (phraseIndex == 31)
             {
                 ide = "5";
                 text = "I think I know what Maya Ada might be planning. If she is killing everyone, and breaking ship apart, her final plan might be destroying the ship completely. There is a way to self-destruct 'Columbus' from the console on Upper Deck. Yes, it does require a password that only Captain and Alexandra know. But maybe Maya Ada will find a way to activate it, bypassing all protocols.";
@@ -807,7 +807,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 32)
+            if (phraseIndex == 32)
             {
                 ide = "5.1";
                 text = "We MUST! I am afraid the only way is to destroy this console. However it was made were sturdy. There is even a poster in this very room, that it can only be destroyed by antimatter.";
@@ -816,7 +816,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 33)
+            if (phraseIndex == 33)
             {
                 ide = "5.1.1";
                 text = "Antimatter is stored in Neo-Physics lab. But to actually carry it, you'll need a special container. I don't think our ship have any containers in stock, but one can be crafted in Merger.";
@@ -825,7 +825,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 34)
+            if (phraseIndex == 34)
             {
                 ide = "5.1.1.1";
                 text = "I will give you both, no problem. When we are done talking, take them!";
@@ -836,7 +836,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 38)
+            if (phraseIndex == 38)
             {
                 ide = "5.1.5";
                 text = "Yeah, right. Please hurry! Get antimatter and melt this accursed self-destruct console!";
@@ -845,7 +845,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 40)
+            if (phraseIndex == 40)
             {
                 ide = "6.1";
                 text = "Goodbye, Peri!";
@@ -855,7 +855,7 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
                 globalVariables.NavaAndVeraOblivionConversation.Add(new Phrase(ide, text, replies));
             }
 
-            if (infiniteVariable == 41)
+            if (phraseIndex == 41)
             {
                 ide = "1000";
                 text = "Goodbye, Peri!";
