@@ -382,7 +382,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
         Text textPhrase7 = tempPhrase7.GetComponent<Text>();
 
 
-        int tempItemCount = 0;
+        int phraseIndex = 0;
 
         tempGV.NavaAndVeraSedatedBadGunConversation.Clear();
 
@@ -393,7 +393,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
 
 
             {
-                tempItemCount = i;
+                phraseIndex = i;
 
                 string tempLink = "0";
                 string tempText = string.Empty;
@@ -415,7 +415,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
                 // The order of the cases sets the order of the list. Lookup happens by tempLink,
                 // so each link string must be unique and every reply link must name an existing
                 // phrase.
-                if (tempItemCount == 0)
+                if (phraseIndex == 0)
                 {
                     // The opening line is linked as "11", and its only reply points to "10".
                     tempLink = "11";
@@ -428,7 +428,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
 
                 }
 
-                if (tempItemCount == 1)
+                if (phraseIndex == 1)
                 {
                     tempLink = "10";
                     tempText = "Damn you! You got us after all. So come on, just kill us as you killed everybody else!";
@@ -441,7 +441,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
                 }
 
 
-                if (tempItemCount == 2)
+                if (phraseIndex == 2)
                 {
                     tempLink = "10.1";
                     tempText = "Yeah, right! Who is the murderer then?";
@@ -454,7 +454,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
                 }
 
 
-                if (tempItemCount == 3)
+                if (phraseIndex == 3)
                 {
                     tempLink = "10.1.1";
                     tempText = "I think you are Maya Ada.";
@@ -466,7 +466,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
 
                 }
 
-                if (tempItemCount == 4)
+                if (phraseIndex == 4)
                 {
                     tempLink = "10.1.1.1";
                     tempText = "Go to hell! We don't trust you!";
@@ -479,7 +479,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
                 }
 
 
-                if (tempItemCount == 5)
+                if (phraseIndex == 5)
                 {
                     tempLink = "10.1.1.1.1";
                     tempText = "So you killed Alexandra too! You monster! But it won't help you, I know that this gun is fingerprint locked!";
@@ -493,7 +493,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
                 }
 
 
-                if (tempItemCount == 6)
+                if (phraseIndex == 6)
                 {
                     tempLink = "10.1.1.1.1.1";
                     tempText = "Come on, shoot at the air then!";
@@ -509,7 +509,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
                 }
 
 
-                if (tempItemCount == 7)
+                if (phraseIndex == 7)
                 {
                     // Phrase "0" is the hub that the later lines return to, for example from
                     // phrase "5".
@@ -529,7 +529,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
 
                 }
 
-                if (tempItemCount == 8)
+                if (phraseIndex == 8)
                 {
                     tempLink = "1";
                     tempText = "I am Nava Okaihana, the one supposed to run Merger. And she is Vera, specialist of Neo-Physics.";
@@ -548,7 +548,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
 
 
 
-                if (tempItemCount == 9)
+                if (phraseIndex == 9)
                 {
                     tempLink = "1.1";
                     tempText = "You mean you stole my access card? The more you say, the worse I think of you.";
@@ -567,7 +567,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
                 }
 
 
-                if (tempItemCount == 10)
+                if (phraseIndex == 10)
                 {
                     tempLink = "1.1.1";
                     tempText = "And what else must happen because of your needs? Just do you worst, bitch!";
@@ -587,7 +587,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
 
 
 
-                if (tempItemCount == 11)
+                if (phraseIndex == 11)
                 {
                     tempLink = "2";
                     tempText = "I don't think anybody else made it. Well, maybe the Captain.";
@@ -606,7 +606,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
                 }
 
 
-                if (tempItemCount == 12)
+                if (phraseIndex == 12)
                 {
                     tempLink = "2.1";
                     tempText = "If I only knew… but I'd not say anyway!";
@@ -624,7 +624,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
 
 
 
-                if (tempItemCount == 13)
+                if (phraseIndex == 13)
                 {
                     tempLink = "3";
                     tempText = "You are on your own. We don't intend to help. You can kill us, but we won't be digging our own graves.";
@@ -641,7 +641,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
 
 
 
-                if (tempItemCount == 14)
+                if (phraseIndex == 14)
                 {
                     tempLink = "4";
                     tempText = "Neo-Physics lab is a wondrous place. There, everyone can create truly wondrous devices, much beyond the " +
@@ -659,7 +659,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
                 }
 
 
-                if (tempItemCount == 15)
+                if (phraseIndex == 15)
                 {
                     tempLink = "4.1";
                     tempText = "Many things. For example you can make there a weapon, or a robot bodyguard, or a unique vest that can " +
@@ -679,7 +679,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
 
                 }
 
-                if (tempItemCount == 16)
+                if (phraseIndex == 16)
                 {
                     tempLink = "4.1.1";
                     tempText = "Plasma weapons, yes. You will need blueprint though. And mats. But I guess mats can be found in " +
@@ -695,7 +695,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
 
                 }
 
-                if (tempItemCount == 17)
+                if (phraseIndex == 17)
                 {
                     tempLink = "4.1.2";
                     tempText = "Alas, this one can't be made this easily. It requires very rare alloy as one of ingridients. The only " +
@@ -710,7 +710,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
 
                 }
 
-                if (tempItemCount == 18)
+                if (phraseIndex == 18)
                 {
                     tempLink = "4.1.3";
                     tempText = "It's more a highly advanced spacesuit. It has a full life-support system, and also engines to move " +
@@ -723,7 +723,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
 
                 }
 
-                if (tempItemCount == 19)
+                if (phraseIndex == 19)
                 {
                     tempLink = "4.1.3.1";
                     tempText = "Quite possible. Or maybe you are her.";
@@ -736,7 +736,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
 
                 }
 
-                if (tempItemCount == 20)
+                if (phraseIndex == 20)
                 {
                     tempLink = "4.1.4";
                     tempText = "Many other things. I don't remember them all. Maybe if you think of something specific.";
@@ -748,7 +748,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
                         new Phrase(tempLink, tempText, tempReply));
 
                 }
-                if (tempItemCount == 21)
+                if (phraseIndex == 21)
                 {
                     tempLink = "4.2";
                     tempText = "Yes I have they key. I guess I have no choice, but to give it to you." +
@@ -762,7 +762,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
                         new Phrase(tempLink, tempText, tempReply));
 
                 }
-                if (tempItemCount == 22)
+                if (phraseIndex == 22)
                 {
                     tempLink = "4.2.1";
                     tempText = "You already got the key. What else do you want?";
@@ -776,7 +776,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
 
 
                 }
-                if (tempItemCount == 23)
+                if (phraseIndex == 23)
                 {
                     tempLink = "4.3";
                     tempText = "Anyone can use the lab equipment. No special skills are needed. But, I don't think anyone can really memorize crafting instructions. It's always good to have a blueprint on a mini-disc.";
@@ -789,7 +789,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
                         new Phrase(tempLink, tempText, tempReply));
 
                 }
-                if (tempItemCount == 24)
+                if (phraseIndex == 24)
                 {
                     tempLink = "4.4";
                     tempText = "Nope. All blueprints are in the library. I never thought I'll need to carry a weapon blueprint on myself!";
@@ -803,7 +803,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
                         new Phrase(tempLink, tempText, tempReply));
 
                 }
-                if (tempItemCount == 25)
+                if (phraseIndex == 25)
                 {
                     tempLink = "4.4.1";
                     tempText = "Yes, I do have one mini-disc. I forgot to put it with the rest." +
@@ -815,7 +815,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
                         new Phrase(tempLink, tempText, tempReply));
 
                 }
-                if (tempItemCount == 26)
+                if (phraseIndex == 26)
                 {
                     tempLink = "5";
                     tempText = "I don't belive you. You are the one murdering everyone!";
@@ -827,7 +827,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
                         new Phrase(tempLink, tempText, tempReply));
 
                 }
-                if (tempItemCount == 27)
+                if (phraseIndex == 27)
                 {
                     // "100" is also the forced target once the transition limit is reached.
                     tempLink = "100";
@@ -840,7 +840,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
 
                 }
 
-                if (tempItemCount == 28)
+                if (phraseIndex == 28)
                 {
                     tempLink = "100.1";
                     tempText = "While you were so busy talking, we both managed to untie our ropes!";
@@ -852,7 +852,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
 
                 }
 
-                if (tempItemCount == 29)
+                if (phraseIndex == 29)
                 {
                     tempLink = "101";
                     tempText = "Now you die! Get her Vera!";
@@ -863,7 +863,7 @@ public class ConversationNavaAndVeraSedatedBadGunMain : MonoBehaviour
                         new Phrase(tempLink, tempText, tempReply));
 
                 }
-                if (tempItemCount == 30)
+                if (phraseIndex == 30)
                 {
                     tempLink = "102";
                     tempText = "(Death - Vera and Nava kill Peri)";
