@@ -50,13 +50,12 @@ public class ConversationWalkieTalkieMain : MonoBehaviour
         }
         else if (globalVariables.Language == "Russian") 
         {
-            // The dictionary is keyed by the English text and returns the Russian one, despite the
-            // local variable's name. A missing key falls back to the English text, so an
-            // untranslated line still shows.
+            // The dictionary is keyed by the English text and returns the Russian one. A missing
+            // key falls back to the English text, so an untranslated line still shows.
             if (globalVariables.EnglishToRussianConversations.ContainsKey (globalVariables.Answer1)) 
             {
-                string globalVariablesAnswer1InEnglish = globalVariables.EnglishToRussianConversations [globalVariables.Answer1];
-                reply1Text.text = globalVariablesAnswer1InEnglish;
+                string globalVariablesAnswer1InRussian = globalVariables.EnglishToRussianConversations [globalVariables.Answer1];
+                reply1Text.text = globalVariablesAnswer1InRussian;
             } 
             else 
             {
@@ -73,8 +72,8 @@ public class ConversationWalkieTalkieMain : MonoBehaviour
         {
             if (globalVariables.EnglishToRussianConversations.ContainsKey (globalVariables.Answer2)) 
             {
-                string globalVariablesAnswerInEnglish = globalVariables.EnglishToRussianConversations [globalVariables.Answer2];
-                reply2Text.text = globalVariablesAnswerInEnglish;
+                string globalVariablesAnswerInRussian = globalVariables.EnglishToRussianConversations [globalVariables.Answer2];
+                reply2Text.text = globalVariablesAnswerInRussian;
             } 
             else 
             {
@@ -90,8 +89,8 @@ public class ConversationWalkieTalkieMain : MonoBehaviour
         {
             if (globalVariables.EnglishToRussianConversations.ContainsKey (globalVariables.Answer3)) 
             {
-                string globalVariablesAnswerInEnglish = globalVariables.EnglishToRussianConversations [globalVariables.Answer3];
-                reply3Text.text = globalVariablesAnswerInEnglish;
+                string globalVariablesAnswerInRussian = globalVariables.EnglishToRussianConversations [globalVariables.Answer3];
+                reply3Text.text = globalVariablesAnswerInRussian;
             } 
             else 
             {
@@ -108,8 +107,8 @@ public class ConversationWalkieTalkieMain : MonoBehaviour
         {
             if (globalVariables.EnglishToRussianConversations.ContainsKey (globalVariables.Answer4)) 
             {
-                string globalVariablesAnswerInEnglish = globalVariables.EnglishToRussianConversations [globalVariables.Answer4];
-                reply4Text.text = globalVariablesAnswerInEnglish;
+                string globalVariablesAnswerInRussian = globalVariables.EnglishToRussianConversations [globalVariables.Answer4];
+                reply4Text.text = globalVariablesAnswerInRussian;
             } 
             else 
             {
@@ -126,8 +125,8 @@ public class ConversationWalkieTalkieMain : MonoBehaviour
         {
             if (globalVariables.EnglishToRussianConversations.ContainsKey (globalVariables.Answer5)) 
             {
-                string globalVariablesAnswerInEnglish = globalVariables.EnglishToRussianConversations [globalVariables.Answer5];
-                reply5Text.text = globalVariablesAnswerInEnglish;
+                string globalVariablesAnswerInRussian = globalVariables.EnglishToRussianConversations [globalVariables.Answer5];
+                reply5Text.text = globalVariablesAnswerInRussian;
             } 
             else 
             {
@@ -144,8 +143,8 @@ public class ConversationWalkieTalkieMain : MonoBehaviour
         {
             if (globalVariables.EnglishToRussianConversations.ContainsKey (globalVariables.Answer6)) 
             {
-                string globalVariablesAnswerInEnglish = globalVariables.EnglishToRussianConversations [globalVariables.Answer6];
-                reply6Text.text = globalVariablesAnswerInEnglish;
+                string globalVariablesAnswerInRussian = globalVariables.EnglishToRussianConversations [globalVariables.Answer6];
+                reply6Text.text = globalVariablesAnswerInRussian;
             } 
             else 
             {
@@ -162,8 +161,8 @@ public class ConversationWalkieTalkieMain : MonoBehaviour
         {
             if (globalVariables.EnglishToRussianConversations.ContainsKey (globalVariables.Answer7)) 
             {
-                string globalVariablesAnswerInEnglish = globalVariables.EnglishToRussianConversations [globalVariables.Answer7];
-                reply7Text.text = globalVariablesAnswerInEnglish;
+                string globalVariablesAnswerInRussian = globalVariables.EnglishToRussianConversations [globalVariables.Answer7];
+                reply7Text.text = globalVariablesAnswerInRussian;
             } 
             else 
             {
@@ -182,8 +181,8 @@ public class ConversationWalkieTalkieMain : MonoBehaviour
         {
             if (globalVariables.EnglishToRussianConversations.ContainsKey (globalVariables.SpeakedText)) 
             {
-                string globalVariablesAnswerInEnglish = globalVariables.EnglishToRussianConversations [globalVariables.SpeakedText];
-                conversationText.text = globalVariablesAnswerInEnglish;
+                string globalVariablesAnswerInRussian = globalVariables.EnglishToRussianConversations [globalVariables.SpeakedText];
+                conversationText.text = globalVariablesAnswerInRussian;
             } 
             else 
             {
