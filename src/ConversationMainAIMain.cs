@@ -212,9 +212,9 @@ public partial class ConversationMainAIMain : MonoBehaviour
         Text convMainAI7Text = convMainAI7.GetComponent<Text>();
         string link = string.Empty;
 
-        // This holds the main computer's phrase list, despite the variable's name. Links are
-        // resolved against this list, not the medical one.
-        List<Phrase> medicalAIConversation = globalVariables.MainAIConversation;
+        // This holds the main computer's phrase list. Links are resolved against this list, not
+        // the medical one.
+        List<Phrase> mainAIConversation = globalVariables.MainAIConversation;
 
         // Choosing a line each next time the player hits a number from 1 to 7
         if (globalVariables.MainAIConversationChoice == 1)
@@ -222,33 +222,33 @@ public partial class ConversationMainAIMain : MonoBehaviour
             // Reply1 is followed without checking for empty reply text, so choice 1 always moves
             // on. Choices 2 to 7 move on only when that reply has text, which makes a key press on
             // an empty slot do nothing.
-            phraseClass.LoadPhrase(globalVariables.CurrentPhrase.Reply1.link, medicalAIConversation);
+            phraseClass.LoadPhrase(globalVariables.CurrentPhrase.Reply1.link, mainAIConversation);
         }
         // The checks are separate ifs, not else-ifs. If LoadPhrase changed
         // MainAIConversationChoice, a later branch could also fire in the same call.
         if (globalVariables.MainAIConversationChoice == 2 && globalVariables.CurrentPhrase.Reply2.reply != string.Empty)
         {
-            phraseClass.LoadPhrase(globalVariables.CurrentPhrase.Reply2.link, medicalAIConversation);
+            phraseClass.LoadPhrase(globalVariables.CurrentPhrase.Reply2.link, mainAIConversation);
         }
         if (globalVariables.MainAIConversationChoice == 3 && globalVariables.CurrentPhrase.Reply3.reply != string.Empty)
         {
-            phraseClass.LoadPhrase(globalVariables.CurrentPhrase.Reply3.link, medicalAIConversation);
+            phraseClass.LoadPhrase(globalVariables.CurrentPhrase.Reply3.link, mainAIConversation);
         }
         if (globalVariables.MainAIConversationChoice == 4 && globalVariables.CurrentPhrase.Reply4.reply != string.Empty)
         {
-            phraseClass.LoadPhrase(globalVariables.CurrentPhrase.Reply4.link, medicalAIConversation);
+            phraseClass.LoadPhrase(globalVariables.CurrentPhrase.Reply4.link, mainAIConversation);
         }
         if (globalVariables.MainAIConversationChoice == 5 && globalVariables.CurrentPhrase.Reply5.reply != string.Empty)
         {
-            phraseClass.LoadPhrase(globalVariables.CurrentPhrase.Reply5.link, medicalAIConversation);
+            phraseClass.LoadPhrase(globalVariables.CurrentPhrase.Reply5.link, mainAIConversation);
         }
         if (globalVariables.MainAIConversationChoice == 6 && globalVariables.CurrentPhrase.Reply6.reply != string.Empty)
         {
-            phraseClass.LoadPhrase(globalVariables.CurrentPhrase.Reply6.link, medicalAIConversation);
+            phraseClass.LoadPhrase(globalVariables.CurrentPhrase.Reply6.link, mainAIConversation);
         }
         if (globalVariables.MainAIConversationChoice == 7 && globalVariables.CurrentPhrase.Reply7.reply != string.Empty)
         {
-            phraseClass.LoadPhrase(globalVariables.CurrentPhrase.Reply7.link, medicalAIConversation);
+            phraseClass.LoadPhrase(globalVariables.CurrentPhrase.Reply7.link, mainAIConversation);
         }
     }
 
