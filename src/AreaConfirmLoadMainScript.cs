@@ -355,7 +355,7 @@ public class AreaConfirmLoadMainScript : MonoBehaviour
 			// Achievements are checked after the story elements are restored, so unlocks can be
 			// rebuilt from the loaded progress. This expects a "Steam Manager" object in the
 			// scene.
-			Achievements achievements = (Achievements)GameObject.Find("Steam Manager").GetComponent <Achievements> ();
+			Achievements achievements = GameObject.Find("Steam Manager").GetComponent <Achievements> ();
 			achievements.CheckAchievementsOnLoad();
 	
 		}

@@ -10,7 +10,7 @@ public class AreaEastBedroomMainScript : MonoBehaviour {
 		var globs = areaContainer.GetComponent<GlobalVariables> ();
 		var actCont = areaContainer.GetComponent<AreaContainerScript> ();
 		var objG = areaContainer.GetComponent<GetObjectScript> ();
-		var textOutput = objG.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> () as TextUpdateScript;
+		var textOutput = objG.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();
 		var strE = areaContainer.GetComponent<BooleansScript> ();
 
 		// This records the current room as the paused room.
@@ -69,7 +69,7 @@ public class AreaEastBedroomMainScript : MonoBehaviour {
 		// Any other value means the player arrived through a door. It is reset to Loaded before
 		// the timer starts, so a later reload does not replay the closing.
 		if (globs.CameFrom ["EastBedroom"] != "Loaded") {
-			var Transitions = areaContainer.GetComponent<UpdateTransitionsScript> () as UpdateTransitionsScript;
+			var Transitions = areaContainer.GetComponent<UpdateTransitionsScript> ();
 			globs.CameFrom ["EastBedroom"] = "Loaded";
 			Invoke ("tmrEastBedroomDoorsClosing", 0.5f);
 
@@ -88,7 +88,7 @@ public class AreaEastBedroomMainScript : MonoBehaviour {
 		var globs = areaContainer.GetComponent<GlobalVariables> ();
 		var actCont = areaContainer.GetComponent<AreaContainerScript> ();
 		var objG = areaContainer.GetComponent<GetObjectScript> ();
-		var textOutput = objG.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> () as TextUpdateScript;
+		var textOutput = objG.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();
 		var strE = areaContainer.GetComponent<BooleansScript> ();
 		var soundDefs = commSounds.GetComponent<DefineAllAudioScript> ();
 		soundDefs.PlaySoundOrVoice ("sndDoorCloses");			
