@@ -61,7 +61,7 @@ public class ConversationMedicalAIMain : MonoBehaviour
 				// wording in DefineMedicalAITextConversation leaves it untranslated until the
 				// Russian table gets a matching key.
 				if (globalvariables.EnglishToRussianConversations.ContainsKey (globalvariables.Answer1)) {
-					string translatedText = globalvariables.EnglishToRussianConversations[globalvariables.Answer1] as string;
+					string translatedText = globalvariables.EnglishToRussianConversations[globalvariables.Answer1];
 					conv1.text = translatedText;
 				}
 				else{
@@ -74,7 +74,7 @@ public class ConversationMedicalAIMain : MonoBehaviour
 			}
 			else if(globalvariables.Language == "Russian"){
 				if (globalvariables.EnglishToRussianConversations.ContainsKey (globalvariables.Answer2)) {
-					string translatedText = globalvariables.EnglishToRussianConversations[globalvariables.Answer2] as string;
+					string translatedText = globalvariables.EnglishToRussianConversations[globalvariables.Answer2];
 					conv2.text = translatedText;
 				}
 				else{
@@ -87,7 +87,7 @@ public class ConversationMedicalAIMain : MonoBehaviour
 			}
 			else if(globalvariables.Language == "Russian"){
 				if (globalvariables.EnglishToRussianConversations.ContainsKey (globalvariables.Answer3)) {
-					string translatedText = globalvariables.EnglishToRussianConversations[globalvariables.Answer3] as string;
+					string translatedText = globalvariables.EnglishToRussianConversations[globalvariables.Answer3];
 					conv3.text = translatedText;
 				}
 				else{
@@ -100,7 +100,7 @@ public class ConversationMedicalAIMain : MonoBehaviour
 		}
 		else if(globalvariables.Language == "Russian"){
 			if (globalvariables.EnglishToRussianConversations.ContainsKey (globalvariables.Answer4)) {
-				string translatedText = globalvariables.EnglishToRussianConversations[globalvariables.Answer4] as string;
+				string translatedText = globalvariables.EnglishToRussianConversations[globalvariables.Answer4];
 				conv4.text = translatedText;
 			}
 			else{
@@ -112,7 +112,7 @@ public class ConversationMedicalAIMain : MonoBehaviour
 		}
 		else if(globalvariables.Language == "Russian"){
 			if (globalvariables.EnglishToRussianConversations.ContainsKey (globalvariables.Answer5)) {
-				string translatedText = globalvariables.EnglishToRussianConversations[globalvariables.Answer5] as string;
+				string translatedText = globalvariables.EnglishToRussianConversations[globalvariables.Answer5];
 				conv5.text = translatedText;
 			}
 			else{
@@ -124,7 +124,7 @@ public class ConversationMedicalAIMain : MonoBehaviour
 		}
 		else if(globalvariables.Language == "Russian"){
 			if (globalvariables.EnglishToRussianConversations.ContainsKey (globalvariables.Answer6)) {
-				string translatedText = globalvariables.EnglishToRussianConversations[globalvariables.Answer6] as string;
+				string translatedText = globalvariables.EnglishToRussianConversations[globalvariables.Answer6];
 				conv6.text = translatedText;
 			}
 			else{
@@ -136,7 +136,7 @@ public class ConversationMedicalAIMain : MonoBehaviour
 		}
 		else if(globalvariables.Language == "Russian"){
 			if (globalvariables.EnglishToRussianConversations.ContainsKey (globalvariables.Answer7)) {
-				string translatedText = globalvariables.EnglishToRussianConversations[globalvariables.Answer7] as string;
+				string translatedText = globalvariables.EnglishToRussianConversations[globalvariables.Answer7];
 				conv7.text = translatedText;
 			}
 			else{
@@ -150,7 +150,7 @@ public class ConversationMedicalAIMain : MonoBehaviour
 		}
 		else if(globalvariables.Language == "Russian"){
 			if (globalvariables.EnglishToRussianConversations.ContainsKey (globalvariables.SpeakedText)) {
-				string translatedText = globalvariables.EnglishToRussianConversations[globalvariables.SpeakedText] as string;
+				string translatedText = globalvariables.EnglishToRussianConversations[globalvariables.SpeakedText];
 				conversationMedicalAIConversationText.text = translatedText;
 			}
 			else{
