@@ -14,8 +14,7 @@ public class BtnNewGameScript : MonoBehaviour {
 		
 		getObjectScript.GetObjectMenu("imgNew").SetActive(true);
 		
-		float time = 0.5f;
-		Invoke("tmrNewGame", time);
+		Invoke("tmrNewGame", 0.5f);
 	}
 	
 	/// <summary>
