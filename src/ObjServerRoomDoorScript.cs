@@ -86,12 +86,12 @@ public class ObjServerRoomDoorScript : MonoBehaviour {
 		AreaContainerScript areaContainerScript = goAreaContainer.GetComponent<AreaContainerScript>();
 		InventoryVisual inventoryVisual = goInventory.GetComponent<InventoryVisual>();
 		
-		string strKitchenName = "areaMainConsole";
-		string strKitchenScript = "AreaMainConsoleMainScript";
+		string strMainConsoleName = "areaMainConsole";
+		string strMainConsoleScript = "AreaMainConsoleMainScript";
 
 		// The last match wins if several areas share the name.
 		foreach (GameObject goArea in areaContainerScript.MediumAreas) {
-			if (goArea.name == strKitchenName) {
+			if (goArea.name == strMainConsoleName) {
 				goMediumArea = goArea;
 			}
 		}
@@ -100,7 +100,7 @@ public class ObjServerRoomDoorScript : MonoBehaviour {
 		AreaMainConsoleMainScript areaMainConsoleMainScript = goMediumArea.GetComponent<AreaMainConsoleMainScript>();
 		// The transition runs before the new area is activated and loaded.
 		areaContainerScript.AreaTransition();
-		areaContainerScript.ActivateArea(strKitchenName);
+		areaContainerScript.ActivateArea(strMainConsoleName);
 		areaMainConsoleMainScript.LoadMe();
 		inventoryVisual.ActionsReset();
 	}
