@@ -106,8 +106,8 @@ public class ObjUpperDeckElevatorRightDoorScript : MonoBehaviour
         {
             // Once HarigolPoison2 is recorded, the door no longer opens, and the empty else branch
             // gives the player no text or sound.
-            var HarigolBinocs = Booleans.CheckStoryElements("HarigolPoison2");
-            if (HarigolBinocs == false)
+            var harigolPoison2 = Booleans.CheckStoryElements("HarigolPoison2");
+            if (harigolPoison2 == false)
             {
                 // The closed-door image is hidden first so the door looks open during the
                 // half-second delay before the area changes.
