@@ -41,11 +41,11 @@ public class ObjRubbishChuteBoardScript : MonoBehaviour {
 
  	void OnMouseDown() {
 	    GameObject area_container;
-	    GameObject rubbish_compactor;
+	    GameObject inventory;
 	    GameObject LBLTEXTOUTPUT;
 	    GameObject common_sounds;
 	    area_container =GameObject.Find("areaContainer");
-	    rubbish_compactor =GameObject.Find("Inventory");
+	    inventory =GameObject.Find("Inventory");
 	    common_sounds = GameObject.Find("Common_Sounds");
 	    GlobalVariables GLOBALVARIABLES = area_container.GetComponent<GlobalVariables>();
 	    AreaContainerScript AREACONTAINERSCRIPT = area_container.GetComponent<AreaContainerScript>();
@@ -56,8 +56,8 @@ public class ObjRubbishChuteBoardScript : MonoBehaviour {
 	    GenericPhraseScript GENERICPHRASESCRIPT = area_container.GetComponent<GenericPhraseScript>();
 		DefineAllAudioScript DEFINEALLAUDIOSCRIPT = common_sounds.GetComponent<DefineAllAudioScript>();
 
- 		InventoryActions INVENTORYACTIONS = rubbish_compactor.GetComponent<InventoryActions>();
- 		InventoryVisual INVENTORYVISUAL = rubbish_compactor.GetComponent<InventoryVisual>();
+ 		InventoryActions INVENTORYACTIONS = inventory.GetComponent<InventoryActions>();
+ 		InventoryVisual INVENTORYVISUAL = inventory.GetComponent<InventoryVisual>();
 	    // If is Examine
 	    if (GLOBALVARIABLES.Act == "Examine") {
 	      TEXTUPDATESCRIPT.ShowTextOutput("One shelf broke off");
