@@ -127,11 +127,11 @@ public class ObjCrewQuartersWestBedroomDoorScript : MonoBehaviour
 		}
 
 		GlobalVariables GV = areaContainer.GetComponent<GlobalVariables>();
-		AreaWestBedroomMainScript AMBMS = areaWestBedroom.GetComponent<AreaWestBedroomMainScript>();
+		AreaWestBedroomMainScript AWBMS = areaWestBedroom.GetComponent<AreaWestBedroomMainScript>();
 
 		ACS.AreaTransition();
 		ACS.ActivateArea(objName);
-		AMBMS.LoadMe();
+		AWBMS.LoadMe();
 		
 		IVS.ActionsReset();
 	}    
