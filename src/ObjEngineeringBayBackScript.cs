@@ -71,7 +71,7 @@ public class ObjEngineeringBayBackScript : MonoBehaviour {
 		GameObject areaContainer = GameObject.Find ("areaContainer");
 		GameObject Inventory = GameObject.Find("Inventory");
 		GameObject Common_Sounds = GameObject.Find ("Common_Sounds");
-		GameObject soundObj = null;
+		GameObject lowerDeckArea = null;
 		AreaContainerScript ACS = areaContainer.GetComponent<AreaContainerScript>();
 		InventoryVisual IV = Inventory.GetComponent<InventoryVisual>();
 		string areaToLoad = "areaLowerDeck";
@@ -82,12 +82,12 @@ public class ObjEngineeringBayBackScript : MonoBehaviour {
 		{
 			if (area.name == areaToLoad)
 			{
-				soundObj = area;
+				lowerDeckArea = area;
 			}
 		}
 
 		GlobalVariables GV = areaContainer.GetComponent<GlobalVariables>();
-		AreaLowerDeckMainScript ALDMS = soundObj.GetComponent<AreaLowerDeckMainScript>();
+		AreaLowerDeckMainScript ALDMS = lowerDeckArea.GetComponent<AreaLowerDeckMainScript>();
 
 		// The order matters: the transition and activation come first so that LoadMe works on an
 		// active area.
