@@ -129,14 +129,14 @@ public class ObjSelfDestructRoomDoorScript : MonoBehaviour
             }
         }
 
-        var ActScriptName = Area.GetComponent<AreaUpperDeckMainScript>();
+        var AreaScript = Area.GetComponent<AreaUpperDeckMainScript>();
 
         // Do Area transition
         AreaContainerScript.AreaTransition();
         AreaContainerScript.ActivateArea(AreaName);
 
         //Load area
-        ActScriptName.LoadMe();
+        AreaScript.LoadMe();
 
         // Reset action buttons
         InventoryScript.ActionsReset();

@@ -172,7 +172,7 @@ public class ObjUpperDeckElevatorRightDoorScript : MonoBehaviour
         }
 
         var GlobalScript = Scripts.GetComponent<GlobalVariables>();
-        var ActScriptName = Area.GetComponent<AreaElevatorMainScript>();
+        var AreaScript = Area.GetComponent<AreaElevatorMainScript>();
 
         // Do Area transition
         AreaContainerScript.AreaTransition();
@@ -181,7 +181,7 @@ public class ObjUpperDeckElevatorRightDoorScript : MonoBehaviour
         AreaContainerScript.ActivateArea(AreaName);
 
         //Load area
-        ActScriptName.LoadMe();
+        AreaScript.LoadMe();
 
         // Reset action buttons
         InventoryScript.ActionsReset();

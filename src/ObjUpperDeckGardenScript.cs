@@ -57,7 +57,7 @@ public class ObjUpperDeckGardenScript : MonoBehaviour
         }
 
         var GlobalScript = Scripts.GetComponent<GlobalVariables>();
-        var ActScriptName = Area.GetComponent<AreaGardenMainScript>();
+        var AreaScript = Area.GetComponent<AreaGardenMainScript>();
 
         // Do Area transition
         AreaContainerScript.AreaTransition();
@@ -65,7 +65,7 @@ public class ObjUpperDeckGardenScript : MonoBehaviour
         AreaContainerScript.ActivateArea(AreaName);
 
         //Load area
-        ActScriptName.LoadMe();
+        AreaScript.LoadMe();
 
         // Reset action buttons
         InventoryScript.ActionsReset();

@@ -153,7 +153,7 @@ public class ObjUpperDeckSelfDestructDoorScript : MonoBehaviour
         }
 
         var GlobalScript = Scripts.GetComponent<GlobalVariables>();
-        var ActScriptName = Area.GetComponent<AreaSelfDestructRoomMainScript>();
+        var AreaScript = Area.GetComponent<AreaSelfDestructRoomMainScript>();
 
         // Do Area transition
         AreaContainerScript.AreaTransition();
@@ -161,7 +161,7 @@ public class ObjUpperDeckSelfDestructDoorScript : MonoBehaviour
         AreaContainerScript.ActivateArea(AreaName);
 
         //Load area
-        ActScriptName.LoadMe();
+        AreaScript.LoadMe();
 
         // Reset action buttons
         InventoryScript.ActionsReset();
