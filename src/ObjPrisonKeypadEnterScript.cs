@@ -105,15 +105,15 @@ public class ObjPrisonKeypadEnterScript : MonoBehaviour {
 
 					//Go through all story elements and
 					foreach (string ThisString in objGlobalVariablesScript.StoryElements) {
-						char[] charSplitScriptName = ThisString.ToCharArray();
-						if (charSplitScriptName.Length>0) {
-							if (charSplitScriptName[0]=='{') {
-								strPreviousGuess = string.Empty + charSplitScriptName[1] + charSplitScriptName[2] + charSplitScriptName[3] + charSplitScriptName[4];
+						char[] storyElementChars = ThisString.ToCharArray();
+						if (storyElementChars.Length>0) {
+							if (storyElementChars[0]=='{') {
+								strPreviousGuess = string.Empty + storyElementChars[1] + storyElementChars[2] + storyElementChars[3] + storyElementChars[4];
 							}
 						}
-						if (charSplitScriptName.Length>0) {
-							if (charSplitScriptName[0]=='}') {
-								strPreviousIncorrect = string.Empty + charSplitScriptName[1] + charSplitScriptName[2] + charSplitScriptName[3] + charSplitScriptName[4];
+						if (storyElementChars.Length>0) {
+							if (storyElementChars[0]=='}') {
+								strPreviousIncorrect = string.Empty + storyElementChars[1] + storyElementChars[2] + storyElementChars[3] + storyElementChars[4];
 							}
 						}
 					}
