@@ -27,7 +27,7 @@ public class ObjTrashPitExitScript : MonoBehaviour
         GameObject inventory = GameObject.Find("Inventory");
         // Starts as an empty placeholder, so if no area is named areaRubbishChute, GetComponent
         // below returns nothing and LoadMe fails.
-        GameObject rubbishChuteMainScript = new GameObject();
+        GameObject rubbishChuteArea = new GameObject();
 
         GlobalVariables areaGlobalVariables = areaContainer.GetComponent<GlobalVariables>();
         AreaContainerScript areaCon = areaContainer.GetComponent<AreaContainerScript>();
@@ -44,11 +44,11 @@ public class ObjTrashPitExitScript : MonoBehaviour
         {
             if (area.name == areaToLoad)
             {
-                rubbishChuteMainScript = area;
+                rubbishChuteArea = area;
             }
         }
 
-        AreaRubbishChuteMainScript areaRubbishChuteMainScriptScript = rubbishChuteMainScript.GetComponent<AreaRubbishChuteMainScript>();
+        AreaRubbishChuteMainScript areaRubbishChuteMainScriptScript = rubbishChuteArea.GetComponent<AreaRubbishChuteMainScript>();
 
         areaCon.AreaTransition();
         areaCon.ActivateArea(areaToLoad);
