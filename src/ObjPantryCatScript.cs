@@ -70,7 +70,7 @@ public class ObjPantryCatScript : MonoBehaviour
         BooleansScript booleans = areaContainer.GetComponent<BooleansScript>();
         GenericPhraseScript genericphrase = areaContainer.GetComponent<GenericPhraseScript>();
         DefineAllAudioScript audioClips = commonSounds.GetComponent<DefineAllAudioScript>();
-        InventoryActions invanticClick = inventory.GetComponent<InventoryActions>();
+        InventoryActions invActions = inventory.GetComponent<InventoryActions>();
         InventoryVisual invVisual = inventory.GetComponent<InventoryVisual>();
 
         // Each branch shows a line and plays the matching voiceover; the label and clip names must
@@ -99,7 +99,7 @@ public class ObjPantryCatScript : MonoBehaviour
             // Shows the same line again a tenth of a second later, after the inventory refresh
             // below may have replaced the label text.
             Invoke("CatTaken", 0.1f);
-            invanticClick.AddItemToInventory("itm_cat");
+            invActions.AddItemToInventory("itm_cat");
             // Taking the cat clears the "AddFuel" story element; Remove does nothing if it was
             // never added.
             globals.StoryElements.Remove("AddFuel");
@@ -115,7 +115,7 @@ public class ObjPantryCatScript : MonoBehaviour
         {
             // Fills globals.Item_Used, which the comparisons below depend on, so it must run
             // before them.
-            invanticClick.GetUsedItem();
+            invActions.GetUsedItem();
 
             if (globals.Item_Used == "itm_wet_towel")
             {

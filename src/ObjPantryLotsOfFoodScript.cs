@@ -64,7 +64,7 @@ public class ObjPantryLotsOfFoodScript : MonoBehaviour
         BooleansScript booleans = areaContainer.GetComponent<BooleansScript>();
         GenericPhraseScript genericphrase = areaContainer.GetComponent<GenericPhraseScript>();
         DefineAllAudioScript audioClips = commonSounds.GetComponent<DefineAllAudioScript>();
-        InventoryActions invanticClick = inventory.GetComponent<InventoryActions>();
+        InventoryActions invActions = inventory.GetComponent<InventoryActions>();
         InventoryVisual invVisual = inventory.GetComponent<InventoryVisual>();
 
         if (globals.Act == "Examine")
@@ -94,7 +94,7 @@ public class ObjPantryLotsOfFoodScript : MonoBehaviour
         {
             // GetUsedItem still runs so the used item is read, though every item gets the generic
             // reply here.
-            invanticClick.GetUsedItem();
+            invActions.GetUsedItem();
             // Unlike the cat, this script never calls ActionsReset, so the selected action stays
             // active after the click.
             genericphrase.GenericPhrase();

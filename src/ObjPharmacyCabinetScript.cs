@@ -65,7 +65,7 @@ public class ObjPharmacyCabinetScript : MonoBehaviour
         GenericPhraseScript genericphrase = areaContainer.GetComponent<GenericPhraseScript>();
         DefineAllAudioScript audioClips = commonNoise.GetComponent<DefineAllAudioScript>();
         InventoryVisual invVisual = inventory.GetComponent<InventoryVisual>();
-        InventoryActions invanticClick = inventory.GetComponent<InventoryActions>();
+        InventoryActions invActions = inventory.GetComponent<InventoryActions>();
 
         // Responses here are text only, with no voiceover.
         if (globals.Act == "Examine")
@@ -88,7 +88,7 @@ public class ObjPharmacyCabinetScript : MonoBehaviour
         else if (globals.Act == "UseWith")
         {
             // Reads the used item first; every item then gets the generic reply.
-            invanticClick.GetUsedItem();
+            invActions.GetUsedItem();
             // No ActionsReset follows, so the chosen action stays selected after clicking the
             // cabinet.
             genericphrase.GenericPhrase();

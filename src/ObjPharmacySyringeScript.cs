@@ -63,7 +63,7 @@ public class ObjPharmacySyringeScript : MonoBehaviour
         BooleansScript booleans = areaContainer.GetComponent<BooleansScript>();
         GenericPhraseScript genericphrase = areaContainer.GetComponent<GenericPhraseScript>();
         DefineAllAudioScript audioClips = commonSounds.GetComponent<DefineAllAudioScript>();
-        InventoryActions invanticClick = inventory.GetComponent<InventoryActions>();
+        InventoryActions invActions = inventory.GetComponent<InventoryActions>();
         InventoryVisual invVisual = inventory.GetComponent<InventoryVisual>();
 
         if (globals.Act == "Examine")
@@ -90,7 +90,7 @@ public class ObjPharmacySyringeScript : MonoBehaviour
             // This flag is what AreaPharmacyMainScript.LoadMe checks, so the spelling must match
             // exactly.
             globals.StoryElements.Add("TookSyringe");
-            invanticClick.AddItemToInventory("itm_syringe");
+            invActions.AddItemToInventory("itm_syringe");
             invVisual.RefreshInventory();
             // Only Take resets the action here; the other branches leave it selected.
             invVisual.ActionsReset();

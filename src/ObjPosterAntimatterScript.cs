@@ -36,7 +36,7 @@ public class ObjPosterAntimatterScript : MonoBehaviour
         GenericPhraseScript genericphrase = areaContainer.GetComponent<GenericPhraseScript>();
         DefineAllAudioScript audioClips = commonSounds.GetComponent<DefineAllAudioScript>();
         InventoryVisual invVisual = inventory.GetComponent<InventoryVisual>();
-        InventoryActions invanticClick = inventory.GetComponent<InventoryActions>();
+        InventoryActions invActions = inventory.GetComponent<InventoryActions>();
 
         updateText.ShowTextOutput("So, the only way to permanently shut it down is to use antimatter");
         audioClips.PlayVoiceover("vco_Interact_Poster_So_the_only_way_to_permanently_shut_it_down_is_to_use_antimatter");

@@ -37,7 +37,7 @@ public class ObjPosterConsoleScript : MonoBehaviour
         GenericPhraseScript genericphrase = areaContainer.GetComponent<GenericPhraseScript>();
         DefineAllAudioScript audioClips = commonSounds.GetComponent<DefineAllAudioScript>();
         InventoryVisual invVisual = inventory.GetComponent<InventoryVisual>();
-        InventoryActions invanticClick = inventory.GetComponent<InventoryActions>();
+        InventoryActions invActions = inventory.GetComponent<InventoryActions>();
 
         updateText.ShowTextOutput("How horrid! Maya Ada will undoubtly try to activate self-destruct!");
         audioClips.PlayVoiceover("vco_Interact_Poster_How_horrid_Maya_Ada_will_undoubtly_try_to_activate_self-destruct_");

@@ -36,7 +36,7 @@ public class ObjPosterOutScript : MonoBehaviour
         GenericPhraseScript genericphrase = areaContainer.GetComponent<GenericPhraseScript>();
         DefineAllAudioScript audioClips = commonSounds.GetComponent<DefineAllAudioScript>();
         InventoryVisual invVisual = inventory.GetComponent<InventoryVisual>();
-        InventoryActions invanticClick = inventory.GetComponent<InventoryActions>();
+        InventoryActions invActions = inventory.GetComponent<InventoryActions>();
 
         // Set before LoadMe so the captain's quarters load with the poster as the entry point.
         globals.CameFrom["CaptainQuarters"] = "Poster";
