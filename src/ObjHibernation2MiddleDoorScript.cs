@@ -37,7 +37,7 @@ public class ObjHibernation2MiddleDoorScript : MonoBehaviour {
 		TextUpdateScript txtScript = GOScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
 		GenericPhraseScript GPScript = areaContainer.GetComponent<GenericPhraseScript>();
 		DefineAllAudioScript soundScript = sndS.GetComponent<DefineAllAudioScript>();
-		InventoryActions Idos = INVENTORY.GetComponent<InventoryActions>();
+		InventoryActions IAScript = INVENTORY.GetComponent<InventoryActions>();
 		InventoryVisual IScript = INVENTORY.GetComponent<InventoryVisual>();
 		if (GScript.Act == "Examine") {
 			txtScript.ShowTextOutput("Door to the crew quarters");
@@ -59,7 +59,7 @@ public class ObjHibernation2MiddleDoorScript : MonoBehaviour {
 			GScript.CameFrom ["CrewQuarters"] = "Hibernation2";
 			IScript.ActionsReset ();
 		} else if (GScript.Act == "UseWith") {
-			Idos.GetUsedItem ();
+			IAScript.GetUsedItem ();
 			GPScript.GenericPhrase ();
 		}
 	}

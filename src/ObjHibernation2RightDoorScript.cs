@@ -46,7 +46,7 @@ public class ObjHibernation2RightDoorScript : MonoBehaviour {
 		BooleansScript BScript = areaContainer.GetComponent<BooleansScript>();
 		GenericPhraseScript GPScript = areaContainer.GetComponent<GenericPhraseScript>();
 		DefineAllAudioScript soundScript = sndS.GetComponent<DefineAllAudioScript>();
-		InventoryActions Idos = INVENTORY.GetComponent<InventoryActions>();
+		InventoryActions IAScript = INVENTORY.GetComponent<InventoryActions>();
 		InventoryVisual IScript = INVENTORY.GetComponent<InventoryVisual>();
 		// Every action except OpenClose leaves the door in place and only answers with text, and
 		// with voice for Use and Take.
@@ -73,7 +73,7 @@ public class ObjHibernation2RightDoorScript : MonoBehaviour {
 		GScript.CameFrom ["LockerRoom2"] = "Hibernation2";
 		IScript.ActionsReset (); }
 		 else if (GScript.Act == "UseWith") {
-			Idos.GetUsedItem ();
+			IAScript.GetUsedItem ();
 			GPScript.GenericPhrase ();
 		} 
 

@@ -45,7 +45,7 @@ public class ObjJettisonChainScript : MonoBehaviour {
 		GenericPhraseScript GPScript = areaContainer.GetComponent<GenericPhraseScript>();
 		DefineAllAudioScript soundScript = sndS.GetComponent<DefineAllAudioScript>();
 		InventoryVisual IScript = INVENTORY.GetComponent<InventoryVisual>();
-		InventoryActions Idos = INVENTORY.GetComponent<InventoryActions> ();
+		InventoryActions IAScript = INVENTORY.GetComponent<InventoryActions> ();
 		if (GScript.Act == "Examine") {
 			txtScript.ShowTextOutput("This chain will hold me if I open the jettison bay");
 			soundScript.PlayVoiceover ("vcoInteract__Jettison_Room_This_chain_will_hold_me_if_I_open_the_jettison_bay");
@@ -61,7 +61,7 @@ public class ObjJettisonChainScript : MonoBehaviour {
 		} else if (GScript.Act == "UseWith") {
 			// GetUsedItem runs before the fixed refusal, so any item used on the chain gets the
 			// same reply.
-			Idos.GetUsedItem ();
+			IAScript.GetUsedItem ();
 			txtScript.ShowTextOutput("I don't need to do anything with the chain");
 			soundScript.PlayVoiceover ("vcoInteract__Jettison_Room_I_dont_need_to_do_anything_with_the_chain");
 		} 
