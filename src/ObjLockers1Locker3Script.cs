@@ -20,7 +20,7 @@ public class ObjLockers1Locker3Script : MonoBehaviour
         AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
         GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
 
-        TextUpdateScript outputTextagescript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+        TextUpdateScript textOutputScript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
 
         // OTHER SCRIPTS;
         BooleansScript booleansScript = areaContainer.GetComponent<BooleansScript>();
@@ -34,19 +34,19 @@ public class ObjLockers1Locker3Script : MonoBehaviour
         // EXAMINE
         if (globalVariablesScript.Act == "Examine")
         {
-            outputTextagescript.ShowTextOutput("Examine the right locker");
+            textOutputScript.ShowTextOutput("Examine the right locker");
         }
 
         // USE
         else if (globalVariablesScript.Act == "Use")
         {
-            outputTextagescript.ShowTextOutput("Use the right locker");
+            textOutputScript.ShowTextOutput("Use the right locker");
         }
 
         // TAKE
         else if (globalVariablesScript.Act == "Take")
         {
-            outputTextagescript.ShowTextOutput("Take the right locker");
+            textOutputScript.ShowTextOutput("Take the right locker");
         }
 
         // OPENCLOSED
@@ -56,11 +56,11 @@ public class ObjLockers1Locker3Script : MonoBehaviour
             // LockerRoomLocker3Open is present and "Open" otherwise.
             if (booleansScript.CheckStoryElements("LockerRoomLocker3Open") == true)
             {
-                outputTextagescript.ShowTextOutput("Close the right locker");
+                textOutputScript.ShowTextOutput("Close the right locker");
             }
             else
             {
-                outputTextagescript.ShowTextOutput("Open the right locker");
+                textOutputScript.ShowTextOutput("Open the right locker");
             }
         }
 
@@ -70,11 +70,11 @@ public class ObjLockers1Locker3Script : MonoBehaviour
             // left as it was.
             if (globalVariablesScript.Language == "English")
             {
-                outputTextagescript.ShowTextOutput(globalVariablesScript.ItemsUsedText + " the right locker");
+                textOutputScript.ShowTextOutput(globalVariablesScript.ItemsUsedText + " the right locker");
             }
             else if (globalVariablesScript.Language == "Russian")
             {
-                outputTextagescript.ShowTranslation(globalVariablesScript.ItemsUsedText + " на правый шкафчмк");
+                textOutputScript.ShowTranslation(globalVariablesScript.ItemsUsedText + " на правый шкафчмк");
             }
         }
 
@@ -95,7 +95,7 @@ public class ObjLockers1Locker3Script : MonoBehaviour
         AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
         GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
 
-        TextUpdateScript outputTextagescript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+        TextUpdateScript textOutputScript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
 
         // OTHER SCRIPTS;
         BooleansScript booleansScript = areaContainer.GetComponent<BooleansScript>();
@@ -113,12 +113,12 @@ public class ObjLockers1Locker3Script : MonoBehaviour
             // has been opened by any route.
             if (booleansScript.CheckStoryElements("LockerRoomLocker3Open") == false)
             {
-                outputTextagescript.ShowTextOutput("It has a DNA reader labeled Maya Ada. It's now closed.");
+                textOutputScript.ShowTextOutput("It has a DNA reader labeled Maya Ada. It's now closed.");
                 defineAllAudioScript.PlayVoiceover("vcoInteract__Locker Room_its had a dna read labled Maya Ada, its now closed");
             }
             else
             {
-                outputTextagescript.ShowTextOutput("It has a DNA reader labeled Maya Ada. It's now open.");
+                textOutputScript.ShowTextOutput("It has a DNA reader labeled Maya Ada. It's now open.");
                 defineAllAudioScript.PlayVoiceover("vcoInteract__Locker Room_its has a dna read labeled maya ada. its now open");
             }
         }
@@ -130,19 +130,19 @@ public class ObjLockers1Locker3Script : MonoBehaviour
             // passed.
             if (booleansScript.CheckStoryElements("LockerRoomLocker3Unlocked") == false)
             {
-                outputTextagescript.ShowTextOutput("No match for my DNA and this one");
+                textOutputScript.ShowTextOutput("No match for my DNA and this one");
                 defineAllAudioScript.PlayVoiceover("vcoInteract__Locker Room_no match for my dna and this reader");
             }
             else
             {
-                outputTextagescript.ShowTextOutput("No need, it's already unlocked");
+                textOutputScript.ShowTextOutput("No need, it's already unlocked");
             }
         }
 
         // TAKE
         else if (globalVariablesScript.Act == "Take")
         {
-            outputTextagescript.ShowTextOutput("No, too bulky");
+            textOutputScript.ShowTextOutput("No, too bulky");
             defineAllAudioScript.PlayVoiceover("vcoInteract__Psychiatric_ward_No_too_bulky");
         }
 
@@ -155,12 +155,12 @@ public class ObjLockers1Locker3Script : MonoBehaviour
             {
                 if (booleansScript.CheckStoryElements("LockerRoomLocker3Unlocked") == false)
                 {
-                    outputTextagescript.ShowTextOutput("Locked");
+                    textOutputScript.ShowTextOutput("Locked");
                     defineAllAudioScript.PlayVoiceover("RUSvcoInteract__Hibernation Room_locked");
                 }
                 else
                 {
-                    outputTextagescript.ShowTextOutput("It's open again");
+                    textOutputScript.ShowTextOutput("It's open again");
                     // The open flag is added here, before the delayed callback runs. The callback
                     // picks the "open again" voiceover only when this flag is present 0.5 s later.
                     globalVariablesScript.StoryElements.Add("LockerRoomLocker3Open");
@@ -208,7 +208,7 @@ public class ObjLockers1Locker3Script : MonoBehaviour
             }
             else
             {
-                outputTextagescript.ShowTextOutput("I prefer it closed for now");
+                textOutputScript.ShowTextOutput("I prefer it closed for now");
                 // The flag is removed before the callback fires, so the callback plays the "prefer
                 // it closed" voiceover.
                 globalVariablesScript.StoryElements.Remove("LockerRoomLocker3Open");
@@ -243,14 +243,14 @@ public class ObjLockers1Locker3Script : MonoBehaviour
                 {
                     if (globalVariablesScript.Item_Used == "itm_bloodpack_maya_ada")
                     {
-                        outputTextagescript.ShowTextOutput("Yes, Maya's blood will open this locker");
+                        textOutputScript.ShowTextOutput("Yes, Maya's blood will open this locker");
                         defineAllAudioScript.PlayVoiceover("vcoInteract_Lockers1_Yes_Mayas_blood_will_open_this_locker");
                         // The Locker3 flags are added only later, in the delayed callbacks.
                     }
 
                     else if (globalVariablesScript.Item_Used == "itm_acid")
                     {
-                        outputTextagescript.ShowTextOutput("Take this nasty lock!");
+                        textOutputScript.ShowTextOutput("Take this nasty lock!");
                         // Acid is used up: the item is removed from the inventory, last_inventory
                         // is decremented by one, and the inventory is redrawn. The blood pack
                         // branch keeps its item.
@@ -293,7 +293,7 @@ public class ObjLockers1Locker3Script : MonoBehaviour
                     // in the inventory and nothing changes.
                     if (booleansScript.CheckStoryElements("LearnedToUseBomb") == true)
                     {
-                        outputTextagescript.ShowTextOutput("Boom! And the locker is now open!");
+                        textOutputScript.ShowTextOutput("Boom! And the locker is now open!");
                         inventoryActions.RemoveItemFromInventory("itm_mini_bomb");
                         globalVariablesScript.last_inventory--;
                         inventoryVisual.RefreshInventory();
@@ -331,7 +331,7 @@ public class ObjLockers1Locker3Script : MonoBehaviour
                     }
                     else
                     {
-                        outputTextagescript.ShowTextOutput("I don't know how to use bombs like this one");
+                        textOutputScript.ShowTextOutput("I don't know how to use bombs like this one");
                         defineAllAudioScript.PlayVoiceover("vcoInteract_LockerRoom_I_dont_know_how_to_use_bombs_like_this_one");
                     }
                 }
@@ -347,11 +347,11 @@ public class ObjLockers1Locker3Script : MonoBehaviour
             {
                 if (globalVariablesScript.Item_Used == "itm_bloodpack_maya_ada")
                 {
-                    outputTextagescript.ShowTextOutput("This DNA fits, but the locker is unlocked already");
+                    textOutputScript.ShowTextOutput("This DNA fits, but the locker is unlocked already");
                 }
                 else
                 {
-                    outputTextagescript.ShowTextOutput("No need, it's unlocked");
+                    textOutputScript.ShowTextOutput("No need, it's unlocked");
                 }
 
                 // This voiceover plays for every item once the locker is unlocked, including the

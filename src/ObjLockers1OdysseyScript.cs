@@ -14,7 +14,7 @@ public class ObjLockers1OdysseyScript : MonoBehaviour
         AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
         GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
 
-        TextUpdateScript outputTextagescript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+        TextUpdateScript textOutputScript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
 
         // OTHER SCRIPTS;
         BooleansScript booleansScript = areaContainer.GetComponent<BooleansScript>();
@@ -28,26 +28,26 @@ public class ObjLockers1OdysseyScript : MonoBehaviour
         // EXAMINE
         if (globalVariablesScript.Act == "Examine")
         {
-            outputTextagescript.ShowTextOutput("Examine the book");
+            textOutputScript.ShowTextOutput("Examine the book");
         }
 
         // USE
         else if (globalVariablesScript.Act == "Use")
         {
-            outputTextagescript.ShowTextOutput("Use the book");
+            textOutputScript.ShowTextOutput("Use the book");
         }
 
         // TAKE
         else if (globalVariablesScript.Act == "Take")
         {
-            outputTextagescript.ShowTextOutput("Take the book");
+            textOutputScript.ShowTextOutput("Take the book");
         }
 
         // OPENCLOSED
         else if (globalVariablesScript.Act == "OpenClose")
         {
             // Hover always offers "Open", whatever state the book is in.
-            outputTextagescript.ShowTextOutput("Open the book");
+            textOutputScript.ShowTextOutput("Open the book");
         }
 
         else if (globalVariablesScript.Act == "UseWith")
@@ -56,11 +56,11 @@ public class ObjLockers1OdysseyScript : MonoBehaviour
             // left as it was.
             if (globalVariablesScript.Language == "English")
             {
-                outputTextagescript.ShowTextOutput(globalVariablesScript.ItemsUsedText + " the book");
+                textOutputScript.ShowTextOutput(globalVariablesScript.ItemsUsedText + " the book");
             }
             else if (globalVariablesScript.Language == "Russian")
             {
-                outputTextagescript.ShowTranslation(globalVariablesScript.ItemsUsedText + " на книгу");
+                textOutputScript.ShowTranslation(globalVariablesScript.ItemsUsedText + " на книгу");
             }
         }
 
@@ -77,7 +77,7 @@ public class ObjLockers1OdysseyScript : MonoBehaviour
         AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
         GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
 
-        TextUpdateScript outputTextagescript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+        TextUpdateScript textOutputScript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
 
         // OTHER SCRIPTS;
         BooleansScript booleansScript = areaContainer.GetComponent<BooleansScript>();
@@ -91,14 +91,14 @@ public class ObjLockers1OdysseyScript : MonoBehaviour
         // EXAMINE
         if (globalVariablesScript.Act == "Examine")
         {
-            outputTextagescript.ShowTextOutput("It is Odyssey");
+            textOutputScript.ShowTextOutput("It is Odyssey");
             defineAllAudioScript.PlayVoiceover("vcoInteract__Locker Room_it is odyssey");
         }
 
         // USE
         else if (globalVariablesScript.Act == "Use")
         {
-            outputTextagescript.ShowTextOutput("Book should be taken, then used");
+            textOutputScript.ShowTextOutput("Book should be taken, then used");
             defineAllAudioScript.PlayVoiceover("vcoInteract__Locker Room_book should be taken then used");
         }
 
@@ -107,7 +107,7 @@ public class ObjLockers1OdysseyScript : MonoBehaviour
         {
             // This line is written again 0.1 s later by BookTaken, presumably so it stays visible
             // after ActionsReset and RefreshInventory run in this frame.
-            outputTextagescript.ShowTextOutput("I always liked Greek myths");
+            textOutputScript.ShowTextOutput("I always liked Greek myths");
             
             Invoke("BookTaken", 0.1f);
             inventoryActions.AddItemToInventory("itm_book_odyssey");
@@ -125,7 +125,7 @@ public class ObjLockers1OdysseyScript : MonoBehaviour
         // OPENCLOSED
         else if (globalVariablesScript.Act == "OpenClose")
         {
-            outputTextagescript.ShowTextOutput("Its hard to read from the floor");
+            textOutputScript.ShowTextOutput("Its hard to read from the floor");
             defineAllAudioScript.PlayVoiceover("vcoInteract__Locker Room_its hard to read from the floor");
         }
 
@@ -135,18 +135,18 @@ public class ObjLockers1OdysseyScript : MonoBehaviour
 
             if (globalVariablesScript.Item_Used == "itm_glass")
             {
-                outputTextagescript.ShowTextOutput("I don't want to damage the book");
+                textOutputScript.ShowTextOutput("I don't want to damage the book");
                 defineAllAudioScript.PlayVoiceover("vcoInteract__Locker Room_I dont want to damage the book");
             }
             else if (globalVariablesScript.Item_Used == "itm_hair")
             {
-                outputTextagescript.ShowTextOutput("Hide it among pages? Well, no");
+                textOutputScript.ShowTextOutput("Hide it among pages? Well, no");
                 defineAllAudioScript.PlayVoiceover("vcoInteract__Locker Room_hide it among pages, well no");
             }
 
             else if (globalVariablesScript.Item_Used == "itm_book_edda")
             {
-                outputTextagescript.ShowTextOutput("Let's pick both books and start a collection");
+                textOutputScript.ShowTextOutput("Let's pick both books and start a collection");
                 defineAllAudioScript.PlayVoiceover("vcoInteract__Locker Room_lets pick both books and start a collect");
             }
 
@@ -178,7 +178,7 @@ public class ObjLockers1OdysseyScript : MonoBehaviour
         GlobalVariables globalVariablesScript = areaContainer.GetComponent<GlobalVariables>();
         AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
         GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
-        TextUpdateScript outputTextagescript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
-        outputTextagescript.ShowTextOutput("I always liked Greek myths");
+        TextUpdateScript textOutputScript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+        textOutputScript.ShowTextOutput("I always liked Greek myths");
     }
 }

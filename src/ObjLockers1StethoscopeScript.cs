@@ -14,7 +14,7 @@ public class ObjLockers1StethoscopeScript : MonoBehaviour
         AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
         GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
 
-        TextUpdateScript outputTextagescript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+        TextUpdateScript textOutputScript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
 
         // OTHER SCRIPTS;
         BooleansScript booleansScript = areaContainer.GetComponent<BooleansScript>();
@@ -28,25 +28,25 @@ public class ObjLockers1StethoscopeScript : MonoBehaviour
         // EXAMINE
         if (globalVariablesScript.Act == "Examine")
         {
-            outputTextagescript.ShowTextOutput("Examine the stethoscope");
+            textOutputScript.ShowTextOutput("Examine the stethoscope");
         }
 
         // USE
         else if (globalVariablesScript.Act == "Use")
         {
-            outputTextagescript.ShowTextOutput("Use the stethoscope");
+            textOutputScript.ShowTextOutput("Use the stethoscope");
         }
 
         // TAKE
         else if (globalVariablesScript.Act == "Take")
         {
-            outputTextagescript.ShowTextOutput("Take the stethoscope");
+            textOutputScript.ShowTextOutput("Take the stethoscope");
         }
 
         // OPENCLOSED
         else if (globalVariablesScript.Act == "OpenClose")
         {
-            outputTextagescript.ShowTextOutput("Open the stethoscope");
+            textOutputScript.ShowTextOutput("Open the stethoscope");
         }
 
         else if (globalVariablesScript.Act == "UseWith")
@@ -55,11 +55,11 @@ public class ObjLockers1StethoscopeScript : MonoBehaviour
             // left as it was.
             if (globalVariablesScript.Language == "English")
             {
-                outputTextagescript.ShowTextOutput(globalVariablesScript.ItemsUsedText + " the stethoscope");
+                textOutputScript.ShowTextOutput(globalVariablesScript.ItemsUsedText + " the stethoscope");
             }
             else if (globalVariablesScript.Language == "Russian")
             {
-                outputTextagescript.ShowTranslation(globalVariablesScript.ItemsUsedText + " на стетоскоп");
+                textOutputScript.ShowTranslation(globalVariablesScript.ItemsUsedText + " на стетоскоп");
             }
         }
 
@@ -76,7 +76,7 @@ public class ObjLockers1StethoscopeScript : MonoBehaviour
         AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
         GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
 
-        TextUpdateScript outputTextagescript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+        TextUpdateScript textOutputScript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
 
         // OTHER SCRIPTS;
         BooleansScript booleansScript = areaContainer.GetComponent<BooleansScript>();
@@ -90,20 +90,20 @@ public class ObjLockers1StethoscopeScript : MonoBehaviour
         // EXAMINE
         if (globalVariablesScript.Act == "Examine")
         {
-            outputTextagescript.ShowTextOutput("It's a medical stethoscope");
+            textOutputScript.ShowTextOutput("It's a medical stethoscope");
         }
 
         // USE
         else if (globalVariablesScript.Act == "Use")
         {
-            outputTextagescript.ShowTextOutput("Yes, but after I pick it up");
+            textOutputScript.ShowTextOutput("Yes, but after I pick it up");
             defineAllAudioScript.PlayVoiceover("vco_Interact_Lockers1_Yes_but_after_I_pick_it_up");
         }
 
         // TAKE
         else if (globalVariablesScript.Act == "Take")
         {
-            outputTextagescript.ShowTextOutput("Why not, even stethoscope can be useful");
+            textOutputScript.ShowTextOutput("Why not, even stethoscope can be useful");
             defineAllAudioScript.PlayVoiceover("vco_Interact_Lockers1_Why_not_even_stethoscope_can_be_useful");
 
             // The method name says strongbox, but the method in this class rewrites the
@@ -125,13 +125,13 @@ public class ObjLockers1StethoscopeScript : MonoBehaviour
         // OPENCLOSED
         else if (globalVariablesScript.Act == "OpenClose")
         {
-            outputTextagescript.ShowTextOutput("Open it? How?");
+            textOutputScript.ShowTextOutput("Open it? How?");
             defineAllAudioScript.PlayVoiceover("vco_Interact_Lockers1_Open_it__How_");
         }
 
         else if (globalVariablesScript.Act == "UseWith")
         {
-            outputTextagescript.ShowTextOutput("I can use stethoscope on something after I pick it up");
+            textOutputScript.ShowTextOutput("I can use stethoscope on something after I pick it up");
             defineAllAudioScript.PlayVoiceover("vco_Interact_Lockers1_I_can_use_stethoscope_on_something_after_I_pick_it_up");
         }
     }
@@ -146,7 +146,7 @@ public class ObjLockers1StethoscopeScript : MonoBehaviour
         GlobalVariables globalVariablesScript = areaContainer.GetComponent<GlobalVariables>();
         AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
         GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
-        TextUpdateScript outputTextagescript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
-        outputTextagescript.ShowTextOutput("Why not, even stethoscope can be useful");
+        TextUpdateScript textOutputScript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+        textOutputScript.ShowTextOutput("Why not, even stethoscope can be useful");
     }
 }

@@ -14,7 +14,7 @@ public class ObjLockers1StrongboxScript : MonoBehaviour
         AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
         GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
 
-        TextUpdateScript outputTextagescript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+        TextUpdateScript textOutputScript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
 
         // OTHER SCRIPTS;
         BooleansScript booleansScript = areaContainer.GetComponent<BooleansScript>();
@@ -28,25 +28,25 @@ public class ObjLockers1StrongboxScript : MonoBehaviour
         // EXAMINE
         if (globalVariablesScript.Act == "Examine")
         {
-            outputTextagescript.ShowTextOutput("Examine the strongbox");
+            textOutputScript.ShowTextOutput("Examine the strongbox");
         }
 
         // USE
         else if (globalVariablesScript.Act == "Use")
         {
-            outputTextagescript.ShowTextOutput("Use the strongbox");
+            textOutputScript.ShowTextOutput("Use the strongbox");
         }
 
         // TAKE
         else if (globalVariablesScript.Act == "Take")
         {
-            outputTextagescript.ShowTextOutput("Take the strongbox");
+            textOutputScript.ShowTextOutput("Take the strongbox");
         }
 
         // OPENCLOSED
         else if (globalVariablesScript.Act == "OpenClose")
         {
-            outputTextagescript.ShowTextOutput("Open the strongbox");
+            textOutputScript.ShowTextOutput("Open the strongbox");
         }
 
         else if (globalVariablesScript.Act == "UseWith")
@@ -55,11 +55,11 @@ public class ObjLockers1StrongboxScript : MonoBehaviour
             // left as it was.
             if (globalVariablesScript.Language == "English")
             {
-                outputTextagescript.ShowTextOutput(globalVariablesScript.ItemsUsedText + " the strongbox");
+                textOutputScript.ShowTextOutput(globalVariablesScript.ItemsUsedText + " the strongbox");
             }
             else if (globalVariablesScript.Language == "Russian")
             {
-                outputTextagescript.ShowTranslation(globalVariablesScript.ItemsUsedText + " на сейф");
+                textOutputScript.ShowTranslation(globalVariablesScript.ItemsUsedText + " на сейф");
             }
         }
 
@@ -76,7 +76,7 @@ public class ObjLockers1StrongboxScript : MonoBehaviour
         AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
         GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
 
-        TextUpdateScript outputTextagescript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+        TextUpdateScript textOutputScript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
 
         // OTHER SCRIPTS;
         BooleansScript booleansScript = areaContainer.GetComponent<BooleansScript>();
@@ -90,21 +90,21 @@ public class ObjLockers1StrongboxScript : MonoBehaviour
         // EXAMINE
         if (globalVariablesScript.Act == "Examine")
         {
-            outputTextagescript.ShowTextOutput("A weird looking container");
+            textOutputScript.ShowTextOutput("A weird looking container");
             defineAllAudioScript.PlayVoiceover("vcoInteract_Lockers1_A_weird_looking_container");
         }
 
         // USE
         else if (globalVariablesScript.Act == "Use")
         {
-            outputTextagescript.ShowTextOutput("I need to take it from the shelf first");
+            textOutputScript.ShowTextOutput("I need to take it from the shelf first");
             defineAllAudioScript.PlayVoiceover("vcoInteract_Lockers1_I_need_to_take_it_from_the_shelf_first");
         }
 
         // TAKE
         else if (globalVariablesScript.Act == "Take")
         {
-            outputTextagescript.ShowTextOutput("It has a keyboard on it's lid");
+            textOutputScript.ShowTextOutput("It has a keyboard on it's lid");
             defineAllAudioScript.PlayVoiceover("vcoInteract_Lockers1_It_has_a_keyboard_on_its_lid");
 
             // The pickup text is written again 0.1 s later by this class's StrongboxTaken.
@@ -124,13 +124,13 @@ public class ObjLockers1StrongboxScript : MonoBehaviour
         // OPENCLOSED
         else if (globalVariablesScript.Act == "OpenClose")
         {
-            outputTextagescript.ShowTextOutput("I need to hold it to see what's inside");
+            textOutputScript.ShowTextOutput("I need to hold it to see what's inside");
             defineAllAudioScript.PlayVoiceover("vcoInteract_Lockers1_I_need_to_hold_it_to_see_whats_inside");
         }
 
         else if (globalVariablesScript.Act == "UseWith")
         {
-            outputTextagescript.ShowTextOutput("It'll be easier if I pick the container first");
+            textOutputScript.ShowTextOutput("It'll be easier if I pick the container first");
             defineAllAudioScript.PlayVoiceover("vcoInteract_Lockers1_Itll_be_easier_if_I_pick_the_container first");
         }
     }
@@ -145,7 +145,7 @@ public class ObjLockers1StrongboxScript : MonoBehaviour
         GlobalVariables globalVariablesScript = areaContainer.GetComponent<GlobalVariables>();
         AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
         GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
-        TextUpdateScript outputTextagescript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
-        outputTextagescript.ShowTextOutput("It has a keyboard on it's lid");
+        TextUpdateScript textOutputScript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+        textOutputScript.ShowTextOutput("It has a keyboard on it's lid");
     }
 }
