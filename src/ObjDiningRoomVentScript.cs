@@ -13,7 +13,7 @@ public class ObjDiningRoomVentScript : MonoBehaviour {
 		var globs = areaContainer.GetComponent<GlobalVariables> ();
 		var actCont = areaContainer.GetComponent<AreaContainerScript> ();
 		var objG = areaContainer.GetComponent<GetObjectScript> ();
-		var textOutput = objG.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> () as TextUpdateScript;
+		var textOutput = objG.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();
 
 		var strE = areaContainer.GetComponent<BooleansScript> ();
 
@@ -67,12 +67,12 @@ public class ObjDiningRoomVentScript : MonoBehaviour {
 		var globs = areaContainer.GetComponent<GlobalVariables> ();
 		var actCont = areaContainer.GetComponent<AreaContainerScript> ();
 		var objG = areaContainer.GetComponent<GetObjectScript> ();
-		var textOutput = objG.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> () as TextUpdateScript;
+		var textOutput = objG.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();
 		var strE = areaContainer.GetComponent<BooleansScript> ();
 		var generPhras = areaContainer.GetComponent<GenericPhraseScript> ();
 		var soundDefs = commSounds.GetComponent<DefineAllAudioScript> ();
-		var inventA = invent.GetComponent<InventoryActions> () as InventoryActions;
-		var inventV = invent.GetComponent<InventoryVisual> () as InventoryVisual;
+		var inventA = invent.GetComponent<InventoryActions> ();
+		var inventV = invent.GetComponent<InventoryVisual> ();
 
 
 		if (strE.CheckStoryElements ("VentilationGrateRemoved") == false) {
@@ -104,7 +104,7 @@ public class ObjDiningRoomVentScript : MonoBehaviour {
 					// clicks cannot reach room objects while the cutscene plays.
 					actCont.DeactivateArea ("areaMain");
 					actCont.ActivateArea ("areaVideo");
-					var movPe = actCont.GetVideo ("movFallingFromTable").GetComponent<MovFallingFromTableScript> () as MovFallingFromTableScript;
+					var movPe = actCont.GetVideo ("movFallingFromTable").GetComponent<MovFallingFromTableScript> ();
 					// The started flag is set before PlayVideo, so the video script is already
 					// marked as running when playback begins.
 					movPe.started = true;

@@ -11,7 +11,7 @@ public class ObjEastBedroomAppleScript : MonoBehaviour {
 		var globs = areaContainer.GetComponent<GlobalVariables> ();
 		var actCont = areaContainer.GetComponent<AreaContainerScript> ();
 		var objG = areaContainer.GetComponent<GetObjectScript> ();
-		var textOutput = objG.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> () as TextUpdateScript;
+		var textOutput = objG.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();
 
 		var strE = areaContainer.GetComponent<BooleansScript> ();
 
@@ -43,12 +43,12 @@ public class ObjEastBedroomAppleScript : MonoBehaviour {
 		var globs = areaContainer.GetComponent<GlobalVariables> ();
 		var actCont = areaContainer.GetComponent<AreaContainerScript> ();
 		var objG = areaContainer.GetComponent<GetObjectScript> ();
-		var textOutput = objG.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> () as TextUpdateScript;
+		var textOutput = objG.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();
 		var strE = areaContainer.GetComponent<BooleansScript> ();
 		var generPhras = areaContainer.GetComponent<GenericPhraseScript> ();
 		var soundDefs = commSounds.GetComponent<DefineAllAudioScript> ();
-		var inventA = invent.GetComponent<InventoryActions> () as InventoryActions;
-		var inventV = invent.GetComponent<InventoryVisual> () as InventoryVisual;
+		var inventA = invent.GetComponent<InventoryActions> ();
+		var inventV = invent.GetComponent<InventoryVisual> ();
 
 
 
@@ -88,7 +88,7 @@ public class ObjEastBedroomAppleScript : MonoBehaviour {
 		var globs = areaContainer.GetComponent<GlobalVariables> ();
 		var actCont = areaContainer.GetComponent<AreaContainerScript> ();
 		var objG = areaContainer.GetComponent<GetObjectScript> ();
-		var textOutput = objG.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> () as TextUpdateScript;
+		var textOutput = objG.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();
 		textOutput.ShowTextOutput ("Of course!");
 	}
 }

@@ -10,7 +10,7 @@ public class ObjEastBedroomBedScript : MonoBehaviour {
 		var globs = areaContainer.GetComponent<GlobalVariables> ();
 		var actCont = areaContainer.GetComponent<AreaContainerScript> ();
 		var objG = areaContainer.GetComponent<GetObjectScript> ();
-		var textOutput = objG.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> () as TextUpdateScript;
+		var textOutput = objG.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();
 
 		var strE = areaContainer.GetComponent<BooleansScript> ();
 
@@ -40,12 +40,12 @@ public class ObjEastBedroomBedScript : MonoBehaviour {
 		var globs = areaContainer.GetComponent<GlobalVariables> ();
 		var actCont = areaContainer.GetComponent<AreaContainerScript> ();
 		var objG = areaContainer.GetComponent<GetObjectScript> ();
-		var textOutput = objG.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> () as TextUpdateScript;
+		var textOutput = objG.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();
 		var strE = areaContainer.GetComponent<BooleansScript> ();
 		var generPhras = areaContainer.GetComponent<GenericPhraseScript> ();
 		var soundDefs = commSounds.GetComponent<DefineAllAudioScript> ();
-		var inventA = invent.GetComponent<InventoryActions> () as InventoryActions;
-		var inventV = invent.GetComponent<InventoryVisual> () as InventoryVisual;
+		var inventA = invent.GetComponent<InventoryActions> ();
+		var inventV = invent.GetComponent<InventoryVisual> ();
 
 
 		if (globs.Act == "Examine") {

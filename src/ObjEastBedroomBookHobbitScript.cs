@@ -11,7 +11,7 @@ public class ObjEastBedroomBookHobbitScript : MonoBehaviour {
 		var globs = areaContainer.GetComponent<GlobalVariables> ();
 		var actCont = areaContainer.GetComponent<AreaContainerScript> ();
 		var objG = areaContainer.GetComponent<GetObjectScript> ();
-		var textOutput = objG.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> () as TextUpdateScript;
+		var textOutput = objG.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();
 
 		var strE = areaContainer.GetComponent<BooleansScript> ();
 
@@ -41,12 +41,12 @@ public class ObjEastBedroomBookHobbitScript : MonoBehaviour {
 		var globs = areaContainer.GetComponent<GlobalVariables> ();
 		var actCont = areaContainer.GetComponent<AreaContainerScript> ();
 		var objG = areaContainer.GetComponent<GetObjectScript> ();
-		var textOutput = objG.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> () as TextUpdateScript;
+		var textOutput = objG.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();
 		var strE = areaContainer.GetComponent<BooleansScript> ();
 		var generPhras = areaContainer.GetComponent<GenericPhraseScript> ();
 		var soundDefs = commSounds.GetComponent<DefineAllAudioScript> ();
-		var inventA = invent.GetComponent<InventoryActions> () as InventoryActions;
-		var inventV = invent.GetComponent<InventoryVisual> () as InventoryVisual;
+		var inventA = invent.GetComponent<InventoryActions> ();
+		var inventV = invent.GetComponent<InventoryVisual> ();
 
 		if (globs.Act == "Examine") {
 			textOutput.ShowTextOutput ("It is titled 'Hobbit'... hey I remember I read it!");
@@ -81,10 +81,10 @@ public class ObjEastBedroomBookHobbitScript : MonoBehaviour {
 		var invent = GameObject.Find ("Inventory");
 		var objG = areaContainer.GetComponent<GetObjectScript> ();
 		var actCont = areaContainer.GetComponent<AreaContainerScript> ();
-		var textOutput = objG.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> () as TextUpdateScript;
+		var textOutput = objG.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();
 		var globs = areaContainer.GetComponent<GlobalVariables> ();
-		var inventA = invent.GetComponent<InventoryActions> () as InventoryActions;
-		var inventV = invent.GetComponent<InventoryVisual> () as InventoryVisual;
+		var inventA = invent.GetComponent<InventoryActions> ();
+		var inventV = invent.GetComponent<InventoryVisual> ();
 
 		textOutput.ShowTextOutput ("I wonder who among the crew brought it");
 		soundDefs.PlayVoiceover ("vcoInteract__East_bedroom_I_wonder_who_among_the_crew_brought_it");
@@ -106,7 +106,7 @@ public class ObjEastBedroomBookHobbitScript : MonoBehaviour {
 		var globs = areaContainer.GetComponent<GlobalVariables> ();
 		var actCont = areaContainer.GetComponent<AreaContainerScript> ();
 		var objG = areaContainer.GetComponent<GetObjectScript> ();
-		var textOutput = objG.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> () as TextUpdateScript;
+		var textOutput = objG.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();
 		textOutput.ShowTextOutput ("I wonder who among the crew brought it");
 
 	}
