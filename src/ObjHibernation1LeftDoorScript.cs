@@ -106,8 +106,7 @@ public class ObjHibernation1LeftDoorScript : MonoBehaviour {
 
         // Cycle the areas to find the one to open
         foreach(GameObject areaItem in areaContainerScript.MediumAreas) {
-            GameObject tempItem = areaItem as GameObject;
-            if(tempItem.name == "areaShowers1") {
+            if(areaItem.name == "areaShowers1") {
                 areaToLoad = areaItem;
             }
         }
