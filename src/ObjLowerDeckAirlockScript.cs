@@ -13,30 +13,30 @@ public class ObjLowerDeckAirlockScript : MonoBehaviour
     /// </summary>
     public void OnMouseOver()
     {
-        GameObject gameObject = GameObject.Find("areaContainer");
-        GlobalVariables globalVariables = gameObject.GetComponent<GlobalVariables>();
-        AreaContainerScript areaContainerScript = gameObject.GetComponent<AreaContainerScript>();
-        GetObjectScript getObjectScript = gameObject.GetComponent<GetObjectScript>();
-        TextUpdateScript component = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
-        BooleansScript booleansScript = gameObject.GetComponent<BooleansScript>();
+        GameObject areaContainer = GameObject.Find("areaContainer");
+        GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
+        AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
+        GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+        TextUpdateScript textUpdateScript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+        BooleansScript booleansScript = areaContainer.GetComponent<BooleansScript>();
         if (globalVariables.Act == "Examine")
         {
-            component.ShowTextOutput("Examine the door");
+            textUpdateScript.ShowTextOutput("Examine the door");
             return;
         }
         if (globalVariables.Act == "Use")
         {
-            component.ShowTextOutput("Use the door");
+            textUpdateScript.ShowTextOutput("Use the door");
             return;
         }
         if (globalVariables.Act == "Take")
         {
-            component.ShowTextOutput("Take the door");
+            textUpdateScript.ShowTextOutput("Take the door");
             return;
         }
         if (globalVariables.Act == "OpenClose")
         {
-            component.ShowTextOutput("Open the door");
+            textUpdateScript.ShowTextOutput("Open the door");
             return;
         }
         // The caption prefixes the chosen item text. With a language other than English or
@@ -45,12 +45,12 @@ public class ObjLowerDeckAirlockScript : MonoBehaviour
         {
             if (globalVariables.Language == "English")
             {
-                component.ShowTextOutput(globalVariables.ItemsUsedText + " the door");
+                textUpdateScript.ShowTextOutput(globalVariables.ItemsUsedText + " the door");
                 return;
             }
             if (globalVariables.Language == "Russian")
             {
-                component.ShowTranslation(globalVariables.ItemsUsedText + " на дверь");
+                textUpdateScript.ShowTranslation(globalVariables.ItemsUsedText + " на дверь");
             }
         }
     }
@@ -61,50 +61,50 @@ public class ObjLowerDeckAirlockScript : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        GameObject gameObject = GameObject.Find("areaContainer");
-        GameObject gameObject2 = GameObject.Find("Inventory");
-        GameObject gameObject3 = GameObject.Find("Common_Sounds");
-        GlobalVariables globalVariables = gameObject.GetComponent<GlobalVariables>();
-        AreaContainerScript areaContainerScript = gameObject.GetComponent<AreaContainerScript>();
-        GetObjectScript getObjectScript = gameObject.GetComponent<GetObjectScript>();
-        TextUpdateScript component = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
-        BooleansScript booleansScript = gameObject.GetComponent<BooleansScript>();
-        GenericPhraseScript genericPhraseScript = gameObject.GetComponent<GenericPhraseScript>();
-        DefineAllAudioScript component2 = gameObject3.GetComponent<DefineAllAudioScript>();
-        InventoryActions component3 = gameObject2.GetComponent<InventoryActions>();
-        InventoryVisual component4 = gameObject2.GetComponent<InventoryVisual>();
+        GameObject areaContainer = GameObject.Find("areaContainer");
+        GameObject inventory = GameObject.Find("Inventory");
+        GameObject commonSounds = GameObject.Find("Common_Sounds");
+        GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
+        AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
+        GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+        TextUpdateScript textUpdateScript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+        BooleansScript booleansScript = areaContainer.GetComponent<BooleansScript>();
+        GenericPhraseScript genericPhraseScript = areaContainer.GetComponent<GenericPhraseScript>();
+        DefineAllAudioScript defineAllAudioScript = commonSounds.GetComponent<DefineAllAudioScript>();
+        InventoryActions inventoryActions = inventory.GetComponent<InventoryActions>();
+        InventoryVisual inventoryVisual = inventory.GetComponent<InventoryVisual>();
         if (globalVariables.Act == "Examine")
         {
             // Any one of the three light conditions counts as light. The same test is repeated for
             // Use, OpenClose and UseWith.
             if (booleansScript.CheckIfItemInInventory("itm_flashlight") || booleansScript.HaveLightSource() || booleansScript.CheckStoryElements("ReactorFixed"))
             {
-                component.ShowTextOutput("This door is very thick and hermetic. It leads to Airlock");
-                component2.PlayVoiceover("vcoInteract__LowerDeck_This_door_is_very_thick_and_hermetic_It_leads_to_Airlock");
+                textUpdateScript.ShowTextOutput("This door is very thick and hermetic. It leads to Airlock");
+                defineAllAudioScript.PlayVoiceover("vcoInteract__LowerDeck_This_door_is_very_thick_and_hermetic_It_leads_to_Airlock");
             }
             else
             {
-                component.ShowTextOutput("Is's a door for sure, but I can't see the detail");
-                component2.PlayVoiceover("vcoInteract__LowerDeck_Its_a_door_for_sure_but_I_cant_see_the_detail");
+                textUpdateScript.ShowTextOutput("Is's a door for sure, but I can't see the detail");
+                defineAllAudioScript.PlayVoiceover("vcoInteract__LowerDeck_Its_a_door_for_sure_but_I_cant_see_the_detail");
             }
         }
         else if (globalVariables.Act == "Use")
         {
             if (booleansScript.CheckIfItemInInventory("itm_flashlight") || booleansScript.HaveLightSource() || booleansScript.CheckStoryElements("ReactorFixed"))
             {
-                component.ShowTextOutput("Incorrect action, I need to open it");
-                component2.PlayVoiceover("vcoInteract__LowerDeck_Incorrect_action_I_need_to_open_it");
+                textUpdateScript.ShowTextOutput("Incorrect action, I need to open it");
+                defineAllAudioScript.PlayVoiceover("vcoInteract__LowerDeck_Incorrect_action_I_need_to_open_it");
             }
             else
             {
-                component.ShowTextOutput("Use the door, especially in the dark? Like how?");
-                component2.PlayVoiceover("vcoInteract__LowerDeck_Use_the_door_especially_in_the_dark_Like_how");
+                textUpdateScript.ShowTextOutput("Use the door, especially in the dark? Like how?");
+                defineAllAudioScript.PlayVoiceover("vcoInteract__LowerDeck_Use_the_door_especially_in_the_dark_Like_how");
             }
         }
         else if (globalVariables.Act == "Take")
         {
-            component.ShowTextOutput("I'll never be able to do that");
-            component2.PlayVoiceover("vcoInteract__LowerDeck_Ill_never_be_able_to_do_that");
+            textUpdateScript.ShowTextOutput("I'll never be able to do that");
+            defineAllAudioScript.PlayVoiceover("vcoInteract__LowerDeck_Ill_never_be_able_to_do_that");
         }
         else if (globalVariables.Act == "OpenClose")
         {
@@ -126,10 +126,10 @@ public class ObjLowerDeckAirlockScript : MonoBehaviour
             {
                 areaContainerScript.DeactivateArea("areaMain");
                 areaContainerScript.ActivateArea("areaVideo");
-                MovDeathRadiationLongSixDoorScript component5 = areaContainerScript.GetVideo("movDeathRadiationLongSixDoor").GetComponent<MovDeathRadiationLongSixDoorScript>();
+                MovDeathRadiationLongSixDoorScript movScript = areaContainerScript.GetVideo("movDeathRadiationLongSixDoor").GetComponent<MovDeathRadiationLongSixDoorScript>();
                 // The flag must be set before PlayVideo, or the video's timed end handler ignores
                 // it and the game stays on the video.
-                component5.started = true;
+                movScript.started = true;
                 areaContainerScript.PlayVideo("movDeathRadiationLongSixDoor");
             }
             else
@@ -149,7 +149,7 @@ public class ObjLowerDeckAirlockScript : MonoBehaviour
                 {
                     getObjectScript.GetObjectRoom("areaLowerDeck", "imgLowerDeck_Light_Airlock").SetActive(false);
                 }
-                component2.PlaySoundOrVoice("sndGlobal_Lower_deck_door_opens");
+                defineAllAudioScript.PlaySoundOrVoice("sndGlobal_Lower_deck_door_opens");
                 // The area switch waits 0.5 seconds so the door sound and image change are seen
                 // first. The string must match the method name below.
                 base.Invoke("tmrLowerDeckAirlockDoorOpening", 0.5f);
@@ -159,19 +159,19 @@ public class ObjLowerDeckAirlockScript : MonoBehaviour
         {
             // This loads the chosen item into the global state. The replies here do not depend on
             // which item it was, only on the light.
-            component3.GetUsedItem();
+            inventoryActions.GetUsedItem();
             if (!booleansScript.CheckIfItemInInventory("itm_flashlight") && !booleansScript.HaveLightSource() && !booleansScript.CheckStoryElements("ReactorFixed"))
             {
-                component.ShowTextOutput("Too dark for that");
-                component2.PlayVoiceover("vcoInteract__LowerDeck_Too_dark_for_that");
+                textUpdateScript.ShowTextOutput("Too dark for that");
+                defineAllAudioScript.PlayVoiceover("vcoInteract__LowerDeck_Too_dark_for_that");
             }
             else
             {
-                component.ShowTextOutput("I don't need to do anything with the door, why bother");
-                component2.PlayVoiceover("vcoInteract__LowerDeck_I_dont_need_to_do_anything_with_the_door_why_bother");
+                textUpdateScript.ShowTextOutput("I don't need to do anything with the door, why bother");
+                defineAllAudioScript.PlayVoiceover("vcoInteract__LowerDeck_I_dont_need_to_do_anything_with_the_door_why_bother");
             }
         }
-        component4.ActionsReset();
+        inventoryVisual.ActionsReset();
     }
 
     /// <summary>
@@ -179,30 +179,30 @@ public class ObjLowerDeckAirlockScript : MonoBehaviour
     /// </summary>
     public void tmrLowerDeckAirlockDoorOpening()
     {
-        GameObject gameObject = GameObject.Find("areaContainer");
-        GameObject gameObject2 = GameObject.Find("Inventory");
-        GameObject gameObject3 = GameObject.Find("Common_Sounds");
-        GameObject gameObject4 = new GameObject();
-        AreaContainerScript areaContainerScript = gameObject.GetComponent<AreaContainerScript>();
-        InventoryVisual component = gameObject2.GetComponent<InventoryVisual>();
-        string text = "areaAirlock";
-        string name = "AreaAirlockMainScript";
+        GameObject areaContainer = GameObject.Find("areaContainer");
+        GameObject inventory = GameObject.Find("Inventory");
+        GameObject commonSounds = GameObject.Find("Common_Sounds");
+        GameObject areaAirlock = new GameObject();
+        AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
+        InventoryVisual inventoryVisual = inventory.GetComponent<InventoryVisual>();
+        string areaName = "areaAirlock";
+        string scriptName = "AreaAirlockMainScript";
         // Airlock areas are looked up by object name among the medium areas. If several share the
         // name, the last one wins.
-        foreach (GameObject gameObject5 in areaContainerScript.MediumAreas)
+        foreach (GameObject area in areaContainerScript.MediumAreas)
         {
-            if (gameObject5.name == text)
+            if (area.name == areaName)
             {
-                gameObject4 = gameObject5;
+                areaAirlock = area;
             }
         }
-        GlobalVariables globalVariables = gameObject.GetComponent<GlobalVariables>();
-        AreaAirlockMainScript component2 = gameObject4.GetComponent<AreaAirlockMainScript>();
+        GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
+        AreaAirlockMainScript areaAirlockMainScript = areaAirlock.GetComponent<AreaAirlockMainScript>();
         // The transition runs before the airlock area is activated and loaded.
         areaContainerScript.AreaTransition();
-        areaContainerScript.ActivateArea(text);
+        areaContainerScript.ActivateArea(areaName);
         // LoadMe runs after ActivateArea, so the airlock sets itself up while already active.
-        component2.LoadMe();
-        component.ActionsReset();
+        areaAirlockMainScript.LoadMe();
+        inventoryVisual.ActionsReset();
     }
 }

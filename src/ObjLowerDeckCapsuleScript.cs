@@ -11,30 +11,30 @@ public class ObjLowerDeckCapsuleScript : MonoBehaviour
     /// </summary>
     public void OnMouseOver()
     {
-        GameObject gameObject = GameObject.Find("areaContainer");
-        GlobalVariables globalVariables = gameObject.GetComponent<GlobalVariables>();
-        AreaContainerScript areaContainerScript = gameObject.GetComponent<AreaContainerScript>();
-        GetObjectScript getObjectScript = gameObject.GetComponent<GetObjectScript>();
-        TextUpdateScript component = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
-        BooleansScript booleansScript = gameObject.GetComponent<BooleansScript>();
+        GameObject areaContainer = GameObject.Find("areaContainer");
+        GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
+        AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
+        GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+        TextUpdateScript textUpdateScript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+        BooleansScript booleansScript = areaContainer.GetComponent<BooleansScript>();
         if (globalVariables.Act == "Examine")
         {
-            component.ShowTextOutput("Examine the empty capsule");
+            textUpdateScript.ShowTextOutput("Examine the empty capsule");
             return;
         }
         if (globalVariables.Act == "Use")
         {
-            component.ShowTextOutput("Use the empty capsule");
+            textUpdateScript.ShowTextOutput("Use the empty capsule");
             return;
         }
         if (globalVariables.Act == "Take")
         {
-            component.ShowTextOutput("Take the empty capsule");
+            textUpdateScript.ShowTextOutput("Take the empty capsule");
             return;
         }
         if (globalVariables.Act == "OpenClose")
         {
-            component.ShowTextOutput("Open the empty capsule");
+            textUpdateScript.ShowTextOutput("Open the empty capsule");
             return;
         }
         // The item text is prefixed to the caption. With a language other than English or Russian,
@@ -43,12 +43,12 @@ public class ObjLowerDeckCapsuleScript : MonoBehaviour
         {
             if (globalVariables.Language == "English")
             {
-                component.ShowTextOutput(globalVariables.ItemsUsedText + " the empty capsule");
+                textUpdateScript.ShowTextOutput(globalVariables.ItemsUsedText + " the empty capsule");
                 return;
             }
             if (globalVariables.Language == "Russian")
             {
-                component.ShowTranslation(globalVariables.ItemsUsedText + "на пустую капсулу");
+                textUpdateScript.ShowTranslation(globalVariables.ItemsUsedText + "на пустую капсулу");
             }
         }
     }
@@ -58,67 +58,67 @@ public class ObjLowerDeckCapsuleScript : MonoBehaviour
     /// </summary>
     public void OnMouseDown()
     {
-        GameObject gameObject = GameObject.Find("areaContainer");
-        GameObject gameObject2 = GameObject.Find("Inventory");
-        GameObject gameObject3 = GameObject.Find("Common_Sounds");
-        GlobalVariables globalVariables = gameObject.GetComponent<GlobalVariables>();
-        AreaContainerScript areaContainerScript = gameObject.GetComponent<AreaContainerScript>();
-        GetObjectScript getObjectScript = gameObject.GetComponent<GetObjectScript>();
-        TextUpdateScript component = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
-        BooleansScript booleansScript = gameObject.GetComponent<BooleansScript>();
-        GenericPhraseScript genericPhraseScript = gameObject.GetComponent<GenericPhraseScript>();
-        DefineAllAudioScript component2 = gameObject3.GetComponent<DefineAllAudioScript>();
-        InventoryActions component3 = gameObject2.GetComponent<InventoryActions>();
-        InventoryVisual component4 = gameObject2.GetComponent<InventoryVisual>();
+        GameObject areaContainer = GameObject.Find("areaContainer");
+        GameObject inventory = GameObject.Find("Inventory");
+        GameObject commonSounds = GameObject.Find("Common_Sounds");
+        GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
+        AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
+        GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+        TextUpdateScript textUpdateScript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+        BooleansScript booleansScript = areaContainer.GetComponent<BooleansScript>();
+        GenericPhraseScript genericPhraseScript = areaContainer.GetComponent<GenericPhraseScript>();
+        DefineAllAudioScript defineAllAudioScript = commonSounds.GetComponent<DefineAllAudioScript>();
+        InventoryActions inventoryActions = inventory.GetComponent<InventoryActions>();
+        InventoryVisual inventoryVisual = inventory.GetComponent<InventoryVisual>();
         if (globalVariables.Act == "Examine")
         {
-            component.ShowTextOutput("It seems that this capsule contained some kind of liquid or gas");
-            component2.PlayVoiceover("vcoInteract_LowerDeck_It_seems_that_this_capsule_contained_some_kind_of_liquid_or_gas");
+            textUpdateScript.ShowTextOutput("It seems that this capsule contained some kind of liquid or gas");
+            defineAllAudioScript.PlayVoiceover("vcoInteract_LowerDeck_It_seems_that_this_capsule_contained_some_kind_of_liquid_or_gas");
         }
         else if (globalVariables.Act == "Use")
         {
-            component.ShowTextOutput("It's been used already");
-            component2.PlayVoiceover("vco_Interact_LowerDeck_It_s_been_used_already");
+            textUpdateScript.ShowTextOutput("It's been used already");
+            defineAllAudioScript.PlayVoiceover("vco_Interact_LowerDeck_It_s_been_used_already");
         }
         else if (globalVariables.Act == "Take")
         {
-            component.ShowTextOutput("No way I am touching that!");
-            component2.PlayVoiceover("vcoInteract_LowerDeck_No_way_I_am_touching_that");
+            textUpdateScript.ShowTextOutput("No way I am touching that!");
+            defineAllAudioScript.PlayVoiceover("vcoInteract_LowerDeck_No_way_I_am_touching_that");
         }
         else if (globalVariables.Act == "OpenClose")
         {
-            component.ShowTextOutput("Someone already opened it");
-            component2.PlayVoiceover("vcoInteract_LowerDeck_Someone_already_opened_it");
+            textUpdateScript.ShowTextOutput("Someone already opened it");
+            defineAllAudioScript.PlayVoiceover("vcoInteract_LowerDeck_Someone_already_opened_it");
         }
         else if (globalVariables.Act == "UseWith")
         {
             // This must run before the Item_Used checks below, because it sets the item being
             // compared.
-            component3.GetUsedItem();
+            inventoryActions.GetUsedItem();
             if (globalVariables.Item_Used == "itm_toolbox")
             {
-                component.ShowTextOutput("I don't believe I can salvage something here");
-                component2.PlayVoiceover("vco_Interact_LowerDeck_I_don_t_believe_I_can_salvage_something_here");
+                textUpdateScript.ShowTextOutput("I don't believe I can salvage something here");
+                defineAllAudioScript.PlayVoiceover("vco_Interact_LowerDeck_I_don_t_believe_I_can_salvage_something_here");
             }
             else if (globalVariables.Item_Used == "itm_harigol")
             {
-                component.ShowTextOutput("Huh? Reload this capsule with harigol? Why would I?");
-                component2.PlayVoiceover("vco_Interact_LowerDeck_Huh__Reload_this_capsule_with_harigol__Why_would_I_");
+                textUpdateScript.ShowTextOutput("Huh? Reload this capsule with harigol? Why would I?");
+                defineAllAudioScript.PlayVoiceover("vco_Interact_LowerDeck_Huh__Reload_this_capsule_with_harigol__Why_would_I_");
             }
             else if (globalVariables.Item_Used == "itm_cat")
             {
-                component.ShowTextOutput("Achilles - step back!");
-                component2.PlayVoiceover("vco_Interact_LowerDeck_Achilles_-_step_back_");
+                textUpdateScript.ShowTextOutput("Achilles - step back!");
+                defineAllAudioScript.PlayVoiceover("vco_Interact_LowerDeck_Achilles_-_step_back_");
             }
             else if (globalVariables.Item_Used == "itm_toothbrush")
             {
-                component.ShowTextOutput("Collect traces with a toothbrush? Nope");
-                component2.PlayVoiceover("vco_Interact_LowerDeck_Collect_traces_with_a_toothbrush__Nope");
+                textUpdateScript.ShowTextOutput("Collect traces with a toothbrush? Nope");
+                defineAllAudioScript.PlayVoiceover("vco_Interact_LowerDeck_Collect_traces_with_a_toothbrush__Nope");
             }
             else if (globalVariables.Item_Used == "itm_acid" || globalVariables.Item_Used == "itm_mini_bomb")
             {
-                component.ShowTextOutput("I don't need to destroy of what remains here");
-                component2.PlayVoiceover("vco_Interact_LowerDeck_I_don_t_need_to_destroy_of_what_remains_here");
+                textUpdateScript.ShowTextOutput("I don't need to destroy of what remains here");
+                defineAllAudioScript.PlayVoiceover("vco_Interact_LowerDeck_I_don_t_need_to_destroy_of_what_remains_here");
             }
             else
             {
