@@ -11,8 +11,8 @@ public class MovAcidGoodPodScript : MonoBehaviour
 
     private void Start()
     {
-        GameObject gameObject = GameObject.Find("Common_Sounds");
-        DefineAllAudioScript defineAllAudioScript = gameObject.GetComponent<DefineAllAudioScript>();
+        GameObject commonSounds = GameObject.Find("Common_Sounds");
+        DefineAllAudioScript defineAllAudioScript = commonSounds.GetComponent<DefineAllAudioScript>();
         defineAllAudioScript.StopAllSounds();
         // The 9 seconds are the fixed running time of this video. The string must match the method
         // name below.
@@ -27,18 +27,18 @@ public class MovAcidGoodPodScript : MonoBehaviour
         {
             base.enabled = false;
             this.started = false;
-            GameObject gameObject = GameObject.Find("areaContainer");
-            GetObjectScript getObjectScript = gameObject.GetComponent<GetObjectScript>();
-            AreaContainerScript areaContainerScript = gameObject.GetComponent<AreaContainerScript>();
-            GameObject gameObject2 = GameObject.Find("Common_Sounds");
-            DefineAllAudioScript defineAllAudioScript = gameObject2.GetComponent<DefineAllAudioScript>();
+            GameObject areaContainer = GameObject.Find("areaContainer");
+            GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+            AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
+            GameObject commonSounds = GameObject.Find("Common_Sounds");
+            DefineAllAudioScript defineAllAudioScript = commonSounds.GetComponent<DefineAllAudioScript>();
             areaContainerScript.StopVideo("movAcidGoodPod");
             areaContainerScript.DeactivateArea("areaVideo");
             areaContainerScript.DeactivateArea("areaMenu");
             // The main area is brought back underneath, and the death overlay is activated on top
             // of it.
             areaContainerScript.ActivateArea("areaMain");
-            GlobalVariables globalVariables = gameObject.GetComponent<GlobalVariables>();
+            GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
             // Only "English" and "Russian" get a death screen and voiceover. For any other value
             // the achievement is still checked, but no overlay appears.
             if (globalVariables.Language == "English")
@@ -53,8 +53,8 @@ public class MovAcidGoodPodScript : MonoBehaviour
                 areaContainerScript.ActivateArea("areaDeathScreen6RUS");
                 defineAllAudioScript.PlayVoiceover("vcoScreen6RUS");
             }
-            Achievements component = GameObject.Find("Steam Manager").GetComponent<Achievements>();
-            component.CheckAchievement("achLowerDeckAllDeath", "statLD_Death");
+            Achievements achievements = GameObject.Find("Steam Manager").GetComponent<Achievements>();
+            achievements.CheckAchievement("achLowerDeckAllDeath", "statLD_Death");
         }
     }
 }

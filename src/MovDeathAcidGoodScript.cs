@@ -11,8 +11,8 @@ public class MovDeathAcidGoodScript : MonoBehaviour
 
     private void Start()
     {
-        GameObject gameObject = GameObject.Find("Common_Sounds");
-        DefineAllAudioScript defineAllAudioScript = gameObject.GetComponent<DefineAllAudioScript>();
+        GameObject commonSounds = GameObject.Find("Common_Sounds");
+        DefineAllAudioScript defineAllAudioScript = commonSounds.GetComponent<DefineAllAudioScript>();
         defineAllAudioScript.StopAllSounds();
         // The 10 seconds are the fixed running time of this video. The string must match the
         // method name below.
@@ -27,15 +27,15 @@ public class MovDeathAcidGoodScript : MonoBehaviour
         {
             base.enabled = false;
             this.started = false;
-            GameObject gameObject = GameObject.Find("areaContainer");
-            GetObjectScript getObjectScript = gameObject.GetComponent<GetObjectScript>();
-            AreaContainerScript areaContainerScript = gameObject.GetComponent<AreaContainerScript>();
-            GameObject gameObject2 = GameObject.Find("Common_Sounds");
-            DefineAllAudioScript defineAllAudioScript = gameObject2.GetComponent<DefineAllAudioScript>();
+            GameObject areaContainer = GameObject.Find("areaContainer");
+            GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+            AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
+            GameObject commonSounds = GameObject.Find("Common_Sounds");
+            DefineAllAudioScript defineAllAudioScript = commonSounds.GetComponent<DefineAllAudioScript>();
             areaContainerScript.StopVideo("movDeathAcidGood");
             areaContainerScript.DeactivateArea("areaVideo");
             areaContainerScript.DeactivateArea("areaMain");
-            GlobalVariables globalVariables = gameObject.GetComponent<GlobalVariables>();
+            GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
             // The two language checks are independent, but Language holds one value, so at most
             // one block runs. Any other value shows no death screen.
             if (globalVariables.Language == "English")
@@ -51,8 +51,8 @@ public class MovDeathAcidGoodScript : MonoBehaviour
                 defineAllAudioScript.PlayVoiceover("vcoScreen5RUS");
             }
             // Every lower-deck death counts toward the same achievement and statistic pair.
-            Achievements component = GameObject.Find("Steam Manager").GetComponent<Achievements>();
-            component.CheckAchievement("achLowerDeckAllDeath", "statLD_Death");
+            Achievements achievements = GameObject.Find("Steam Manager").GetComponent<Achievements>();
+            achievements.CheckAchievement("achLowerDeckAllDeath", "statLD_Death");
         }
     }
 }

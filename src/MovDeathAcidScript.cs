@@ -10,8 +10,8 @@ public class MovDeathAcidScript : MonoBehaviour
 
     private void Start()
     {
-        GameObject gameObject = GameObject.Find("Common_Sounds");
-        DefineAllAudioScript defineAllAudioScript = gameObject.GetComponent<DefineAllAudioScript>();
+        GameObject commonSounds = GameObject.Find("Common_Sounds");
+        DefineAllAudioScript defineAllAudioScript = commonSounds.GetComponent<DefineAllAudioScript>();
         defineAllAudioScript.StopAllSounds();
         // The handler name in this string differs from the class name. Both must stay equal to the
         // method below. The 9 seconds are the video length.
@@ -26,17 +26,17 @@ public class MovDeathAcidScript : MonoBehaviour
         {
             base.enabled = false;
             this.started = false;
-            GameObject gameObject = GameObject.Find("areaContainer");
-            GetObjectScript getObjectScript = gameObject.GetComponent<GetObjectScript>();
-            AreaContainerScript areaContainerScript = gameObject.GetComponent<AreaContainerScript>();
-            GameObject gameObject2 = GameObject.Find("Common_Sounds");
-            DefineAllAudioScript defineAllAudioScript = gameObject2.GetComponent<DefineAllAudioScript>();
+            GameObject areaContainer = GameObject.Find("areaContainer");
+            GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+            AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
+            GameObject commonSounds = GameObject.Find("Common_Sounds");
+            DefineAllAudioScript defineAllAudioScript = commonSounds.GetComponent<DefineAllAudioScript>();
             areaContainerScript.StopVideo("movDeathAcid");
             areaContainerScript.DeactivateArea("areaVideo");
             // Here the main area is deactivated rather than reactivated, so the death screen
             // replaces the room.
             areaContainerScript.DeactivateArea("areaMain");
-            GlobalVariables globalVariables = gameObject.GetComponent<GlobalVariables>();
+            GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
             // Only English and Russian are handled. Any other language leaves the screen without a
             // death overlay.
             if (globalVariables.Language == "English")
@@ -51,8 +51,8 @@ public class MovDeathAcidScript : MonoBehaviour
                 areaContainerScript.ActivateArea("areaDeathScreen5RUS");
                 defineAllAudioScript.PlayVoiceover("vcoScreen5RUS");
             }
-            Achievements component = GameObject.Find("Steam Manager").GetComponent<Achievements>();
-            component.CheckAchievement("achLowerDeckAllDeath", "statLD_Death");
+            Achievements achievements = GameObject.Find("Steam Manager").GetComponent<Achievements>();
+            achievements.CheckAchievement("achLowerDeckAllDeath", "statLD_Death");
         }
     }
 }

@@ -11,8 +11,8 @@ public class MovDeathRadiationLongSixDoorScript : MonoBehaviour
 
     private void Start()
     {
-        GameObject gameObject = GameObject.Find("Common_Sounds");
-        DefineAllAudioScript defineAllAudioScript = gameObject.GetComponent<DefineAllAudioScript>();
+        GameObject commonSounds = GameObject.Find("Common_Sounds");
+        DefineAllAudioScript defineAllAudioScript = commonSounds.GetComponent<DefineAllAudioScript>();
         defineAllAudioScript.StopAllSounds();
         // The 15 seconds are the video length. The scheduled name must equal the method below,
         // even though it reads like another video's handler.
@@ -27,16 +27,16 @@ public class MovDeathRadiationLongSixDoorScript : MonoBehaviour
         {
             base.enabled = false;
             this.started = false;
-            GameObject gameObject = GameObject.Find("areaContainer");
-            GetObjectScript getObjectScript = gameObject.GetComponent<GetObjectScript>();
-            AreaContainerScript areaContainerScript = gameObject.GetComponent<AreaContainerScript>();
-            GameObject gameObject2 = GameObject.Find("Common_Sounds");
-            DefineAllAudioScript defineAllAudioScript = gameObject2.GetComponent<DefineAllAudioScript>();
+            GameObject areaContainer = GameObject.Find("areaContainer");
+            GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+            AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
+            GameObject commonSounds = GameObject.Find("Common_Sounds");
+            DefineAllAudioScript defineAllAudioScript = commonSounds.GetComponent<DefineAllAudioScript>();
             areaContainerScript.StopVideo("movDeathRadiationLongSixDoor");
             areaContainerScript.DeactivateArea("areaVideo");
             // The room is hidden for good, and the death screen 9 takes its place.
             areaContainerScript.DeactivateArea("areaMain");
-            GlobalVariables globalVariables = gameObject.GetComponent<GlobalVariables>();
+            GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
             // Only English and Russian show the overlay and voiceover. Other values still record
             // the death.
             if (globalVariables.Language == "English")
@@ -51,8 +51,8 @@ public class MovDeathRadiationLongSixDoorScript : MonoBehaviour
                 areaContainerScript.ActivateArea("areaDeathScreen9RUS");
                 defineAllAudioScript.PlayVoiceover("vcoScreen9RUS");
             }
-            Achievements component = GameObject.Find("Steam Manager").GetComponent<Achievements>();
-            component.CheckAchievement("achLowerDeckAllDeath", "statLD_Death");
+            Achievements achievements = GameObject.Find("Steam Manager").GetComponent<Achievements>();
+            achievements.CheckAchievement("achLowerDeckAllDeath", "statLD_Death");
         }
     }
 }

@@ -11,8 +11,8 @@ public class MovDeathRadiationLongUsualDoorScript : MonoBehaviour
 
     private void Start()
     {
-        GameObject gameObject = GameObject.Find("Common_Sounds");
-        DefineAllAudioScript defineAllAudioScript = gameObject.GetComponent<DefineAllAudioScript>();
+        GameObject commonSounds = GameObject.Find("Common_Sounds");
+        DefineAllAudioScript defineAllAudioScript = commonSounds.GetComponent<DefineAllAudioScript>();
         defineAllAudioScript.StopAllSounds();
         // The 15 seconds are the video length. The string must match the method name below
         // exactly.
@@ -27,16 +27,16 @@ public class MovDeathRadiationLongUsualDoorScript : MonoBehaviour
         {
             base.enabled = false;
             this.started = false;
-            GameObject gameObject = GameObject.Find("areaContainer");
-            GetObjectScript getObjectScript = gameObject.GetComponent<GetObjectScript>();
-            AreaContainerScript areaContainerScript = gameObject.GetComponent<AreaContainerScript>();
-            GameObject gameObject2 = GameObject.Find("Common_Sounds");
-            DefineAllAudioScript defineAllAudioScript = gameObject2.GetComponent<DefineAllAudioScript>();
+            GameObject areaContainer = GameObject.Find("areaContainer");
+            GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+            AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
+            GameObject commonSounds = GameObject.Find("Common_Sounds");
+            DefineAllAudioScript defineAllAudioScript = commonSounds.GetComponent<DefineAllAudioScript>();
             areaContainerScript.StopVideo("movDeathRadiationLongUsualDoor");
             areaContainerScript.DeactivateArea("areaVideo");
             // The main area stays off, because the death screen replaces the room.
             areaContainerScript.DeactivateArea("areaMain");
-            GlobalVariables globalVariables = gameObject.GetComponent<GlobalVariables>();
+            GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
             // Only English and Russian are handled. Any other language leaves the screen without a
             // death overlay, while the achievement is still checked.
             if (globalVariables.Language == "English")
@@ -51,8 +51,8 @@ public class MovDeathRadiationLongUsualDoorScript : MonoBehaviour
                 areaContainerScript.ActivateArea("areaDeathScreen9RUS");
                 defineAllAudioScript.PlayVoiceover("vcoScreen9RUS");
             }
-            Achievements component = GameObject.Find("Steam Manager").GetComponent<Achievements>();
-            component.CheckAchievement("achLowerDeckAllDeath", "statLD_Death");
+            Achievements achievements = GameObject.Find("Steam Manager").GetComponent<Achievements>();
+            achievements.CheckAchievement("achLowerDeckAllDeath", "statLD_Death");
         }
     }
 }

@@ -10,8 +10,8 @@ public class MovDeathRadiationNoSuitNoPodScript : MonoBehaviour
 
     private void Start()
     {
-        GameObject gameObject = GameObject.Find("Common_Sounds");
-        DefineAllAudioScript defineAllAudioScript = gameObject.GetComponent<DefineAllAudioScript>();
+        GameObject commonSounds = GameObject.Find("Common_Sounds");
+        DefineAllAudioScript defineAllAudioScript = commonSounds.GetComponent<DefineAllAudioScript>();
         defineAllAudioScript.StopAllSounds();
         // The 11 seconds are the video length. The string must match the method name below.
         base.Invoke("MovDeathRadiationNoSuitNoPodEnded", 11f);
@@ -26,15 +26,15 @@ public class MovDeathRadiationNoSuitNoPodScript : MonoBehaviour
             Debug.Log("Video ended");
             base.enabled = false;
             this.started = false;
-            GameObject gameObject = GameObject.Find("areaContainer");
-            GetObjectScript getObjectScript = gameObject.GetComponent<GetObjectScript>();
-            AreaContainerScript areaContainerScript = gameObject.GetComponent<AreaContainerScript>();
-            GameObject gameObject2 = GameObject.Find("Common_Sounds");
-            DefineAllAudioScript defineAllAudioScript = gameObject2.GetComponent<DefineAllAudioScript>();
+            GameObject areaContainer = GameObject.Find("areaContainer");
+            GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+            AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
+            GameObject commonSounds = GameObject.Find("Common_Sounds");
+            DefineAllAudioScript defineAllAudioScript = commonSounds.GetComponent<DefineAllAudioScript>();
             areaContainerScript.StopVideo("movDeathRadiationNoSuitNoPod");
             areaContainerScript.DeactivateArea("areaVideo");
             areaContainerScript.DeactivateArea("areaMain");
-            GlobalVariables globalVariables = gameObject.GetComponent<GlobalVariables>();
+            GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
             // The English death area is activated here before the language check, for every language
             // except Russian, which has its own area.
             if (globalVariables.Language != "Russian")
@@ -54,8 +54,8 @@ public class MovDeathRadiationNoSuitNoPodScript : MonoBehaviour
                 areaContainerScript.ActivateArea("areaDeathScreen8RUS");
                 defineAllAudioScript.PlayVoiceover("vcoScreen8RUS");
             }
-            Achievements component = GameObject.Find("Steam Manager").GetComponent<Achievements>();
-            component.CheckAchievement("achLowerDeckAllDeath", "statLD_Death");
+            Achievements achievements = GameObject.Find("Steam Manager").GetComponent<Achievements>();
+            achievements.CheckAchievement("achLowerDeckAllDeath", "statLD_Death");
         }
     }
 }
