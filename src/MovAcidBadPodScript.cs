@@ -15,8 +15,8 @@ public class MovAcidBadPodScript : MonoBehaviour
     /// </summary>
     private void Start()
     {
-        GameObject gameObject = GameObject.Find("Common_Sounds");
-        DefineAllAudioScript defineAllAudioScript = gameObject.GetComponent<DefineAllAudioScript>();
+        GameObject commonSounds = GameObject.Find("Common_Sounds");
+        DefineAllAudioScript defineAllAudioScript = commonSounds.GetComponent<DefineAllAudioScript>();
         defineAllAudioScript.StopAllSounds();
         // The 9 seconds are the fixed running time of this video. Renaming the handler method
         // breaks this string lookup without any compile error.
@@ -31,11 +31,11 @@ public class MovAcidBadPodScript : MonoBehaviour
         {
             base.enabled = false;
             this.started = false;
-            GameObject gameObject = GameObject.Find("areaContainer");
-            GetObjectScript getObjectScript = gameObject.GetComponent<GetObjectScript>();
-            AreaContainerScript areaContainerScript = gameObject.GetComponent<AreaContainerScript>();
-            GlobalVariables globalVariables = gameObject.GetComponent<GlobalVariables>();
-            UnPauseRoomScript unPauseRoomScript = gameObject.GetComponent<UnPauseRoomScript>();
+            GameObject areaContainer = GameObject.Find("areaContainer");
+            GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+            AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
+            GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
+            UnPauseRoomScript unPauseRoomScript = areaContainer.GetComponent<UnPauseRoomScript>();
             areaContainerScript.StopVideo("movAcidBadPod");
             areaContainerScript.DeactivateArea("areaVideo");
             areaContainerScript.DeactivateArea("areaMenu");
@@ -43,8 +43,8 @@ public class MovAcidBadPodScript : MonoBehaviour
             // This resumes the room that was paused for the video. It is the only handler here
             // that returns to play instead of showing a death screen.
             unPauseRoomScript.UnPauseRoom();
-            Achievements component = GameObject.Find("Steam Manager").GetComponent<Achievements>();
-            component.CheckAchievement("achLowerDeckAllVictory", "statLD_Victory");
+            Achievements achievements = GameObject.Find("Steam Manager").GetComponent<Achievements>();
+            achievements.CheckAchievement("achLowerDeckAllVictory", "statLD_Victory");
         }
     }
 }

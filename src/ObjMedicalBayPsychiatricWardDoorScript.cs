@@ -118,7 +118,7 @@ public class ObjMedicalBayPsychiatricWardDoorScript : MonoBehaviour
         GameObject gameObjInventory = GameObject.Find("Inventory");
         // Placeholder in case the area is not found; it creates an empty scene object, and the
         // component lookup on it would then be null.
-        GameObject gameObject = new GameObject();
+        GameObject psychiatricWard = new GameObject();
         AreaContainerScript containerScript = areaContainer.GetComponent<AreaContainerScript>();
         InventoryVisual inventoryVisual = gameObjInventory.GetComponent<InventoryVisual>();
         string areaName = "areaPsychiatricWard";
@@ -129,13 +129,13 @@ public class ObjMedicalBayPsychiatricWardDoorScript : MonoBehaviour
         {
             if (area.name == areaName)
             {
-                gameObject = area;
+                psychiatricWard = area;
             }
         }
 
         // Define scripts, take them from previously defined gameObjects
         GlobalVariables globalVarScript = areaContainer.GetComponent<GlobalVariables>();
-        AreaPsychiatricWardMainScript areaScript = gameObject.GetComponent<AreaPsychiatricWardMainScript>();
+        AreaPsychiatricWardMainScript areaScript = psychiatricWard.GetComponent<AreaPsychiatricWardMainScript>();
         // Transition runs before activation so the new area is shown only after the old one is
         // handled, and LoadMe runs on an active area.
         containerScript.AreaTransition();
