@@ -14,12 +14,12 @@ public class ObjMedicalBayBloodPack1Script : MonoBehaviour
     /// </summary>
     public void OnMouseOver () {
 
-        GameObject globalVariables = GameObject.Find ("areaContainer");
-        GlobalVariables gv = globalVariables.GetComponent<GlobalVariables> ();
-        AreaContainerScript areaContainer = globalVariables.GetComponent<AreaContainerScript> ();
-        GetObjectScript getObject = globalVariables.GetComponent<GetObjectScript> ();
+        GameObject areaContainer = GameObject.Find ("areaContainer");
+        GlobalVariables gv = areaContainer.GetComponent<GlobalVariables> ();
+        AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript> ();
+        GetObjectScript getObject = areaContainer.GetComponent<GetObjectScript> ();
         TextUpdateScript textUpdate = getObject.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();
-        BooleansScript booleans = globalVariables.GetComponent<BooleansScript> ();
+        BooleansScript booleans = areaContainer.GetComponent<BooleansScript> ();
 
         if (gv.Act == "Examine") {
             textUpdate.ShowTextOutput("Examine the blood pack");
@@ -49,15 +49,15 @@ public class ObjMedicalBayBloodPack1Script : MonoBehaviour
     /// </summary>
     public void OnMouseDown () {
 
-        GameObject globalVariables = GameObject.Find ("areaContainer");
+        GameObject areaContainer = GameObject.Find ("areaContainer");
         GameObject inventory = GameObject.Find("Inventory");
         GameObject globalSounds = GameObject.Find("Common_Sounds");
-        GlobalVariables gv = globalVariables.GetComponent<GlobalVariables> ();
-        AreaContainerScript areaContainer = globalVariables.GetComponent<AreaContainerScript> ();
-        GetObjectScript getObject = globalVariables.GetComponent<GetObjectScript> ();
+        GlobalVariables gv = areaContainer.GetComponent<GlobalVariables> ();
+        AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript> ();
+        GetObjectScript getObject = areaContainer.GetComponent<GetObjectScript> ();
         TextUpdateScript textUpdate = getObject.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();
-        BooleansScript booleans = globalVariables.GetComponent<BooleansScript> ();
-        GenericPhraseScript genericPhrase = globalVariables.GetComponent<GenericPhraseScript> ();
+        BooleansScript booleans = areaContainer.GetComponent<BooleansScript> ();
+        GenericPhraseScript genericPhrase = areaContainer.GetComponent<GenericPhraseScript> ();
         DefineAllAudioScript soundsVoice = globalSounds.GetComponent<DefineAllAudioScript>();
         InventoryActions invAction = inventory.GetComponent<InventoryActions>();
         InventoryVisual invVisual = inventory.GetComponent<InventoryVisual>();
@@ -149,9 +149,9 @@ public class ObjMedicalBayBloodPack1Script : MonoBehaviour
     public void VcoYes_better_not_left_it_hereEnded () {
         GameObject globalSounds = GameObject.Find("Common_Sounds");
         DefineAllAudioScript soundsVoice = globalSounds.GetComponent<DefineAllAudioScript>();
-        GameObject globalVariables = GameObject.Find ("areaContainer");
-        GetObjectScript getObject = globalVariables.GetComponent<GetObjectScript> ();
-        AreaContainerScript areaContainer = globalVariables.GetComponent<AreaContainerScript> ();
+        GameObject areaContainer = GameObject.Find ("areaContainer");
+        GetObjectScript getObject = areaContainer.GetComponent<GetObjectScript> ();
+        AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript> ();
         soundsVoice.PlaySoundOrVoice ("sndMedicalBay_Blood_pack_picked_from_the_floor");
         Cursor.lockState = CursorLockMode.None;
         Cursor.visible = true;
@@ -164,9 +164,9 @@ public class ObjMedicalBayBloodPack1Script : MonoBehaviour
     public void VcoInteract__Medical_bay_What_the_hell_Where_are_labelsEnded () {
         GameObject globalSounds = GameObject.Find("Common_Sounds");
         DefineAllAudioScript soundsVoice = globalSounds.GetComponent<DefineAllAudioScript>();
-        GameObject globalVariables = GameObject.Find ("areaContainer");
-        GetObjectScript getObject = globalVariables.GetComponent<GetObjectScript> ();
-        AreaContainerScript areaContainer = globalVariables.GetComponent<AreaContainerScript> ();
+        GameObject areaContainer = GameObject.Find ("areaContainer");
+        GetObjectScript getObject = areaContainer.GetComponent<GetObjectScript> ();
+        AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript> ();
         soundsVoice.PlaySoundOrVoice ("sndMedicalBay_Blood_pack_picked_from_the_floor");
         Cursor.lockState = CursorLockMode.None;
         Cursor.visible = true;
@@ -179,9 +179,9 @@ public class ObjMedicalBayBloodPack1Script : MonoBehaviour
     public void VcoMedical_bay_Those_bastards_Removed_all_the_labels_on_purposeEnded () {
         GameObject globalSounds = GameObject.Find("Common_Sounds");
         DefineAllAudioScript soundsVoice = globalSounds.GetComponent<DefineAllAudioScript>();
-        GameObject globalVariables = GameObject.Find ("areaContainer");
-        GetObjectScript getObject = globalVariables.GetComponent<GetObjectScript> ();
-        AreaContainerScript areaContainer = globalVariables.GetComponent<AreaContainerScript> ();
+        GameObject areaContainer = GameObject.Find ("areaContainer");
+        GetObjectScript getObject = areaContainer.GetComponent<GetObjectScript> ();
+        AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript> ();
         soundsVoice.PlaySoundOrVoice ("sndMedicalBay_Blood_pack_picked_from_the_floor");
         Cursor.lockState = CursorLockMode.None;
         Cursor.visible = true;
@@ -191,12 +191,12 @@ public class ObjMedicalBayBloodPack1Script : MonoBehaviour
     /// Shows the remark text again, chosen from the flags as they stand when it is invoked.
     /// </summary>
     public void BloodTaken () {
-        GameObject globalVariables = GameObject.Find ("areaContainer");
-        GlobalVariables gv = globalVariables.GetComponent<GlobalVariables> ();
-        AreaContainerScript areaContainer = globalVariables.GetComponent<AreaContainerScript> ();
-        GetObjectScript getObject = globalVariables.GetComponent<GetObjectScript> ();
+        GameObject areaContainer = GameObject.Find ("areaContainer");
+        GlobalVariables gv = areaContainer.GetComponent<GlobalVariables> ();
+        AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript> ();
+        GetObjectScript getObject = areaContainer.GetComponent<GetObjectScript> ();
         TextUpdateScript textUpdate = getObject.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();
-        BooleansScript booleans = globalVariables.GetComponent<BooleansScript> ();
+        BooleansScript booleans = areaContainer.GetComponent<BooleansScript> ();
 
         if (booleans.CheckStoryElements("ThreeBloodPackTaken")) {
             textUpdate.ShowTextOutput(""+ "Those bastards Removed all the labels on purpose!");
