@@ -603,9 +603,9 @@ public class AreaDatapadGlobalMainScript : MonoBehaviour
 
 
 		// Label names are tried from lblDatapadText1 to lblDatapadText999, each with a "RUS" twin.
-		// The scene objects are gathered including inactive ones, so a label already hidden can
-		// be turned back on here.
-		Transform[] datapadLabels = Resources.FindObjectsOfTypeAll<Transform> ().Where (t => t.gameObject.scene.IsValid ()).ToArray ();
+		// The scene's datapad labels are gathered once, including inactive ones, so a label already
+		// hidden can be turned back on here and each name is searched among the labels alone.
+		Transform[] datapadLabels = Resources.FindObjectsOfTypeAll<Transform> ().Where (t => t.gameObject.scene.IsValid () && t.name.StartsWith ("lblDatapadText")).ToArray ();
 		if (thisGlobalVariablesScript.Language == "English") {
 			for (int i = 1; i < 1000; i++) {
 
