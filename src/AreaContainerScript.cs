@@ -484,8 +484,8 @@ public partial class AreaContainerScript : MonoBehaviour {
         }
 
         thisVideo.SetActive(true);
-        VideoPlayer thisVid = (VideoPlayer)thisVideo.GetComponent<VideoPlayer>();
-        AudioSource thisAud = (AudioSource)thisVideo.GetComponent<AudioSource>();
+        VideoPlayer thisVid = thisVideo.GetComponent<VideoPlayer>();
+        AudioSource thisAud = thisVideo.GetComponent<AudioSource>();
 
         // Either component may be missing; each stop is done only when that component exists.
         if (thisVid != null)

@@ -169,7 +169,7 @@ public class AreaDatapadGlobalMainScript : MonoBehaviour
 			// slot.
 			if (stringArrdatapad.Length >= 1) {
 				btnDatapad1.SetActive (true);
-				Text btnDatapad1Text = (Text)btnDatapad1.GetComponent<Text> ();
+				Text btnDatapad1Text = btnDatapad1.GetComponent<Text> ();
 				// The stored disc key is turned into its display title. The slot then holds only
 				// the title, which the click handler uses to tell which disc was chosen.
 				btnDatapad1Text.text = thisGlobalVariablesScript.DatapadInfo[stringArrdatapad [0]];
@@ -177,79 +177,79 @@ public class AreaDatapadGlobalMainScript : MonoBehaviour
 
 			if (stringArrdatapad.Length >= 2) {
 				btnDatapad2.SetActive (true);
-				Text btnDatapad2Text = (Text)btnDatapad2.GetComponent<Text> ();
+				Text btnDatapad2Text = btnDatapad2.GetComponent<Text> ();
 				btnDatapad2Text.text = thisGlobalVariablesScript.DatapadInfo[stringArrdatapad [1]];
 			}
 
 			if (stringArrdatapad.Length >= 3) {
 				btnDatapad3.SetActive (true);
-				Text btnDatapad3Text = (Text)btnDatapad3.GetComponent<Text> ();
+				Text btnDatapad3Text = btnDatapad3.GetComponent<Text> ();
 				btnDatapad3Text.text = thisGlobalVariablesScript.DatapadInfo[stringArrdatapad [2]];
 			}
 
 			if (stringArrdatapad.Length >= 4) {
 				btnDatapad4.SetActive (true);
-				Text btnDatapad4Text = (Text)btnDatapad4.GetComponent<Text> ();
+				Text btnDatapad4Text = btnDatapad4.GetComponent<Text> ();
 				btnDatapad4Text.text = thisGlobalVariablesScript.DatapadInfo[stringArrdatapad [3]];
 			}
 
 			if (stringArrdatapad.Length >= 5) {
 				btnDatapad5.SetActive (true);
-				Text btnDatapad5Text = (Text)btnDatapad5.GetComponent<Text> ();
+				Text btnDatapad5Text = btnDatapad5.GetComponent<Text> ();
 				btnDatapad5Text.text = thisGlobalVariablesScript.DatapadInfo[stringArrdatapad [4]];
 			}
 
 			if (stringArrdatapad.Length >= 6) {
 				btnDatapad6.SetActive (true);
-				Text btnDatapad6Text = (Text)btnDatapad6.GetComponent<Text> ();
+				Text btnDatapad6Text = btnDatapad6.GetComponent<Text> ();
 				btnDatapad6Text.text = thisGlobalVariablesScript.DatapadInfo[stringArrdatapad [5]];
 			}
 
 			if (stringArrdatapad.Length >= 7) {
 				btnDatapad7.SetActive (true);
-				Text btnDatapad7Text = (Text)btnDatapad7.GetComponent<Text> ();
+				Text btnDatapad7Text = btnDatapad7.GetComponent<Text> ();
 				btnDatapad7Text.text = thisGlobalVariablesScript.DatapadInfo[stringArrdatapad [6]];
 			}
 
 			if (stringArrdatapad.Length >= 8) {
 				btnDatapad8.SetActive (true);
-				Text btnDatapad8Text = (Text)btnDatapad8.GetComponent<Text> ();
+				Text btnDatapad8Text = btnDatapad8.GetComponent<Text> ();
 				btnDatapad8Text.text = thisGlobalVariablesScript.DatapadInfo[stringArrdatapad [7]];
 			}
 
 			if (stringArrdatapad.Length >= 9) {
 				btnDatapad9.SetActive (true);
-				Text btnDatapad9Text = (Text)btnDatapad9.GetComponent<Text> ();
+				Text btnDatapad9Text = btnDatapad9.GetComponent<Text> ();
 				btnDatapad9Text.text = thisGlobalVariablesScript.DatapadInfo[stringArrdatapad [8]];
 			}
 
 			if (stringArrdatapad.Length >= 10) {
 				btnDatapad10.SetActive (true);
-				Text btnDatapad10Text = (Text)btnDatapad10.GetComponent<Text> ();
+				Text btnDatapad10Text = btnDatapad10.GetComponent<Text> ();
 				btnDatapad10Text.text = thisGlobalVariablesScript.DatapadInfo[stringArrdatapad [9]];
 			}
 
 			if (stringArrdatapad.Length >= 11) {
 				btnDatapad11.SetActive (true);
-				Text btnDatapad11Text = (Text)btnDatapad11.GetComponent<Text> ();
+				Text btnDatapad11Text = btnDatapad11.GetComponent<Text> ();
 				btnDatapad11Text.text = thisGlobalVariablesScript.DatapadInfo[stringArrdatapad [10]];
 			}
 
 			if (stringArrdatapad.Length >= 12) {
 				btnDatapad12.SetActive (true);
-				Text btnDatapad12Text = (Text)btnDatapad12.GetComponent<Text> ();
+				Text btnDatapad12Text = btnDatapad12.GetComponent<Text> ();
 				btnDatapad12Text.text = thisGlobalVariablesScript.DatapadInfo[stringArrdatapad [11]];
 			}
 
 			if (stringArrdatapad.Length >= 13) {
 				btnDatapad13.SetActive (true);
-				Text btnDatapad13Text = (Text)btnDatapad13.GetComponent<Text> ();
+				Text btnDatapad13Text = btnDatapad13.GetComponent<Text> ();
 				btnDatapad13Text.text = thisGlobalVariablesScript.DatapadInfo[stringArrdatapad [12]];
 			}
 
 			if (stringArrdatapad.Length >= 14) {
 				btnDatapad14.SetActive (true);
-				Text btnDatapad14Text = (Text)btnDatapad14.GetComponent<Text> ();
+				Text btnDatapad14Text = btnDatapad14.GetComponent<Text> ();
 				btnDatapad14Text.text = thisGlobalVariablesScript.DatapadInfo[stringArrdatapad [13]];
 			}
 
@@ -258,7 +258,7 @@ public class AreaDatapadGlobalMainScript : MonoBehaviour
 
 			if (stringArrdatapad.Length >= 1) {
 				btnDatapad1.SetActive (true);
-				Text btnDatapad1Text = (Text)btnDatapad1.GetComponent<Text> ();
+				Text btnDatapad1Text = btnDatapad1.GetComponent<Text> ();
 				// The Russian branch mirrors the English one slot for slot and differs only in the
 				// dictionary it reads.
 				btnDatapad1Text.text = thisGlobalVariablesScript.DatapadInfoRus[stringArrdatapad [0]];
@@ -266,79 +266,79 @@ public class AreaDatapadGlobalMainScript : MonoBehaviour
 
 			if (stringArrdatapad.Length >= 2) {
 				btnDatapad2.SetActive (true);
-				Text btnDatapad2Text = (Text)btnDatapad2.GetComponent<Text> ();
+				Text btnDatapad2Text = btnDatapad2.GetComponent<Text> ();
 				btnDatapad2Text.text = thisGlobalVariablesScript.DatapadInfoRus[stringArrdatapad [1]];
 			}
 
 			if (stringArrdatapad.Length >= 3) {
 				btnDatapad3.SetActive (true);
-				Text btnDatapad3Text = (Text)btnDatapad3.GetComponent<Text> ();
+				Text btnDatapad3Text = btnDatapad3.GetComponent<Text> ();
 				btnDatapad3Text.text = thisGlobalVariablesScript.DatapadInfoRus[stringArrdatapad [2]];
 			}
 
 			if (stringArrdatapad.Length >= 4) {
 				btnDatapad4.SetActive (true);
-				Text btnDatapad4Text = (Text)btnDatapad4.GetComponent<Text> ();
+				Text btnDatapad4Text = btnDatapad4.GetComponent<Text> ();
 				btnDatapad4Text.text = thisGlobalVariablesScript.DatapadInfoRus[stringArrdatapad [3]];
 			}
 
 			if (stringArrdatapad.Length >= 5) {
 				btnDatapad5.SetActive (true);
-				Text btnDatapad5Text = (Text)btnDatapad5.GetComponent<Text> ();
+				Text btnDatapad5Text = btnDatapad5.GetComponent<Text> ();
 				btnDatapad5Text.text = thisGlobalVariablesScript.DatapadInfoRus[stringArrdatapad [4]];
 			}
 
 			if (stringArrdatapad.Length >= 6) {
 				btnDatapad6.SetActive (true);
-				Text btnDatapad6Text = (Text)btnDatapad6.GetComponent<Text> ();
+				Text btnDatapad6Text = btnDatapad6.GetComponent<Text> ();
 				btnDatapad6Text.text = thisGlobalVariablesScript.DatapadInfoRus[stringArrdatapad [5]];
 			}
 
 			if (stringArrdatapad.Length >= 7) {
 				btnDatapad7.SetActive (true);
-				Text btnDatapad7Text = (Text)btnDatapad7.GetComponent<Text> ();
+				Text btnDatapad7Text = btnDatapad7.GetComponent<Text> ();
 				btnDatapad7Text.text = thisGlobalVariablesScript.DatapadInfoRus[stringArrdatapad [6]];
 			}
 
 			if (stringArrdatapad.Length >= 8) {
 				btnDatapad8.SetActive (true);
-				Text btnDatapad8Text = (Text)btnDatapad8.GetComponent<Text> ();
+				Text btnDatapad8Text = btnDatapad8.GetComponent<Text> ();
 				btnDatapad8Text.text = thisGlobalVariablesScript.DatapadInfoRus[stringArrdatapad [7]];
 			}
 
 			if (stringArrdatapad.Length >= 9) {
 				btnDatapad9.SetActive (true);
-				Text btnDatapad9Text = (Text)btnDatapad9.GetComponent<Text> ();
+				Text btnDatapad9Text = btnDatapad9.GetComponent<Text> ();
 				btnDatapad9Text.text = thisGlobalVariablesScript.DatapadInfoRus[stringArrdatapad [8]];
 			}
 
 			if (stringArrdatapad.Length >= 10) {
 				btnDatapad10.SetActive (true);
-				Text btnDatapad10Text = (Text)btnDatapad10.GetComponent<Text> ();
+				Text btnDatapad10Text = btnDatapad10.GetComponent<Text> ();
 				btnDatapad10Text.text = thisGlobalVariablesScript.DatapadInfoRus[stringArrdatapad [9]];
 			}
 
 			if (stringArrdatapad.Length >= 11) {
 				btnDatapad11.SetActive (true);
-				Text btnDatapad11Text = (Text)btnDatapad11.GetComponent<Text> ();
+				Text btnDatapad11Text = btnDatapad11.GetComponent<Text> ();
 				btnDatapad11Text.text = thisGlobalVariablesScript.DatapadInfoRus[stringArrdatapad [10]];
 			}
 
 			if (stringArrdatapad.Length >= 12) {
 				btnDatapad12.SetActive (true);
-				Text btnDatapad12Text = (Text)btnDatapad12.GetComponent<Text> ();
+				Text btnDatapad12Text = btnDatapad12.GetComponent<Text> ();
 				btnDatapad12Text.text = thisGlobalVariablesScript.DatapadInfoRus[stringArrdatapad [11]];
 			}
 
 			if (stringArrdatapad.Length >= 13) {
 				btnDatapad13.SetActive (true);
-				Text btnDatapad13Text = (Text)btnDatapad13.GetComponent<Text> ();
+				Text btnDatapad13Text = btnDatapad13.GetComponent<Text> ();
 				btnDatapad13Text.text = thisGlobalVariablesScript.DatapadInfoRus[stringArrdatapad [12]];
 			}
 
 			if (stringArrdatapad.Length >= 14) {
 				btnDatapad14.SetActive (true);
-				Text btnDatapad14Text = (Text)btnDatapad14.GetComponent<Text> ();
+				Text btnDatapad14Text = btnDatapad14.GetComponent<Text> ();
 				btnDatapad14Text.text = thisGlobalVariablesScript.DatapadInfoRus[stringArrdatapad [13]];
 			}
 
@@ -688,33 +688,33 @@ public class AreaDatapadGlobalMainScript : MonoBehaviour
 		GameObject btnDatapad14 = thisGetObjectScript.GetDatapadButton ("btnDatapad14"); 
 
 		// Each slot needs a Text component here; if one is missing, the color assignment throws.
-		Text btnDatapad1Text = (Text)btnDatapad1.GetComponent<Text> ();
+		Text btnDatapad1Text = btnDatapad1.GetComponent<Text> ();
 		btnDatapad1Text.color = Color.black;
-		Text btnDatapad2Text = (Text)btnDatapad2.GetComponent<Text> ();
+		Text btnDatapad2Text = btnDatapad2.GetComponent<Text> ();
 		btnDatapad2Text.color = Color.black;
-		Text btnDatapad3Text = (Text)btnDatapad3.GetComponent<Text> ();
+		Text btnDatapad3Text = btnDatapad3.GetComponent<Text> ();
 		btnDatapad3Text.color = Color.black;
-		Text btnDatapad4Text = (Text)btnDatapad4.GetComponent<Text> ();
+		Text btnDatapad4Text = btnDatapad4.GetComponent<Text> ();
 		btnDatapad4Text.color = Color.black;
-		Text btnDatapad5Text = (Text)btnDatapad5.GetComponent<Text> ();
+		Text btnDatapad5Text = btnDatapad5.GetComponent<Text> ();
 		btnDatapad5Text.color = Color.black;
-		Text btnDatapad6Text = (Text)btnDatapad6.GetComponent<Text> ();
+		Text btnDatapad6Text = btnDatapad6.GetComponent<Text> ();
 		btnDatapad6Text.color = Color.black;
-		Text btnDatapad7Text = (Text)btnDatapad7.GetComponent<Text> ();
+		Text btnDatapad7Text = btnDatapad7.GetComponent<Text> ();
 		btnDatapad7Text.color = Color.black;
-		Text btnDatapad8Text = (Text)btnDatapad8.GetComponent<Text> ();
+		Text btnDatapad8Text = btnDatapad8.GetComponent<Text> ();
 		btnDatapad8Text.color = Color.black;
-		Text btnDatapad9Text = (Text)btnDatapad9.GetComponent<Text> ();
+		Text btnDatapad9Text = btnDatapad9.GetComponent<Text> ();
 		btnDatapad9Text.color = Color.black;
-		Text btnDatapad10Text = (Text)btnDatapad10.GetComponent<Text> ();
+		Text btnDatapad10Text = btnDatapad10.GetComponent<Text> ();
 		btnDatapad10Text.color = Color.black;
-		Text btnDatapad11Text = (Text)btnDatapad11.GetComponent<Text> ();
+		Text btnDatapad11Text = btnDatapad11.GetComponent<Text> ();
 		btnDatapad11Text.color = Color.black;
-		Text btnDatapad12Text = (Text)btnDatapad12.GetComponent<Text> ();
+		Text btnDatapad12Text = btnDatapad12.GetComponent<Text> ();
 		btnDatapad12Text.color = Color.black;
-		Text btnDatapad13Text = (Text)btnDatapad13.GetComponent<Text> ();
+		Text btnDatapad13Text = btnDatapad13.GetComponent<Text> ();
 		btnDatapad13Text.color = Color.black;
-		Text btnDatapad14Text = (Text)btnDatapad14.GetComponent<Text> ();
+		Text btnDatapad14Text = btnDatapad14.GetComponent<Text> ();
 		btnDatapad14Text.color = Color.black;
 
 
