@@ -192,19 +192,19 @@ foreach (Transform a in Rus.transform) {
 if (areaContainerGlobalVariables.Language == "English") {
 for (int i = 1; i < 50; i++)
 {
-string str = "lblDatapadText" + i.ToString ();
-string str2 = "lblDatapadText" + i.ToString () + "RUS";
+string keyValueEng = "lblDatapadText" + i.ToString ();
+string keyValueRus = "lblDatapadText" + i.ToString () + "RUS";
 
 // Find does not see inactive objects, so only labels that are currently active are found and
 // toggled here.
-if (GameObject.Find (str) != null)
+if (GameObject.Find (keyValueEng) != null)
         {
-            GameObject.Find (str).SetActive (true);
+            GameObject.Find (keyValueEng).SetActive (true);
         }
 
-if (GameObject.Find (str2) != null)
+if (GameObject.Find (keyValueRus) != null)
         {
-            GameObject.Find (str2).SetActive (false);
+            GameObject.Find (keyValueRus).SetActive (false);
         }
 }
 
@@ -213,16 +213,16 @@ if (GameObject.Find (str2) != null)
 if (areaContainerGlobalVariables.Language == "Russian") {
 for (int i = 1; i < 50; i++)
 {
-string str = "lblDatapadText" + i.ToString ();
-string str2 = "lblDatapadText" + i.ToString () + "RUS";
+string keyValueEng = "lblDatapadText" + i.ToString ();
+string keyValueRus = "lblDatapadText" + i.ToString () + "RUS";
 
-if (GameObject.Find (str) != null)
+if (GameObject.Find (keyValueEng) != null)
         {
-            GameObject.Find (str).SetActive (false);
+            GameObject.Find (keyValueEng).SetActive (false);
         }
-if (GameObject.Find (str2) != null)
+if (GameObject.Find (keyValueRus) != null)
         {
-            GameObject.Find (str2).SetActive (true);
+            GameObject.Find (keyValueRus).SetActive (true);
         }
 }
 }
