@@ -441,7 +441,7 @@ public class AreaDatapadGlobalMainScript : MonoBehaviour
 		// it into the list index.
 		for (int i = 1; i <= datapadButtons.Length; i++) {
 			if (i == thisGlobalVariablesScript.ThisDatapadButton) {
-				Text btntext = (Text)datapadButtons [i - 1].GetComponent<Text> ();
+				Text btntext = datapadButtons [i - 1].GetComponent<Text> ();
 				btntext.color = Color.blue;
 			}
 		}
