@@ -7,28 +7,28 @@ public class AreaMergerMainScript : MonoBehaviour
     public void LoadMe()
     {
         GameObject areaContainer = GameObject.Find("areaContainer");
-        GlobalVariables script1 = areaContainer.GetComponent<GlobalVariables>();
-        AreaContainerScript script2 = areaContainer.GetComponent<AreaContainerScript>();
-        GetObjectScript objectScript = areaContainer.GetComponent<GetObjectScript>();
-        TextUpdateScript script4 = objectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
-        BooleansScript script5 = areaContainer.GetComponent<BooleansScript>();
+        GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
+        AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
+        GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+        TextUpdateScript textUpdateScript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+        BooleansScript booleansScript = areaContainer.GetComponent<BooleansScript>();
 
         // Recorded so a pause can return the player to this area.
-        script1.PausedRoom = "Merger";
+        globalVariables.PausedRoom = "Merger";
         // The first visit adds the key as "Loaded", so the arrival branch below is skipped; only a
         // door elsewhere setting another value triggers it.
-        if (script1.CameFrom.ContainsKey("Merger") == false)   // Check whether a scene is in the dictionary
+        if (globalVariables.CameFrom.ContainsKey("Merger") == false)   // Check whether a scene is in the dictionary
         {
-            script1.CameFrom.Add("Merger", "Loaded");   // Add a scene and set current status as a value
+            globalVariables.CameFrom.Add("Merger", "Loaded");   // Add a scene and set current status as a value
         }
 
         // when you come into the Merger from another Area
-        if (script1.CameFrom["Merger"] != "Loaded")
+        if (globalVariables.CameFrom["Merger"] != "Loaded")
         {
             UpdateTransitionsScript updTransitionsScript = areaContainer.GetComponent<UpdateTransitionsScript>();
 
             // Reset before the timer so a later reload of this area does not replay the arrival.
-            script1.CameFrom["Merger"] = "Loaded";
+            globalVariables.CameFrom["Merger"] = "Loaded";
 
             // Method name given as a string; renaming it silently stops the cursor from being
             // released.
@@ -41,12 +41,12 @@ public class AreaMergerMainScript : MonoBehaviour
     {
         GameObject areaContainer = GameObject.Find("areaContainer");
         GameObject gameObjCommonSounds = GameObject.Find("Common_Sounds");
-        GlobalVariables script1 = areaContainer.GetComponent<GlobalVariables>();
-        AreaContainerScript script2 = areaContainer.GetComponent<AreaContainerScript>();
-        GetObjectScript script3 = areaContainer.GetComponent<GetObjectScript>();
-        TextUpdateScript script4 = script3.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
-        BooleansScript script5 = areaContainer.GetComponent<BooleansScript>();
-        DefineAllAudioScript script7 = gameObjCommonSounds.GetComponent<DefineAllAudioScript>();
+        GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
+        AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
+        GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+        TextUpdateScript textUpdateScript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+        BooleansScript booleansScript = areaContainer.GetComponent<BooleansScript>();
+        DefineAllAudioScript defineAllAudioScript = gameObjCommonSounds.GetComponent<DefineAllAudioScript>();
 
         // Game interaction
         Cursor.lockState = CursorLockMode.None;
