@@ -11,7 +11,7 @@ public class AreaEastBedroomMainScript : MonoBehaviour {
 		var actCont = areaContainer.GetComponent<AreaContainerScript> ();
 		var objG = areaContainer.GetComponent<GetObjectScript> ();
 		var textOutput = objG.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();
-		var strE = areaContainer.GetComponent<BooleansScript> ();
+		var booleansScript = areaContainer.GetComponent<BooleansScript> ();
 
 		// This records the current room as the paused room.
 		globs.PausedRoom = "EastBedroom";
@@ -24,35 +24,35 @@ public class AreaEastBedroomMainScript : MonoBehaviour {
 
 		// Each item is shown or hidden from its Took flag, so reloading the room never brings back
 		// an item that was already taken.
-		if (strE.CheckStoryElements ("TookApple") == true) {
+		if (booleansScript.CheckStoryElements ("TookApple") == true) {
 			objG.GetObjectRoom ("areaEastBedroom", "imgEastBedroomApple").SetActive (false);
 			objG.GetObjectRoom ("areaEastBedroom", "objEastBedroomApple").SetActive (false);
 		} else {
 			objG.GetObjectRoom ("areaEastBedroom", "imgEastBedroomApple").SetActive (true);
 			objG.GetObjectRoom ("areaEastBedroom", "objEastBedroomApple").SetActive (true);
 		}
-		if (strE.CheckStoryElements ("TookBookHobbit") == true) {
+		if (booleansScript.CheckStoryElements ("TookBookHobbit") == true) {
 			objG.GetObjectRoom ("areaEastBedroom", "imgEastBedroomBookHobbit").SetActive (false);
 			objG.GetObjectRoom ("areaEastBedroom", "objEastBedroomBookHobbit").SetActive (false);
 		} else {
 			objG.GetObjectRoom ("areaEastBedroom", "imgEastBedroomBookHobbit").SetActive (true);
 			objG.GetObjectRoom ("areaEastBedroom", "objEastBedroomBookHobbit").SetActive (true);
 		}
-		if (strE.CheckStoryElements ("TookNote") == true) {
+		if (booleansScript.CheckStoryElements ("TookNote") == true) {
 			objG.GetObjectRoom ("areaEastBedroom", "imgEastBedroomPaper").SetActive (false);
 			objG.GetObjectRoom ("areaEastBedroom", "objEastBedroomPaper").SetActive (false);
 		} else {
 			objG.GetObjectRoom ("areaEastBedroom", "imgEastBedroomPaper").SetActive (true);
 			objG.GetObjectRoom ("areaEastBedroom", "objEastBedroomPaper").SetActive (true);
 		}	
-		if (strE.CheckStoryElements ("TookToothbrush") == true) {
+		if (booleansScript.CheckStoryElements ("TookToothbrush") == true) {
 			objG.GetObjectRoom ("areaEastBedroom", "imgEastBedroomToothbrush").SetActive (false);
 			objG.GetObjectRoom ("areaEastBedroom", "objEastBedroomToothbrush").SetActive (false);
 		} else {
 			objG.GetObjectRoom ("areaEastBedroom", "imgEastBedroomToothbrush").SetActive (true);
 			objG.GetObjectRoom ("areaEastBedroom", "objEastBedroomToothbrush").SetActive (true);
 		}	
-		if (strE.CheckStoryElements ("TookWalkieTalkie") == true) {
+		if (booleansScript.CheckStoryElements ("TookWalkieTalkie") == true) {
 			objG.GetObjectRoom ("areaEastBedroom", "imgEastBedroomWalkieTalkie").SetActive (false);
 			objG.GetObjectRoom ("areaEastBedroom", "objEastBedroomWalkieTalkie").SetActive (false);
 		} else {
@@ -89,7 +89,7 @@ public class AreaEastBedroomMainScript : MonoBehaviour {
 		var actCont = areaContainer.GetComponent<AreaContainerScript> ();
 		var objG = areaContainer.GetComponent<GetObjectScript> ();
 		var textOutput = objG.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();
-		var strE = areaContainer.GetComponent<BooleansScript> ();
+		var booleansScript = areaContainer.GetComponent<BooleansScript> ();
 		var soundDefs = commSounds.GetComponent<DefineAllAudioScript> ();
 		soundDefs.PlaySoundOrVoice ("sndDoorCloses");			
 
