@@ -78,22 +78,22 @@ public class AreaCaptainSafeKeypadMainScript : MonoBehaviour {
 
 		// An empty list matches no branch, so the screen keeps its current text. More than four
 		// digits also matches none, but the click handler stops the count at four.
-		int[] array = globalVariables.CaptainSafeCode.ToArray ();
+		int[] arrayCaptainSafeCode = globalVariables.CaptainSafeCode.ToArray ();
 
-		if (array.Length == 1) {
-			ShowCaptainSafeKeypadText ("        " + array [0]);
+		if (arrayCaptainSafeCode.Length == 1) {
+			ShowCaptainSafeKeypadText ("        " + arrayCaptainSafeCode [0]);
 		}
 
-		if (array.Length == 2) {
-			ShowCaptainSafeKeypadText ("        " + array [0] + "          " + array [1]);
+		if (arrayCaptainSafeCode.Length == 2) {
+			ShowCaptainSafeKeypadText ("        " + arrayCaptainSafeCode [0] + "          " + arrayCaptainSafeCode [1]);
 		}
 
-		if (array.Length == 3) {
-			ShowCaptainSafeKeypadText ("        " + array [0] + "          " + array [1] + "          " + array [2]);
+		if (arrayCaptainSafeCode.Length == 3) {
+			ShowCaptainSafeKeypadText ("        " + arrayCaptainSafeCode [0] + "          " + arrayCaptainSafeCode [1] + "          " + arrayCaptainSafeCode [2]);
 		}
 
-		if (array.Length == 4) {
-			ShowCaptainSafeKeypadText ("        " + array [0] + "          " + array [1] + "          " + array [2] + "          " + array [3]);
+		if (arrayCaptainSafeCode.Length == 4) {
+			ShowCaptainSafeKeypadText ("        " + arrayCaptainSafeCode [0] + "          " + arrayCaptainSafeCode [1] + "          " + arrayCaptainSafeCode [2] + "          " + arrayCaptainSafeCode [3]);
 		}
 	}
 

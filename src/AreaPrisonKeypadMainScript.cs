@@ -58,28 +58,28 @@ public class AreaPrisonKeypadMainScript : MonoBehaviour
 		
 		// The screen is rebuilt from the whole code list on every press rather than appending one
 		// digit.
-		int[] test = GV.PrisonCode.ToArray();
+		int[] arrayPrisonCode = GV.PrisonCode.ToArray();
 		
 		// Each digit is placed under its button column by fixed space padding: eight spaces before
 		// the first and ten between digits, so [2,5] shows "        2          5". Changing the
 		// font or label width needs new padding.
-		if (test.Length == 1)
+		if (arrayPrisonCode.Length == 1)
 		{
-			ShowPrisonKeypadText("        " +  test[0]);
+			ShowPrisonKeypadText("        " +  arrayPrisonCode[0]);
 		}
-		if (test.Length == 2)
+		if (arrayPrisonCode.Length == 2)
 		{
-			ShowPrisonKeypadText("        " +  test[0] + "          " + test[1]);
+			ShowPrisonKeypadText("        " +  arrayPrisonCode[0] + "          " + arrayPrisonCode[1]);
 		}
-		if (test.Length == 3)
+		if (arrayPrisonCode.Length == 3)
 		{
-			ShowPrisonKeypadText("        " +  test[0] + "          " + test[1] + "          " + test[2]);
+			ShowPrisonKeypadText("        " +  arrayPrisonCode[0] + "          " + arrayPrisonCode[1] + "          " + arrayPrisonCode[2]);
 		}
 		// Only lengths 1 to 4 are drawn; with an empty list nothing is written and the screen
 		// keeps its previous text.
-		if (test.Length == 4)
+		if (arrayPrisonCode.Length == 4)
 		{
-			ShowPrisonKeypadText("        " +  test[0] + "          " + test[1] + "          " + test[2] + "          " + test[3]);
+			ShowPrisonKeypadText("        " +  arrayPrisonCode[0] + "          " + arrayPrisonCode[1] + "          " + arrayPrisonCode[2] + "          " + arrayPrisonCode[3]);
 		}
 		
 		
