@@ -41,17 +41,17 @@ public class MovPeriFindsClothesScript : MonoBehaviour
 		AreaContainerScriptScript.ActivateArea("areaLockerRoom1");
 		
 		/////Define out of current objects	
-		var id = "areaLockerRoom1";
+		var areaName = "areaLockerRoom1";
 		// Fallback when no area has this name; it has no AreaLockers1MainScript, so the following
 		// call would then fail.
-		GameObject newf = new GameObject();
-		foreach (GameObject f in AreaContainerScriptScript.MediumAreas)
+		GameObject selectedArea = new GameObject();
+		foreach (GameObject area in AreaContainerScriptScript.MediumAreas)
 		{
-			if (f.name == id)
-				newf = f;
+			if (area.name == areaName)
+				selectedArea = area;
 		}
 		
-		AreaLockers1MainScript AreaLockers1MainScriptScript = newf.GetComponent("AreaLockers1MainScript") as AreaLockers1MainScript;
+		AreaLockers1MainScript AreaLockers1MainScriptScript = selectedArea.GetComponent("AreaLockers1MainScript") as AreaLockers1MainScript;
 		
 		// LoadMe runs before PeriDressed is added, so the clothes stay visible in the open locker
 		// on this load.
