@@ -479,12 +479,12 @@ public class AreaDatapadGlobalMainScript : MonoBehaviour
 
 				// The disc is identified by its displayed title, not its key, so each check
 				// accepts the English and the Russian title.
-				string itst = datapadButtons [i - 1].GetComponent<Text> ().text;
+				string title = datapadButtons [i - 1].GetComponent<Text> ().text;
 
 
 				// StoryElements.Add runs on every click, so opening a page again adds its flags
 				// again.
-				if (itst == "Modern Locks" || itst == "Современные замки") {
+				if (title == "Modern Locks" || title == "Современные замки") {
 					thisGlobalVariablesScript.StoryElements.Add ("LearnedToCraftSkeletonKey");
 					thisGlobalVariablesScript.StoryElements.Add ("LearnedToExtractXenride");
 					thisGetObjectScript.GetDatapadObject ("areaDatapadModernLocks").SetActive (true);
@@ -493,7 +493,7 @@ public class AreaDatapadGlobalMainScript : MonoBehaviour
 				}
 
 				// This page opens without adding any story flag.
-				if (itst == "Safety at Reactor Operation" || itst == "Безопасность при работе с реактором") {
+				if (title == "Safety at Reactor Operation" || title == "Безопасность при работе с реактором") {
 					
 					thisGetObjectScript.GetDatapadObject ("areaDatapadReactorOperation").SetActive (true);
 
@@ -501,21 +501,21 @@ public class AreaDatapadGlobalMainScript : MonoBehaviour
 
 				}
 
-				if (itst == "VXZTP-357 Server Maintenance" || itst == "Эксплуатация сервера VXZTP-357") {
+				if (title == "VXZTP-357 Server Maintenance" || title == "Эксплуатация сервера VXZTP-357") {
 					thisGlobalVariablesScript.StoryElements.Add ("LearnedQuantronicCores");
 					thisGetObjectScript.GetDatapadObject ("areaDatapadServerMaintenance").SetActive (true);
 
 
 				}
 
-				if (itst == "Quantum Hardware Manufacturing" || itst == "Изготовление квантового оборудования") {
+				if (title == "Quantum Hardware Manufacturing" || title == "Изготовление квантового оборудования") {
 					thisGlobalVariablesScript.StoryElements.Add ("LearnedToCraftQuantronicCore");
 					thisGetObjectScript.GetDatapadObject ("areaDatapadQuantumHardwareManufacturing").SetActive (true);
 
 
 				}
 
-				if (itst == "Brain Stimulating Hardware" || itst == "Средства для стимуляции работы мозга") {
+				if (title == "Brain Stimulating Hardware" || title == "Средства для стимуляции работы мозга") {
 					thisGlobalVariablesScript.StoryElements.Add ("LearnedToExtractPostrium");
 					thisGetObjectScript.GetDatapadObject ("areaDatapadQuantumBrainStimulatingHardware").SetActive (true);
 
@@ -523,7 +523,7 @@ public class AreaDatapadGlobalMainScript : MonoBehaviour
 
 				}
 
-				if (itst == "Security MiniBombs" || itst == "Мини-бомбы безопасности") {
+				if (title == "Security MiniBombs" || title == "Мини-бомбы безопасности") {
 					thisGlobalVariablesScript.StoryElements.Add ("LearnedToUseBomb");
 					thisGetObjectScript.GetDatapadObject ("areaDatapadSecurityMiniBombs").SetActive (true);
 
@@ -531,7 +531,7 @@ public class AreaDatapadGlobalMainScript : MonoBehaviour
 
 				}
 
-				if (itst == "Antimatter Container" || itst == "Контейнер Для Антивещества") {
+				if (title == "Antimatter Container" || title == "Контейнер Для Антивещества") {
 					thisGlobalVariablesScript.StoryElements.Add ("LearnedToCraftAntimatterContainer");
 					thisGlobalVariablesScript.StoryElements.Add ("LearnedToExtractVarazium");
 					thisGetObjectScript.GetDatapadObject ("areaDatapadAntimatterContainer").SetActive (true);
@@ -540,7 +540,7 @@ public class AreaDatapadGlobalMainScript : MonoBehaviour
 
 				}
 
-				if (itst == "High Penetrating Remotes" || itst == "Пульты интенсивного проникновения") {
+				if (title == "High Penetrating Remotes" || title == "Пульты интенсивного проникновения") {
 					// Opening the remotes page adds the antrite flag, and opening the antrite page
 					// adds the lasers flag, so one disc leads on to the next.
 					thisGlobalVariablesScript.StoryElements.Add ("LearnedAboutAntriteCrystalls");
@@ -550,7 +550,7 @@ public class AreaDatapadGlobalMainScript : MonoBehaviour
 
 				}
 
-				if (itst == "Antrite Crystals" || itst == "Антритовые Кристаллы") {
+				if (title == "Antrite Crystals" || title == "Антритовые Кристаллы") {
 					thisGlobalVariablesScript.StoryElements.Add ("LearnedAboutModernLasers");
 					thisGetObjectScript.GetDatapadObject ("areaDatapadAntriteCrystals").SetActive (true);
 
@@ -558,7 +558,7 @@ public class AreaDatapadGlobalMainScript : MonoBehaviour
 
 				}
 
-				if (itst == "Modern Lasers" || itst == "Современные Лазеры") {
+				if (title == "Modern Lasers" || title == "Современные Лазеры") {
 					thisGlobalVariablesScript.StoryElements.Add ("LearnedToCraftWallCuttingLaser");
 					thisGetObjectScript.GetDatapadObject ("areaDatapadModernLasers").SetActive (true);
 
@@ -566,7 +566,7 @@ public class AreaDatapadGlobalMainScript : MonoBehaviour
 
 				}
 
-				if (itst == "Advanced Psychological Treatments" || itst == "Продвинутые Психотропные Средства") {
+				if (title == "Advanced Psychological Treatments" || title == "Продвинутые Психотропные Средства") {
 					thisGlobalVariablesScript.StoryElements.Add ("LearnedToCraftCure");
 					thisGetObjectScript.GetDatapadObject ("areaDatapadAdvancedPsychologicalTreatments").SetActive (true);
 
@@ -574,14 +574,14 @@ public class AreaDatapadGlobalMainScript : MonoBehaviour
 
 				}
 
-				if (itst == "Reality Incognita" || itst == "Реалити Инкогнита") {
+				if (title == "Reality Incognita" || title == "Реалити Инкогнита") {
 					thisGlobalVariablesScript.StoryElements.Add ("LearnedAboutRealityIncognita");
 					thisGetObjectScript.GetDatapadObject ("areaDatapadRealityIncognita").SetActive (true);
 
 
 				}				
 
-				if (itst == "Mirror Alloys" || itst == "Зеркальные Сплавы") {
+				if (title == "Mirror Alloys" || title == "Зеркальные Сплавы") {
 					Debug.Log ("LearnedToCraftMirrorAlloys");
 					thisGlobalVariablesScript.StoryElements.Add ("LearnedToCraftMirrorAlloys");
 					thisGetObjectScript.GetDatapadObject ("areaDatapadMirrorAlloys").SetActive (true);
@@ -590,7 +590,7 @@ public class AreaDatapadGlobalMainScript : MonoBehaviour
 				}
 					
 
-				if (itst == "The 'Veles' Corporation" || itst == "Корпорация 'Велес'") {
+				if (title == "The 'Veles' Corporation" || title == "Корпорация 'Велес'") {
 					thisGlobalVariablesScript.StoryElements.Add ("KnowsVelesLocation");
 					thisGetObjectScript.GetDatapadObject ("areaDatapadVeles").SetActive (true);
 
