@@ -102,13 +102,13 @@ public class AreaConfirmLoadMainScript : MonoBehaviour
 			globalVariables.SleepTransitions = 0;
 			
 			int amountitems = 0;
-			// saveslot2 is the saved count plus one. With "3" on line 0, lines 1 to 4 are read as
+			// lastItemLine is the saved count plus one. With "3" on line 0, lines 1 to 4 are read as
 			// items, the suit items sit on lines 5 and 6, the jettison item on 7, the room on 8
 			// and the story count on 10.
-			int saveslot2 = int.Parse(saveslot[0]) + 1;
+			int lastItemLine = int.Parse(saveslot[0]) + 1;
 			
 
-			for (int countitem = 1; countitem <= saveslot2; countitem++)
+			for (int countitem = 1; countitem <= lastItemLine; countitem++)
 			{
 				// Every line in the range is passed to AddItemToInventory, including empty lines.
 				// amountitems counts only the non-empty ones.
@@ -123,26 +123,26 @@ public class AreaConfirmLoadMainScript : MonoBehaviour
 			// The suit counter is reset before the two optional suit slots are added. An empty
 			// line leaves that slot empty.
 			globalVariables.suit_inventory = 0;
-			if(saveslot[saveslot2 + 1] != string.Empty) {
-				inventoryActions.AddItemToSuit(saveslot[saveslot2 + 1]);		
+			if(saveslot[lastItemLine + 1] != string.Empty) {
+				inventoryActions.AddItemToSuit(saveslot[lastItemLine + 1]);		
 
 			}
 
-			if(saveslot[saveslot2 + 2] != string.Empty) {
-				inventoryActions.AddItemToSuit(saveslot[saveslot2 + 2]);
+			if(saveslot[lastItemLine + 2] != string.Empty) {
+				inventoryActions.AddItemToSuit(saveslot[lastItemLine + 2]);
 			}
 
 			inventoryvisual.RefreshInventory();
 
-			globalVariables.itm_jettison = saveslot[saveslot2 + 3];	
+			globalVariables.itm_jettison = saveslot[lastItemLine + 3];	
 
 			// Any saved jettison value other than the damaged fuel item is treated as "itm_none".
 			if (globalVariables.itm_jettison != "itm_damaged_fuel"){
 				globalVariables.itm_jettison = "itm_none";
 			}
 
-			// With "3" on line 0, saveslot2 is 4 and last_inventory becomes 3.
-			globalVariables.last_inventory = saveslot2 - 1;
+			// With "3" on line 0, lastItemLine is 4 and last_inventory becomes 3.
+			globalVariables.last_inventory = lastItemLine - 1;
 			
 			globalVariables.InventoryLayer = 0;
 			inventoryActions.UpdateLayer();
@@ -162,17 +162,17 @@ public class AreaConfirmLoadMainScript : MonoBehaviour
 				globalVariables.SaveSlotPath = pathtocurrentfolder + "\\StreamingAssets\\Saves\\save_5.txt";}
 
 			//Load the player's location
-			globalVariables.PausedRoom = saveslot[saveslot2 + 4];
+			globalVariables.PausedRoom = saveslot[lastItemLine + 4];
 
 			// One line after the room is skipped and never read. The story element count comes
 			// right after it.
-			int totalstoryelement = int.Parse(saveslot[saveslot2 + 6]);
+			int totalstoryelement = int.Parse(saveslot[lastItemLine + 6]);
 
 			if (totalstoryelement != 0)
 			{
 					// A non-zero count is used only as a flag. Every remaining line to the end of
 					// the file is read as a story element, whatever the count says.
-					for (int countitem = (saveslot2 + 7); countitem < saveslot.Length; countitem++)
+					for (int countitem = (lastItemLine + 7); countitem < saveslot.Length; countitem++)
 					{
 						globalVariables.StoryElements.Add(saveslot[countitem]);
 						
