@@ -9,7 +9,7 @@ public class BtnCreditsBackScript : MonoBehaviour {
 	public void OnMouseDown() {
 		GameObject areaContainer = GameObject.Find("areaContainer");
 		GameObject Inventory = GameObject.Find("Inventory");
-		GlobalVariables getActions = areaContainer.GetComponent<GlobalVariables>();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
 		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
 		AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
 		ResolutionsScript resolutions = areaContainer.GetComponent<ResolutionsScript>();
@@ -26,7 +26,7 @@ public class BtnCreditsBackScript : MonoBehaviour {
 		getObjectScript.GetObjectMenu("btnResume_Game").SetActive(true);
 
 		// Save is set explicitly both ways so that it only shows while a game is running.
-		if (getActions.GameStarted) {
+		if (globalVariables.GameStarted) {
 			getObjectScript.GetObjectMenu("btnSave_Game").SetActive(true);
 		} else {
 			getObjectScript.GetObjectMenu("btnSave_Game").SetActive(false);

@@ -10,7 +10,7 @@ public class BtnCreditsGameScript : MonoBehaviour {
 	public void OnMouseDown() {
 		GameObject areaContainer = GameObject.Find("areaContainer");
 		GameObject Inventory = GameObject.Find("Inventory");
-		GlobalVariables getActions = areaContainer.GetComponent<GlobalVariables>();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
 		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
 		
 		getObjectScript.GetObjectMenu("btnResume_Game").SetActive(false);
@@ -27,7 +27,7 @@ public class BtnCreditsGameScript : MonoBehaviour {
 	public void tmrMenuCreditsStart() {
 		GameObject areaContainer = GameObject.Find("areaContainer");
 		GameObject Inventory = GameObject.Find("Inventory");
-		GlobalVariables getActions = areaContainer.GetComponent<GlobalVariables>();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
 		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
 		AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
 		
@@ -39,17 +39,17 @@ public class BtnCreditsGameScript : MonoBehaviour {
 	public void tmrMenuCreditsEnd() {
 		GameObject areaContainer = GameObject.Find("areaContainer");
 		GameObject Inventory = GameObject.Find("Inventory");
-		GlobalVariables getActions = areaContainer.GetComponent<GlobalVariables>();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
 		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
 		AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
 		
 		// Only "English" and "Russian" are handled; any other language value opens no credits area
 		// but still hides the menu.
-		if (getActions.Language == "English") {
+		if (globalVariables.Language == "English") {
 			areaContainerScript.ActivateArea("areaCredits");
 		}
 
-		if (getActions.Language == "Russian") {
+		if (globalVariables.Language == "Russian") {
 			areaContainerScript.ActivateArea("areaCreditsRus");
 		}
 

@@ -9,7 +9,7 @@ public class BtnLoad1Script : MonoBehaviour {
 	public void OnMouseDown() {
 		// get the gameobject object reference
 		GameObject areaContainer = GameObject.Find("areaContainer");
-		GlobalVariables getActions = areaContainer.GetComponent<GlobalVariables>();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
 		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
 		TextUpdateScript tus = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
 		
@@ -19,12 +19,12 @@ public class BtnLoad1Script : MonoBehaviour {
 		// The slot path and number are stored before branching, so the confirm screen or the timer
 		// can read them later.
 		string strPath = Application.dataPath;
-		getActions.SaveSlotPath = strPath + "\\StreamingAssets\\Saves\\save_1.txt";
-		getActions.LoadSlot = 1;
+		globalVariables.SaveSlotPath = strPath + "\\StreamingAssets\\Saves\\save_1.txt";
+		globalVariables.LoadSlot = 1;
 		
 		// With a game in progress the player must confirm, since loading would replace the current
 		// state.
-		if (getActions.GameStarted) {
+		if (globalVariables.GameStarted) {
 			areaContainerScript.ActivateArea("areaConfirmLoad");
 		} else {
 			// With no game started there is nothing to lose, so the confirm step is skipped after

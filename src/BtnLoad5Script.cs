@@ -9,7 +9,7 @@ public class BtnLoad5Script : MonoBehaviour {
 	public void OnMouseDown() {
 		// get the gameobject object reference
 		GameObject areaContainer = GameObject.Find("areaContainer");
-		GlobalVariables getActions = areaContainer.GetComponent<GlobalVariables>();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
 		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
 		TextUpdateScript tus = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
 		
@@ -17,12 +17,12 @@ public class BtnLoad5Script : MonoBehaviour {
 		AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
 
 		string strPath = Application.dataPath;
-		getActions.SaveSlotPath = strPath + "\\StreamingAssets\\Saves\\save_5.txt";
-		getActions.LoadSlot = 5;
+		globalVariables.SaveSlotPath = strPath + "\\StreamingAssets\\Saves\\save_5.txt";
+		globalVariables.LoadSlot = 5;
 		
 		// Confirmation is only asked for when a game is running; otherwise the load goes straight
 		// through after 0.5 s.
-		if (getActions.GameStarted) {
+		if (globalVariables.GameStarted) {
 			areaContainerScript.ActivateArea("areaConfirmLoad");
 		} else {
 			Invoke("tmrConfirmLoadOkEnd", 0.5f);

@@ -8,7 +8,7 @@ public class BtnLoadCancelScript : MonoBehaviour {
 	/// </summary>
 	public void OnMouseDown() {
 		GameObject areaContainer = GameObject.Find("areaContainer");
-		GlobalVariables getActions = areaContainer.GetComponent<GlobalVariables>();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
 		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
 		TextUpdateScript tus = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
 		AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
@@ -19,7 +19,7 @@ public class BtnLoadCancelScript : MonoBehaviour {
 
 		// Save is only offered once a game has started; when none has, the save button is left in
 		// whatever state it already had.
-		if (getActions.GameStarted) {
+		if (globalVariables.GameStarted) {
 			getObjectScript.GetObjectMenu("btnSave_Game").SetActive(true);
 		}
 

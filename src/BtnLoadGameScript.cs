@@ -11,7 +11,7 @@ public class BtnLoadGameScript : MonoBehaviour {
 	public void OnMouseDown() {
 		GameObject areaContainer = GameObject.Find("areaContainer");
 		GameObject Inventory = GameObject.Find("Inventory");
-		GlobalVariables getActions = areaContainer.GetComponent<GlobalVariables>();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
 		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
 		
 		getObjectScript.GetObjectMenu("btnResume_Game").SetActive(false);
@@ -28,7 +28,7 @@ public class BtnLoadGameScript : MonoBehaviour {
 	public void tmrMenuLoadStart() {
 		GameObject areaContainer = GameObject.Find("areaContainer");
 		GameObject Inventory = GameObject.Find("Inventory");
-		GlobalVariables getActions = areaContainer.GetComponent<GlobalVariables>();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
 		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
 		
 		getObjectScript.GetObjectMenu("imgLoad").SetActive(true);
@@ -39,7 +39,7 @@ public class BtnLoadGameScript : MonoBehaviour {
 	public void tmrMenuLoadEnd() {
 		GameObject areaContainer = GameObject.Find("areaContainer");
 		GameObject Inventory = GameObject.Find("Inventory");
-		GlobalVariables getActions = areaContainer.GetComponent<GlobalVariables>();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
 		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
 		AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
 

@@ -9,7 +9,7 @@ public class BtnNewGameScript : MonoBehaviour {
 	public void OnMouseDown() {
 		GameObject areaContainer = GameObject.Find("areaContainer");
 		GameObject Inventory = GameObject.Find("Inventory");
-		GlobalVariables getActions = areaContainer.GetComponent<GlobalVariables>();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
 		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
 		
 		getObjectScript.GetObjectMenu("imgNew").SetActive(true);
@@ -25,7 +25,7 @@ public class BtnNewGameScript : MonoBehaviour {
 		GameObject areaContainer = GameObject.Find("areaContainer");
 		GameObject Inventory = GameObject.Find("Inventory");
 		GameObject Common_Sounds = GameObject.Find("Common_Sounds");
-		GlobalVariables getActions = areaContainer.GetComponent<GlobalVariables>();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
 		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
 		AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
 		DefineAllAudioScript defineAllAudio = Common_Sounds.GetComponent<DefineAllAudioScript>();

@@ -10,7 +10,7 @@ public class BtnOptionsGameScript : MonoBehaviour {
 	public void OnMouseDown() {
 		GameObject areaContainer = GameObject.Find("areaContainer");
 		GameObject Inventory = GameObject.Find("Inventory");
-		GlobalVariables getActions = areaContainer.GetComponent<GlobalVariables>();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
 		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
 		
 		getObjectScript.GetObjectMenu("btnResume_Game").SetActive(false);
@@ -27,7 +27,7 @@ public class BtnOptionsGameScript : MonoBehaviour {
 	public void tmrMenuOptionsStart() {
 		GameObject areaContainer = GameObject.Find("areaContainer");
 		GameObject Inventory = GameObject.Find("Inventory");
-		GlobalVariables getActions = areaContainer.GetComponent<GlobalVariables>();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
 		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
 		
 		getObjectScript.GetObjectMenu("imgOptions").SetActive(true);
@@ -39,7 +39,7 @@ public class BtnOptionsGameScript : MonoBehaviour {
 		GameObject areaContainer = GameObject.Find("areaContainer");
 		GameObject Inventory = GameObject.Find("Inventory");
 		GameObject Common_Sounds = GameObject.Find("Common_Sounds");
-		GlobalVariables getActions = areaContainer.GetComponent<GlobalVariables>();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
 		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
 		AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
 		AudioVolumeScript audioVolume = areaContainer.GetComponent<AudioVolumeScript>();
@@ -58,14 +58,14 @@ public class BtnOptionsGameScript : MonoBehaviour {
 	
 		// The active language shows as an image and the other language as a button that can be
 		// pressed; other values change neither.
-		if (getActions.Language == "English") {
+		if (globalVariables.Language == "English") {
 			getObjectScript.GetObjectOptions("imgOptionsLanguageRus").SetActive(false);
 			getObjectScript.GetObjectOptions("imgOptionsLanguageEng").SetActive(true);
 			getObjectScript.GetObjectOptions("btnOptionsLanguageEng").SetActive(false);
 			getObjectScript.GetObjectOptions("btnOptionsLanguageRus").SetActive(true);
 		}
 		
-		if (getActions.Language == "Russian") {
+		if (globalVariables.Language == "Russian") {
 			getObjectScript.GetObjectOptions("imgOptionsLanguageRus").SetActive(true);
 			getObjectScript.GetObjectOptions("imgOptionsLanguageEng").SetActive(false);
 			getObjectScript.GetObjectOptions("btnOptionsLanguageEng").SetActive(true);
@@ -74,7 +74,7 @@ public class BtnOptionsGameScript : MonoBehaviour {
 		
 		// The saved resolution is copied into the working value, so changes made on this screen
 		// start from the saved setting.
-		getActions.CurrentResolution = getActions.Resolution;
+		globalVariables.CurrentResolution = globalVariables.Resolution;
 		areaContainerScript.DeactivateArea("areaMenu");
 		areaContainerScript.ActivateArea("areaOptions");
 		

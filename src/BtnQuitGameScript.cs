@@ -10,7 +10,7 @@ public class BtnQuitGameScript : MonoBehaviour {
 	public void OnMouseDown() {
 		GameObject areaContainer = GameObject.Find("areaContainer");
 		GameObject Inventory = GameObject.Find("Inventory");
-		GlobalVariables getActions = areaContainer.GetComponent<GlobalVariables>();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
 		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
 		
 		getObjectScript.GetObjectMenu("btnResume_Game").SetActive(false);
@@ -21,7 +21,7 @@ public class BtnQuitGameScript : MonoBehaviour {
 		getObjectScript.GetObjectMenu("btnQuit").SetActive(false);
 		getObjectScript.GetObjectMenu("imgQuit").SetActive(true);
 		
-		if (getActions.GameStarted) {
+		if (globalVariables.GameStarted) {
 			Invoke("tmrQuitStart", 0.5f);
 		} else {
 			// Application.Quit does nothing in the editor, so there the menu stays hidden with the
@@ -33,7 +33,7 @@ public class BtnQuitGameScript : MonoBehaviour {
 	public void tmrQuitStart() {
 		GameObject areaContainer = GameObject.Find("areaContainer");
 		GameObject Inventory = GameObject.Find("Inventory");
-		GlobalVariables getActions = areaContainer.GetComponent<GlobalVariables>();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
 		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
 		AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
 		
@@ -46,7 +46,7 @@ public class BtnQuitGameScript : MonoBehaviour {
 	public void tmrQuitEnd() {
 		GameObject areaContainer = GameObject.Find("areaContainer");
 		GameObject Inventory = GameObject.Find("Inventory");
-		GlobalVariables getActions = areaContainer.GetComponent<GlobalVariables>();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
 		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
 		AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
 		

@@ -10,7 +10,7 @@ public class BtnResumeGameScript : MonoBehaviour {
 	public void OnMouseDown() {
 		GameObject areaContainer = GameObject.Find("areaContainer");
 		GameObject Inventory = GameObject.Find("Inventory");
-		GlobalVariables getActions = areaContainer.GetComponent<GlobalVariables>();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
 		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
 		
 		getObjectScript.GetObjectMenu("imgResume").SetActive(false);
@@ -21,7 +21,7 @@ public class BtnResumeGameScript : MonoBehaviour {
 	public void tmrMenuResumeStart() {
 		GameObject areaContainer = GameObject.Find("areaContainer");
 		GameObject Inventory = GameObject.Find("Inventory");
-		GlobalVariables getActions = areaContainer.GetComponent<GlobalVariables>();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
 		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
 		
 		getObjectScript.GetObjectMenu("imgResume").SetActive(true);
@@ -32,7 +32,7 @@ public class BtnResumeGameScript : MonoBehaviour {
 	public void tmrMenuResumeEnd() {
 		GameObject areaContainer = GameObject.Find("areaContainer");
 		GameObject Inventory = GameObject.Find("Inventory");
-		GlobalVariables getActions = areaContainer.GetComponent<GlobalVariables>();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
 		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
 		AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
 		DefineAllAudioScript defineAllAudio = areaContainer.GetComponent<DefineAllAudioScript>();
@@ -55,10 +55,10 @@ public class BtnResumeGameScript : MonoBehaviour {
 			defineAllAudio.PlayMusic("musThemeMindControl");
 		} else if (getBooleans.CheckStoryElements("VisitedCaptainCabin")) {
 			defineAllAudio.PlayMusic("musTheme4");
-		} else if (getActions.PausedRoom == "LowerDeck" || getActions.PausedRoom == "Airlock" || getActions.PausedRoom == "Reactor" || getActions.PausedRoom == "EngineeringBay" || getActions.PausedRoom == "Jettison") {
-			if (getActions.PausedRoom == "Reactor" && getBooleans.CheckStoryElements("ReactorLampPlaced")) {
+		} else if (globalVariables.PausedRoom == "LowerDeck" || globalVariables.PausedRoom == "Airlock" || globalVariables.PausedRoom == "Reactor" || globalVariables.PausedRoom == "EngineeringBay" || globalVariables.PausedRoom == "Jettison") {
+			if (globalVariables.PausedRoom == "Reactor" && getBooleans.CheckStoryElements("ReactorLampPlaced")) {
 				defineAllAudio.PlayMusic("musTheme_lower_deck_light");
-			} else if (getActions.PausedRoom == "Airlock" && getBooleans.CheckStoryElements("AirlockLampPlaced")) {
+			} else if (globalVariables.PausedRoom == "Airlock" && getBooleans.CheckStoryElements("AirlockLampPlaced")) {
 				defineAllAudio.PlayMusic("musTheme_lower_deck_light");
 			} else if (!getBooleans.CheckStoryElements("ReactorFixed") && !getBooleans.HaveLightSource()) {
 				defineAllAudio.PlayMusic("musTheme_lower_deck_dark");
