@@ -33,12 +33,12 @@ public class BtnMayaAdaReply1Script : MonoBehaviour
         GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
         TextUpdateScript textUpdateScript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
         GameObject conversations = GameObject.Find("Conversations");
-        ConversationMayaAdaMain loadPhraseClass = conversations.GetComponent<ConversationMayaAdaMain>();
+        ConversationMayaAdaMain conversationMayaAdaMain = conversations.GetComponent<ConversationMayaAdaMain>();
         // The choice has to be stored before ConversationMayaAdaGeneric runs, which suggests that
         // method reads MayaAdaConversationChoice. With the order swapped, it would act on the
         // previous choice.
         globalScript.MayaAdaConversationChoice = 1;
-        loadPhraseClass.ConversationMayaAdaGeneric(); 
+        conversationMayaAdaMain.ConversationMayaAdaGeneric(); 
     }
     private void OnMouseExit()
     {

@@ -28,11 +28,11 @@ public class BtnMayaAdaReply3Script : MonoBehaviour
         GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
         TextUpdateScript textUpdateScript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
         GameObject conversations = GameObject.Find("Conversations");
-        ConversationMayaAdaMain loadPhraseClass = conversations.GetComponent<ConversationMayaAdaMain>();
+        ConversationMayaAdaMain conversationMayaAdaMain = conversations.GetComponent<ConversationMayaAdaMain>();
         // This must be set before the call below, which continues the conversation based on the
         // stored choice.
         globalScript.MayaAdaConversationChoice = 3;
-        loadPhraseClass.ConversationMayaAdaGeneric();
+        conversationMayaAdaMain.ConversationMayaAdaGeneric();
     }
     private void OnMouseExit()
     {
