@@ -28,12 +28,11 @@ public class BtnWalkieTalkieReply6Script : MonoBehaviour
         GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
         TextUpdateScript textUpdateScript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
         GameObject conversations = GameObject.Find ("Conversations");
-        ConversationWalkieTalkieMain conversationWarehouseMainScript = conversations.GetComponent<ConversationWalkieTalkieMain> ();
+        ConversationWalkieTalkieMain conversationWalkieTalkieMain = conversations.GetComponent<ConversationWalkieTalkieMain> ();
         // The choice has to be stored before the call, because ConversationWalkieTalkieGeneric
         // reads only WalkieTalkieConversationChoice to pick the branch.
         globalVariables.WalkieTalkieConversationChoice = 6;
-        // This component is the walkie-talkie one even though the variable name says warehouse.
-        conversationWarehouseMainScript.ConversationWalkieTalkieGeneric ();
+        conversationWalkieTalkieMain.ConversationWalkieTalkieGeneric ();
     }
 
     private void OnMouseExit ()

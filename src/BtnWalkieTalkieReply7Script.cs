@@ -25,11 +25,11 @@ public class BtnWalkieTalkieReply7Script : MonoBehaviour
         GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
         TextUpdateScript textUpdateScript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
         GameObject conversations = GameObject.Find ("Conversations");
-        ConversationWalkieTalkieMain conversationWarehouseMainScript = conversations.GetComponent<ConversationWalkieTalkieMain> ();
+        ConversationWalkieTalkieMain conversationWalkieTalkieMain = conversations.GetComponent<ConversationWalkieTalkieMain> ();
         // The value 7 must match the Reply7 branch in ConversationWalkieTalkieGeneric, otherwise
         // the click does nothing.
         globalVariables.WalkieTalkieConversationChoice = 7;
-        conversationWarehouseMainScript.ConversationWalkieTalkieGeneric ();
+        conversationWalkieTalkieMain.ConversationWalkieTalkieGeneric ();
     }
 
     private void OnMouseExit ()
