@@ -18,10 +18,10 @@ public class BtnRayReply2Script : MonoBehaviour
 
 
         GameObject LocationsConv2UI = GOS.GetObjectConversation("areaConversationRay", "convRay2");
-        Text LC1UI = LocationsConv2UI.GetComponent<Text>();
+        Text LC2UI = LocationsConv2UI.GetComponent<Text>();
 
 
-        LC1UI.color = Color.blue;
+        LC2UI.color = Color.blue;
 
     }
 
@@ -58,12 +58,10 @@ public class BtnRayReply2Script : MonoBehaviour
         TextUpdateScript text = textUI.GetComponent<TextUpdateScript>();
 
 
-        // The local is named LC1UI but holds the convRay2 label, so only the second reply resets
-        // to black.
         GameObject LocationsConv2UI = GOS.GetObjectConversation("areaConversationRay", "convRay2");
-        Text LC1UI = LocationsConv2UI.GetComponent<Text>();
+        Text LC2UI = LocationsConv2UI.GetComponent<Text>();
 
 
-        LC1UI.color = Color.black;
+        LC2UI.color = Color.black;
     }
 }

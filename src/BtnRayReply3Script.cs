@@ -18,10 +18,10 @@ public class BtnRayReply3Script : MonoBehaviour
 
 
         GameObject LocationsConv3UI = GOS.GetObjectConversation("areaConversationRay", "convRay3");
-        Text LC1UI = LocationsConv3UI.GetComponent<Text>();
+        Text LC3UI = LocationsConv3UI.GetComponent<Text>();
 
 
-        LC1UI.color = Color.blue;
+        LC3UI.color = Color.blue;
 
     }
 
@@ -58,12 +58,10 @@ public class BtnRayReply3Script : MonoBehaviour
         TextUpdateScript text = textUI.GetComponent<TextUpdateScript>();
 
 
-        // The local is named LC1UI but holds the convRay3 label, so only the third reply resets to
-        // black.
         GameObject LocationsConv3UI = GOS.GetObjectConversation("areaConversationRay", "convRay3");
-        Text LC1UI = LocationsConv3UI.GetComponent<Text>();
+        Text LC3UI = LocationsConv3UI.GetComponent<Text>();
 
 
-        LC1UI.color = Color.black;
+        LC3UI.color = Color.black;
     }
 }
