@@ -31,12 +31,12 @@ public class BtnRupaReply1Script : MonoBehaviour
 		var textClassLocal = objectClassLocal.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();
 
 		var convLocal = GameObject.Find("Conversations");
-		var miaClassLocal = convLocal.GetComponent<ConversationRupaMain>();
+		var rupaClassLocal = convLocal.GetComponent<ConversationRupaMain>();
 
 		// The choice must be set before ConversationRupaGeneric runs, because that method reads it
 		// to pick the reply.
 		globalClassLocal.RupaConversationChoice = 1;
-		miaClassLocal.ConversationRupaGeneric();
+		rupaClassLocal.ConversationRupaGeneric();
 	}
 
 	private void OnMouseExit()

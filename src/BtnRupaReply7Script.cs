@@ -15,10 +15,10 @@ public class BtnRupaReply7Script : MonoBehaviour
 
 		// Change color on hover
 		var changeColor = objectClassLocal.GetObjectConversation ("areaConversationRupa", "convRupa7");
-		var r1text = changeColor.GetComponent<Text>(); 
+		var r7text = changeColor.GetComponent<Text>(); 
 
 		// Blue marks the hovered answer until the leave handler sets it back to black.
-		r1text.color = Color.blue;
+		r7text.color = Color.blue;
 	}
 
 	public void OnMouseDown()
@@ -29,12 +29,12 @@ public class BtnRupaReply7Script : MonoBehaviour
 		var textClassLocal = objectClassLocal.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();
 
 		var convLocal = GameObject.Find("Conversations");
-		var miaClassLocal = convLocal.GetComponent<ConversationRupaMain>();
+		var rupaClassLocal = convLocal.GetComponent<ConversationRupaMain>();
 
 		// The choice is set first, because ConversationRupaGeneric reads it as soon as it is
 		// called.
 		globalClassLocal.RupaConversationChoice = 7;
-		miaClassLocal.ConversationRupaGeneric();
+		rupaClassLocal.ConversationRupaGeneric();
 	}
 	
 	private void OnMouseExit()
@@ -51,8 +51,8 @@ public class BtnRupaReply7Script : MonoBehaviour
 
 		// Change color of text end Conversation
 		var changeColor = objectClassLocal.GetObjectConversation ("areaConversationRupa", "convRupa7");
-		var r1text = changeColor.GetComponent<Text>(); 
+		var r7text = changeColor.GetComponent<Text>(); 
 
-		r1text.color = Color.black;
+		r7text.color = Color.black;
 	}
 }
