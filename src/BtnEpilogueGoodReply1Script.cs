@@ -16,12 +16,12 @@ public class BtnEpilogueGoodReply1Script : MonoBehaviour {
 
     	GameObject areaContainer = GameObject.Find ("areaContainer");
 		GameObject Conversations = GameObject.Find ("Conversations");
-		GlobalVariables GlobalVariables1 = areaContainer.GetComponent<GlobalVariables>();
-		GetObjectScript GetObjectScript1 = areaContainer.GetComponent<GetObjectScript>();
-		TextUpdateScript TextUpdateScript1 = GetObjectScript1.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
-		LoadPhraseClass LoadPhraseClass1 = Conversations.GetComponent<LoadPhraseClass> ();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
+		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+		TextUpdateScript textUpdateScript = getObjectScript.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
+		LoadPhraseClass loadPhraseClass = Conversations.GetComponent<LoadPhraseClass> ();
 
-		GameObject convEpilogueGood1 = GetObjectScript1.GetObjectConversation ("areaConversationEpilogueGood", "convEpilogueGood1");
+		GameObject convEpilogueGood1 = getObjectScript.GetObjectConversation ("areaConversationEpilogueGood", "convEpilogueGood1");
 		Text convEpilogueGood1text = convEpilogueGood1.GetComponent<Text> ();
 
 		convEpilogueGood1text.GetComponent<Text> ().color = Color.blue;	
@@ -33,16 +33,16 @@ public class BtnEpilogueGoodReply1Script : MonoBehaviour {
 	/// </summary>
 	public void OnMouseDown () {
 		GameObject areaContainer = GameObject.Find ("areaContainer");
-		GlobalVariables GlobalVariables1 = areaContainer.GetComponent<GlobalVariables>();
-		GetObjectScript GetObjectScript1 = areaContainer.GetComponent<GetObjectScript>();
-		TextUpdateScript TextUpdateScript1 = GetObjectScript1.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
+		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+		TextUpdateScript textUpdateScript = getObjectScript.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
 
 		GameObject Conversations = GameObject.Find ("Conversations");
-		ConversationEpilogueGoodMain ConversationEpilogueGoodMain1 = Conversations.GetComponent<ConversationEpilogueGoodMain> ();
+		ConversationEpilogueGoodMain conversationEpilogueGoodMain = Conversations.GetComponent<ConversationEpilogueGoodMain> ();
 
 
-		GlobalVariables1.EpilogueGoodConversationChoice = 1;			
-		ConversationEpilogueGoodMain1.ConversationEpilogueGoodGeneric ();
+		globalVariables.EpilogueGoodConversationChoice = 1;			
+		conversationEpilogueGoodMain.ConversationEpilogueGoodGeneric ();
 	}
 
 	private void OnMouseExit () {
@@ -55,11 +55,11 @@ public class BtnEpilogueGoodReply1Script : MonoBehaviour {
 	public void OnMouseLeave () {
 		
 		GameObject areaContainer = GameObject.Find ("areaContainer");
-		GlobalVariables GlobalVariables1 = areaContainer.GetComponent<GlobalVariables>();
-		GetObjectScript GetObjectScript1 = areaContainer.GetComponent<GetObjectScript>();
-		TextUpdateScript TextUpdateScript1 = GetObjectScript1.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
+		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+		TextUpdateScript textUpdateScript = getObjectScript.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
 
-		GameObject convEpilogueGood1 = GetObjectScript1.GetObjectConversation ("areaConversationEpilogueGood", "convEpilogueGood1");
+		GameObject convEpilogueGood1 = getObjectScript.GetObjectConversation ("areaConversationEpilogueGood", "convEpilogueGood1");
 		Text convEpilogueGood1text = convEpilogueGood1.GetComponent<Text> ();
 
 		convEpilogueGood1text.GetComponent<Text> ().color = Color.black;

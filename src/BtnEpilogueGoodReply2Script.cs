@@ -12,12 +12,12 @@ public class BtnEpilogueGoodReply2Script : MonoBehaviour {
 
 		GameObject areaContainer = GameObject.Find ("areaContainer");
 		GameObject Conversations = GameObject.Find ("Conversations");
-		GlobalVariables GlobalVariables1 = areaContainer.GetComponent<GlobalVariables>();
-		GetObjectScript GetObjectScript1 = areaContainer.GetComponent<GetObjectScript>();
-		TextUpdateScript TextUpdateScript1 = GetObjectScript1.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
-		LoadPhraseClass LoadPhraseClass1 = Conversations.GetComponent<LoadPhraseClass> ();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
+		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+		TextUpdateScript textUpdateScript = getObjectScript.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
+		LoadPhraseClass loadPhraseClass = Conversations.GetComponent<LoadPhraseClass> ();
 
-		GameObject convEpilogueGood2 = GetObjectScript1.GetObjectConversation ("areaConversationEpilogueGood", "convEpilogueGood2");
+		GameObject convEpilogueGood2 = getObjectScript.GetObjectConversation ("areaConversationEpilogueGood", "convEpilogueGood2");
 		Text convEpilogueGood2text = convEpilogueGood2.GetComponent<Text> ();
 
 		convEpilogueGood2text.GetComponent<Text> ().color = Color.blue;	
@@ -30,16 +30,16 @@ public class BtnEpilogueGoodReply2Script : MonoBehaviour {
 	/// </summary>
 	public void OnMouseDown () {
 		GameObject areaContainer = GameObject.Find ("areaContainer");
-		GlobalVariables GlobalVariables1 = areaContainer.GetComponent<GlobalVariables>();
-		GetObjectScript GetObjectScript1 = areaContainer.GetComponent<GetObjectScript>();
-		TextUpdateScript TextUpdateScript1 = GetObjectScript1.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
+		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+		TextUpdateScript textUpdateScript = getObjectScript.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
 
 		GameObject Conversations = GameObject.Find ("Conversations");
-		ConversationEpilogueGoodMain ConversationEpilogueGoodMain1 = Conversations.GetComponent<ConversationEpilogueGoodMain> ();
+		ConversationEpilogueGoodMain conversationEpilogueGoodMain = Conversations.GetComponent<ConversationEpilogueGoodMain> ();
 
 
-		GlobalVariables1.EpilogueGoodConversationChoice = 2;			
-		ConversationEpilogueGoodMain1.ConversationEpilogueGoodGeneric ();
+		globalVariables.EpilogueGoodConversationChoice = 2;			
+		conversationEpilogueGoodMain.ConversationEpilogueGoodGeneric ();
 	}
 
 	private void OnMouseExit () {
@@ -52,11 +52,11 @@ public class BtnEpilogueGoodReply2Script : MonoBehaviour {
 	public void OnMouseLeave () {
 		
 		GameObject areaContainer = GameObject.Find ("areaContainer");
-		GlobalVariables GlobalVariables1 = areaContainer.GetComponent<GlobalVariables>();
-		GetObjectScript GetObjectScript1 = areaContainer.GetComponent<GetObjectScript>();
-		TextUpdateScript TextUpdateScript1 = GetObjectScript1.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
+		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+		TextUpdateScript textUpdateScript = getObjectScript.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
 
-		GameObject convEpilogueGood2 = GetObjectScript1.GetObjectConversation ("areaConversationEpilogueGood", "convEpilogueGood2");
+		GameObject convEpilogueGood2 = getObjectScript.GetObjectConversation ("areaConversationEpilogueGood", "convEpilogueGood2");
 		Text convEpilogueGood2text = convEpilogueGood2.GetComponent<Text> ();
 
 		convEpilogueGood2text.GetComponent<Text> ().color = Color.black;

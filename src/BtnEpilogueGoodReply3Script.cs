@@ -12,12 +12,12 @@ public class BtnEpilogueGoodReply3Script : MonoBehaviour {
 
 		GameObject areaContainer = GameObject.Find ("areaContainer");
 		GameObject Conversations = GameObject.Find ("Conversations");
-		GlobalVariables GlobalVariables1 = areaContainer.GetComponent<GlobalVariables>();
-		GetObjectScript GetObjectScript1 = areaContainer.GetComponent<GetObjectScript>();
-		TextUpdateScript TextUpdateScript1 = GetObjectScript1.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
-		LoadPhraseClass LoadPhraseClass1 = Conversations.GetComponent<LoadPhraseClass> ();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
+		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+		TextUpdateScript textUpdateScript = getObjectScript.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
+		LoadPhraseClass loadPhraseClass = Conversations.GetComponent<LoadPhraseClass> ();
 
-		GameObject convEpilogueGood3 = GetObjectScript1.GetObjectConversation ("areaConversationEpilogueGood", "convEpilogueGood3");
+		GameObject convEpilogueGood3 = getObjectScript.GetObjectConversation ("areaConversationEpilogueGood", "convEpilogueGood3");
 		Text convEpilogueGood3text = convEpilogueGood3.GetComponent<Text> ();
 
 		convEpilogueGood3text.GetComponent<Text> ().color = Color.blue;	
@@ -29,16 +29,16 @@ public class BtnEpilogueGoodReply3Script : MonoBehaviour {
 	/// </summary>
 	public void OnMouseDown () {
 		GameObject areaContainer = GameObject.Find ("areaContainer");
-		GlobalVariables GlobalVariables1 = areaContainer.GetComponent<GlobalVariables>();
-		GetObjectScript GetObjectScript1 = areaContainer.GetComponent<GetObjectScript>();
-		TextUpdateScript TextUpdateScript1 = GetObjectScript1.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
+		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+		TextUpdateScript textUpdateScript = getObjectScript.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
 
 		GameObject Conversations = GameObject.Find ("Conversations");
-		ConversationEpilogueGoodMain ConversationEpilogueGoodMain1 = Conversations.GetComponent<ConversationEpilogueGoodMain> ();
+		ConversationEpilogueGoodMain conversationEpilogueGoodMain = Conversations.GetComponent<ConversationEpilogueGoodMain> ();
 
 
-		GlobalVariables1.EpilogueGoodConversationChoice = 3;			
-		ConversationEpilogueGoodMain1.ConversationEpilogueGoodGeneric ();
+		globalVariables.EpilogueGoodConversationChoice = 3;			
+		conversationEpilogueGoodMain.ConversationEpilogueGoodGeneric ();
 	}
 
 	private void OnMouseExit () {
@@ -51,11 +51,11 @@ public class BtnEpilogueGoodReply3Script : MonoBehaviour {
 	public void OnMouseLeave () {
 		
 		GameObject areaContainer = GameObject.Find ("areaContainer");
-		GlobalVariables GlobalVariables1 = areaContainer.GetComponent<GlobalVariables>();
-		GetObjectScript GetObjectScript1 = areaContainer.GetComponent<GetObjectScript>();
-		TextUpdateScript TextUpdateScript1 = GetObjectScript1.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
+		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+		TextUpdateScript textUpdateScript = getObjectScript.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
 
-		GameObject convEpilogueGood3 = GetObjectScript1.GetObjectConversation ("areaConversationEpilogueGood", "convEpilogueGood3");
+		GameObject convEpilogueGood3 = getObjectScript.GetObjectConversation ("areaConversationEpilogueGood", "convEpilogueGood3");
 		Text convEpilogueGood3text = convEpilogueGood3.GetComponent<Text> ();
 
 		convEpilogueGood3text.GetComponent<Text> ().color = Color.black;

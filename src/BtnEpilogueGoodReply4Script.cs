@@ -12,12 +12,12 @@ public class BtnEpilogueGoodReply4Script : MonoBehaviour {
 
 		GameObject areaContainer = GameObject.Find ("areaContainer");
 		GameObject Conversations = GameObject.Find ("Conversations");
-		GlobalVariables GlobalVariables1 = areaContainer.GetComponent<GlobalVariables>();
-		GetObjectScript GetObjectScript1 = areaContainer.GetComponent<GetObjectScript>();
-		TextUpdateScript TextUpdateScript1 = GetObjectScript1.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
-		LoadPhraseClass LoadPhraseClass1 = Conversations.GetComponent<LoadPhraseClass> ();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
+		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+		TextUpdateScript textUpdateScript = getObjectScript.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
+		LoadPhraseClass loadPhraseClass = Conversations.GetComponent<LoadPhraseClass> ();
 
-		GameObject convEpilogueGood4 = GetObjectScript1.GetObjectConversation ("areaConversationEpilogueGood", "convEpilogueGood4");
+		GameObject convEpilogueGood4 = getObjectScript.GetObjectConversation ("areaConversationEpilogueGood", "convEpilogueGood4");
 		Text convEpilogueGood4text = convEpilogueGood4.GetComponent<Text> ();
 
 		convEpilogueGood4text.GetComponent<Text> ().color = Color.blue;	
@@ -29,16 +29,16 @@ public class BtnEpilogueGoodReply4Script : MonoBehaviour {
 	/// </summary>
 	public void OnMouseDown () {
 		GameObject areaContainer = GameObject.Find ("areaContainer");
-		GlobalVariables GlobalVariables1 = areaContainer.GetComponent<GlobalVariables>();
-		GetObjectScript GetObjectScript1 = areaContainer.GetComponent<GetObjectScript>();
-		TextUpdateScript TextUpdateScript1 = GetObjectScript1.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
+		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+		TextUpdateScript textUpdateScript = getObjectScript.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
 
 		GameObject Conversations = GameObject.Find ("Conversations");
-		ConversationEpilogueGoodMain ConversationEpilogueGoodMain1 = Conversations.GetComponent<ConversationEpilogueGoodMain> ();
+		ConversationEpilogueGoodMain conversationEpilogueGoodMain = Conversations.GetComponent<ConversationEpilogueGoodMain> ();
 
 
-		GlobalVariables1.EpilogueGoodConversationChoice = 4;			
-		ConversationEpilogueGoodMain1.ConversationEpilogueGoodGeneric ();
+		globalVariables.EpilogueGoodConversationChoice = 4;			
+		conversationEpilogueGoodMain.ConversationEpilogueGoodGeneric ();
 	}
 
 	private void OnMouseExit () {
@@ -51,11 +51,11 @@ public class BtnEpilogueGoodReply4Script : MonoBehaviour {
 	public void OnMouseLeave () {
 		
 		GameObject areaContainer = GameObject.Find ("areaContainer");
-		GlobalVariables GlobalVariables1 = areaContainer.GetComponent<GlobalVariables>();
-		GetObjectScript GetObjectScript1 = areaContainer.GetComponent<GetObjectScript>();
-		TextUpdateScript TextUpdateScript1 = GetObjectScript1.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
+		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+		TextUpdateScript textUpdateScript = getObjectScript.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
 
-		GameObject convEpilogueGood4 = GetObjectScript1.GetObjectConversation ("areaConversationEpilogueGood", "convEpilogueGood4");
+		GameObject convEpilogueGood4 = getObjectScript.GetObjectConversation ("areaConversationEpilogueGood", "convEpilogueGood4");
 		Text convEpilogueGood4text = convEpilogueGood4.GetComponent<Text> ();
 
 		convEpilogueGood4text.GetComponent<Text> ().color = Color.black;

@@ -12,12 +12,12 @@ public class BtnEpilogueGoodReply5Script : MonoBehaviour {
 
 		GameObject areaContainer = GameObject.Find ("areaContainer");
 		GameObject Conversations = GameObject.Find ("Conversations");
-		GlobalVariables GlobalVariables1 = areaContainer.GetComponent<GlobalVariables>();
-		GetObjectScript GetObjectScript1 = areaContainer.GetComponent<GetObjectScript>();
-		TextUpdateScript TextUpdateScript1 = GetObjectScript1.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
-		LoadPhraseClass LoadPhraseClass1 = Conversations.GetComponent<LoadPhraseClass> ();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
+		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+		TextUpdateScript textUpdateScript = getObjectScript.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
+		LoadPhraseClass loadPhraseClass = Conversations.GetComponent<LoadPhraseClass> ();
 
-		GameObject convEpilogueGood5 = GetObjectScript1.GetObjectConversation ("areaConversationEpilogueGood", "convEpilogueGood5");
+		GameObject convEpilogueGood5 = getObjectScript.GetObjectConversation ("areaConversationEpilogueGood", "convEpilogueGood5");
 		Text convEpilogueGood5text = convEpilogueGood5.GetComponent<Text> ();
 
 		convEpilogueGood5text.GetComponent<Text> ().color = Color.blue;	
@@ -28,16 +28,16 @@ public class BtnEpilogueGoodReply5Script : MonoBehaviour {
 	/// </summary>
 	public void OnMouseDown () {
 		GameObject areaContainer = GameObject.Find ("areaContainer");
-		GlobalVariables GlobalVariables1 = areaContainer.GetComponent<GlobalVariables>();
-		GetObjectScript GetObjectScript1 = areaContainer.GetComponent<GetObjectScript>();
-		TextUpdateScript TextUpdateScript1 = GetObjectScript1.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
+		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+		TextUpdateScript textUpdateScript = getObjectScript.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
 
 		GameObject Conversations = GameObject.Find ("Conversations");
-		ConversationEpilogueGoodMain ConversationEpilogueGoodMain1 = Conversations.GetComponent<ConversationEpilogueGoodMain> ();
+		ConversationEpilogueGoodMain conversationEpilogueGoodMain = Conversations.GetComponent<ConversationEpilogueGoodMain> ();
 
 
-		GlobalVariables1.EpilogueGoodConversationChoice = 5;			
-		ConversationEpilogueGoodMain1.ConversationEpilogueGoodGeneric ();
+		globalVariables.EpilogueGoodConversationChoice = 5;			
+		conversationEpilogueGoodMain.ConversationEpilogueGoodGeneric ();
 	}
 
 	private void OnMouseExit () {
@@ -50,11 +50,11 @@ public class BtnEpilogueGoodReply5Script : MonoBehaviour {
 	public void OnMouseLeave () {
 		
 		GameObject areaContainer = GameObject.Find ("areaContainer");
-		GlobalVariables GlobalVariables1 = areaContainer.GetComponent<GlobalVariables>();
-		GetObjectScript GetObjectScript1 = areaContainer.GetComponent<GetObjectScript>();
-		TextUpdateScript TextUpdateScript1 = GetObjectScript1.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
+		GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
+		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+		TextUpdateScript textUpdateScript = getObjectScript.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript>();
 
-		GameObject convEpilogueGood5 = GetObjectScript1.GetObjectConversation ("areaConversationEpilogueGood", "convEpilogueGood5");
+		GameObject convEpilogueGood5 = getObjectScript.GetObjectConversation ("areaConversationEpilogueGood", "convEpilogueGood5");
 		Text convEpilogueGood5text = convEpilogueGood5.GetComponent<Text> ();
 
 		convEpilogueGood5text.GetComponent<Text> ().color = Color.black;
