@@ -38,13 +38,13 @@ public class BtnNavaAndVeraSedatedGoodGunReply6Script: MonoBehaviour
 			GetObjectScript tmpGQ = AreaContainer.GetComponent<GetObjectScript> ();
 			TextUpdateScript tmpTUS_OTHER = tmpGQ.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();			
 			GameObject contents = GameObject.Find ("Conversations");
-			ConversationNavaAndVeraSedatedGoodGunMain conversationNavaAndVeraSedatedGoodGunMainScript1 = contents.GetComponent<ConversationNavaAndVeraSedatedGoodGunMain> ();
+			ConversationNavaAndVeraSedatedGoodGunMain conversationNavaAndVeraSedatedGoodGunMainScript = contents.GetComponent<ConversationNavaAndVeraSedatedGoodGunMain> ();
 
 			
 			// This must be the same number as the reply object looked up in the hover handlers.
 			globalVariablesScript.NavaAndVeraSedatedGoodGunConversationChoice = 6; 
 				
-				conversationNavaAndVeraSedatedGoodGunMainScript1.ConversationNavaAndVeraSedatedGoodGunGeneric();
+				conversationNavaAndVeraSedatedGoodGunMainScript.ConversationNavaAndVeraSedatedGoodGunGeneric();
 	}	
 	
 	/// <summary>
