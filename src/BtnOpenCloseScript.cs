@@ -10,9 +10,9 @@ public class BtnOpenCloseScript : MonoBehaviour
         GameObject areaContainer = GameObject.Find("areaContainer");
         GameObject inventoryContainer = GameObject.Find("Inventory");
         GlobalVariables GV = areaContainer.GetComponent<GlobalVariables>();
-        GetObjectScript GetUIObject = areaContainer.GetComponent<GetObjectScript>();
+        GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
         InventoryVisual script = inventoryContainer.GetComponent<InventoryVisual>();
-        TextUpdateScript textUpdate = GetUIObject.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+        TextUpdateScript textUpdate = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
         BooleansScript Booleans = areaContainer.GetComponent<BooleansScript>();
 
         if (GV.Act == "OpenClose")
@@ -23,11 +23,11 @@ public class BtnOpenCloseScript : MonoBehaviour
             // which set is shown.
             if (!Booleans.CheckStoryElements("SpacesuitOn"))
             {
-                GetUIObject.GetUIObject("imgOpenCloseActive").SetActive(false);
+                getObjectScript.GetUIObject("imgOpenCloseActive").SetActive(false);
             }
             else
             {
-                GetUIObject.GetUIObject("imgOpenCloseSuitActive").SetActive(false);
+                getObjectScript.GetUIObject("imgOpenCloseSuitActive").SetActive(false);
             }
         }
         else
@@ -38,23 +38,23 @@ public class BtnOpenCloseScript : MonoBehaviour
             textUpdate.ShowTextOutput("OPEN or CLOSE");
             if (!Booleans.CheckStoryElements("SpacesuitOn"))
             {
-                GetUIObject.GetUIObject("imgOpenCloseActive").SetActive(true);
-                GetUIObject.GetUIObject("imgUseActive").SetActive(false);
-                GetUIObject.GetUIObject("imgTakeActive").SetActive(false);
+                getObjectScript.GetUIObject("imgOpenCloseActive").SetActive(true);
+                getObjectScript.GetUIObject("imgUseActive").SetActive(false);
+                getObjectScript.GetUIObject("imgTakeActive").SetActive(false);
 
                 // Any selected inventory highlight is cleared, since the verb now applies to the
                 // scene and not to an item.
-                GetUIObject.GetUIObject("imgInventoryActive1").SetActive(false);
-                GetUIObject.GetUIObject("imgInventoryActive2").SetActive(false);
-                GetUIObject.GetUIObject("imgInventoryActive3").SetActive(false);
-                GetUIObject.GetUIObject("imgInventoryActive4").SetActive(false);
-                GetUIObject.GetUIObject("imgInventoryActive5").SetActive(false);
+                getObjectScript.GetUIObject("imgInventoryActive1").SetActive(false);
+                getObjectScript.GetUIObject("imgInventoryActive2").SetActive(false);
+                getObjectScript.GetUIObject("imgInventoryActive3").SetActive(false);
+                getObjectScript.GetUIObject("imgInventoryActive4").SetActive(false);
+                getObjectScript.GetUIObject("imgInventoryActive5").SetActive(false);
             }
             else
             {
-                GetUIObject.GetUIObject("imgOpenCloseSuitActive").SetActive(true);
-                GetUIObject.GetUIObject("imgUseSuitActive").SetActive(false);
-                GetUIObject.GetUIObject("imgTakeSuitActive").SetActive(false);
+                getObjectScript.GetUIObject("imgOpenCloseSuitActive").SetActive(true);
+                getObjectScript.GetUIObject("imgUseSuitActive").SetActive(false);
+                getObjectScript.GetUIObject("imgTakeSuitActive").SetActive(false);
             }
         }
     }

@@ -10,9 +10,9 @@ public class BtnTakeScript : MonoBehaviour
         GameObject areaContainer = GameObject.Find("areaContainer");
         GameObject inventoryContainer = GameObject.Find("Inventory");
         GlobalVariables GV = areaContainer.GetComponent<GlobalVariables>();
-        GetObjectScript GetUIObject = areaContainer.GetComponent<GetObjectScript>();
+        GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
         InventoryVisual script = inventoryContainer.GetComponent<InventoryVisual>();
-        TextUpdateScript textUpdate = GetUIObject.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+        TextUpdateScript textUpdate = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
         BooleansScript Booleans = areaContainer.GetComponent<BooleansScript>();
         if (GV.Act == "Take")
         {
@@ -21,11 +21,11 @@ public class BtnTakeScript : MonoBehaviour
             // The highlight is cleared in the image set that matches the current spacesuit state.
             if (!Booleans.CheckStoryElements("SpacesuitOn"))
             {
-                GetUIObject.GetUIObject("imgTakeActive").SetActive(false);
+                getObjectScript.GetUIObject("imgTakeActive").SetActive(false);
             }
             else
             {
-                GetUIObject.GetUIObject("imgTakeSuitActive").SetActive(false);
+                getObjectScript.GetUIObject("imgTakeSuitActive").SetActive(false);
             }
         }
         else
@@ -36,25 +36,25 @@ public class BtnTakeScript : MonoBehaviour
             textUpdate.ShowTextOutput("TAKE");
             if (!Booleans.CheckStoryElements("SpacesuitOn"))
             {
-                GetUIObject.GetUIObject("imgTakeActive").SetActive(true);
-                GetUIObject.GetUIObject("imgUseActive").SetActive(false);
-                GetUIObject.GetUIObject("imgOpenCloseActive").SetActive(false);
+                getObjectScript.GetUIObject("imgTakeActive").SetActive(true);
+                getObjectScript.GetUIObject("imgUseActive").SetActive(false);
+                getObjectScript.GetUIObject("imgOpenCloseActive").SetActive(false);
 
-                GetUIObject.GetUIObject("imgInventoryActive1").SetActive(false);
-                GetUIObject.GetUIObject("imgInventoryActive2").SetActive(false);
-                GetUIObject.GetUIObject("imgInventoryActive3").SetActive(false);
-                GetUIObject.GetUIObject("imgInventoryActive4").SetActive(false);
-                GetUIObject.GetUIObject("imgInventoryActive5").SetActive(false);
+                getObjectScript.GetUIObject("imgInventoryActive1").SetActive(false);
+                getObjectScript.GetUIObject("imgInventoryActive2").SetActive(false);
+                getObjectScript.GetUIObject("imgInventoryActive3").SetActive(false);
+                getObjectScript.GetUIObject("imgInventoryActive4").SetActive(false);
+                getObjectScript.GetUIObject("imgInventoryActive5").SetActive(false);
             }
             else
             {
-                GetUIObject.GetUIObject("imgTakeSuitActive").SetActive(true);
-                GetUIObject.GetUIObject("imgUseSuitActive").SetActive(false);
-                GetUIObject.GetUIObject("imgOpenCloseSuitActive").SetActive(false);
+                getObjectScript.GetUIObject("imgTakeSuitActive").SetActive(true);
+                getObjectScript.GetUIObject("imgUseSuitActive").SetActive(false);
+                getObjectScript.GetUIObject("imgOpenCloseSuitActive").SetActive(false);
 
                 // Both suit slot highlights are cleared so no suit item stays selected.
-                GetUIObject.GetUIObject("imgSuitItemSlot1").SetActive(false);
-                GetUIObject.GetUIObject("imgSuitItemSlot2").SetActive(false);
+                getObjectScript.GetUIObject("imgSuitItemSlot1").SetActive(false);
+                getObjectScript.GetUIObject("imgSuitItemSlot2").SetActive(false);
             }           
         }
     }

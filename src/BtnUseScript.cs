@@ -10,9 +10,9 @@ public class BtnUseScript : MonoBehaviour
         GameObject areaContainer = GameObject.Find("areaContainer");
         GameObject inventoryContainer = GameObject.Find("Inventory");
         GlobalVariables GV = areaContainer.GetComponent<GlobalVariables>();
-        GetObjectScript GetUIObject = areaContainer.GetComponent<GetObjectScript>();
+        GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
         InventoryVisual script = inventoryContainer.GetComponent<InventoryVisual>();
-        TextUpdateScript textUpdate = GetUIObject.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+        TextUpdateScript textUpdate = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
         BooleansScript Booleans = areaContainer.GetComponent<BooleansScript>();
 
         // UseWith is the state after an item is picked for Use, so both states count as the action
@@ -26,21 +26,21 @@ public class BtnUseScript : MonoBehaviour
             textUpdate.ShowTextOutput("");
             if (!Booleans.CheckStoryElements("SpacesuitOn"))
             {
-                GetUIObject.GetUIObject("imgUseActive").SetActive(false);
-                GetUIObject.GetUIObject("imgInventoryActive1").SetActive(false);
-                GetUIObject.GetUIObject("imgInventoryActive2").SetActive(false);
-                GetUIObject.GetUIObject("imgInventoryActive3").SetActive(false);
-                GetUIObject.GetUIObject("imgInventoryActive4").SetActive(false);
-                GetUIObject.GetUIObject("imgInventoryActive5").SetActive(false);
+                getObjectScript.GetUIObject("imgUseActive").SetActive(false);
+                getObjectScript.GetUIObject("imgInventoryActive1").SetActive(false);
+                getObjectScript.GetUIObject("imgInventoryActive2").SetActive(false);
+                getObjectScript.GetUIObject("imgInventoryActive3").SetActive(false);
+                getObjectScript.GetUIObject("imgInventoryActive4").SetActive(false);
+                getObjectScript.GetUIObject("imgInventoryActive5").SetActive(false);
             }
             else
             {
-                GetUIObject.GetUIObject("imgUseSuitActive").SetActive(false);
-                GetUIObject.GetUIObject("imgTakeSuitActive").SetActive(false);
-                GetUIObject.GetUIObject("imgOpenCloseSuitActive").SetActive(false);
+                getObjectScript.GetUIObject("imgUseSuitActive").SetActive(false);
+                getObjectScript.GetUIObject("imgTakeSuitActive").SetActive(false);
+                getObjectScript.GetUIObject("imgOpenCloseSuitActive").SetActive(false);
 
-                GetUIObject.GetUIObject("imgSuitItemSlot1").SetActive(false);
-                GetUIObject.GetUIObject("imgSuitItemSlot2").SetActive(false);
+                getObjectScript.GetUIObject("imgSuitItemSlot1").SetActive(false);
+                getObjectScript.GetUIObject("imgSuitItemSlot2").SetActive(false);
             }
             
         }
@@ -52,15 +52,15 @@ public class BtnUseScript : MonoBehaviour
             textUpdate.ShowTextOutput("USE");
             if (!Booleans.CheckStoryElements("SpacesuitOn"))
             {
-                GetUIObject.GetUIObject("imgUseActive").SetActive(true);
-                GetUIObject.GetUIObject("imgTakeActive").SetActive(false);
-                GetUIObject.GetUIObject("imgOpenCloseActive").SetActive(false);
+                getObjectScript.GetUIObject("imgUseActive").SetActive(true);
+                getObjectScript.GetUIObject("imgTakeActive").SetActive(false);
+                getObjectScript.GetUIObject("imgOpenCloseActive").SetActive(false);
             }
             else
             {
-                GetUIObject.GetUIObject("imgUseSuitActive").SetActive(true);
-                GetUIObject.GetUIObject("imgTakeSuitActive").SetActive(false);
-                GetUIObject.GetUIObject("imgOpenCloseSuitActive").SetActive(false);
+                getObjectScript.GetUIObject("imgUseSuitActive").SetActive(true);
+                getObjectScript.GetUIObject("imgTakeSuitActive").SetActive(false);
+                getObjectScript.GetUIObject("imgOpenCloseSuitActive").SetActive(false);
             }
         }
     }
