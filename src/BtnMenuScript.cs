@@ -15,9 +15,9 @@ public class BtnMenuScript : MonoBehaviour
         
         string folderpath = Application.dataPath;
         // The path uses backslashes, so it is built in Windows form.
-        string var = folderpath + "\\StreamingAssets\\Saves\\Screenshot.jpg";
+        string screenshotpath = folderpath + "\\StreamingAssets\\Saves\\Screenshot.jpg";
 
-        ScreenCapture.CaptureScreenshot(var);
+        ScreenCapture.CaptureScreenshot(screenshotpath);
     }
 
     void OnMouseDown()
