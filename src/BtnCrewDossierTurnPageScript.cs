@@ -79,11 +79,11 @@ public class BtnCrewDossierTurnPageScript : MonoBehaviour {
         GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
 
         for (int i = 1; i <= globalVariables.CrewDossierMax; i++) {
-            string objectName1 = "imgCrewDossier" + i.ToString();
-            string objectName2 = "imgCrewDossier" + i.ToString() + "RUS";
+            string objectName = "imgCrewDossier" + i.ToString();
+            string objectNameRUS = "imgCrewDossier" + i.ToString() + "RUS";
 
-            getObjectScript.GetCrewDossierObject(objectName1).SetActive(false);
-            getObjectScript.GetCrewDossierObject(objectName2).SetActive(false);
+            getObjectScript.GetCrewDossierObject(objectName).SetActive(false);
+            getObjectScript.GetCrewDossierObject(objectNameRUS).SetActive(false);
         }
     }
 }
