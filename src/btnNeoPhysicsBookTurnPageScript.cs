@@ -34,8 +34,7 @@ public class BtnNeoPhysicsBookTurnPageScript : MonoBehaviour {
 
 
 	/// <summary>
-	/// Cycles 1→2→3→4→5→1. The wrap point is fixed at 5 rather than gv.NeoPhysicsBookMax, so for
-	/// example a Max of 6 would never show page 6.
+	/// Cycles 1→2→3→4→5→1: after page gv.NeoPhysicsBookMax comes page 1.
 	/// </summary>
 	public void NeoPhysicsBookTurnPage()
 	{
@@ -48,7 +47,7 @@ public class BtnNeoPhysicsBookTurnPageScript : MonoBehaviour {
 		Common_Sounds = GameObject.Find("Common_Sounds");
 		GlobalVariables gv = SystemDataContainer.GetComponent<GlobalVariables>();
 
-		if(gv.NeoPhysicsBookPage == 5)
+		if(gv.NeoPhysicsBookPage == gv.NeoPhysicsBookMax)
 		{
 			gv.NeoPhysicsBookPage = 1;
 		}
