@@ -147,9 +147,9 @@ public class ObjEngineeringBayRobotScript : MonoBehaviour
 				// be reached with light.
 				areaGlobal.StoryElements.Add("WarehouseFromRobot");
 				
-				GameObject eventSystem = GameObject.Find("Conversations");
-				LoadPhraseClass loadPhraseClass = eventSystem.GetComponent<LoadPhraseClass>();
-				ConversationWarehouseMain conversationWarehouseMainScript = eventSystem.GetComponent<ConversationWarehouseMain>();
+				GameObject conversations = GameObject.Find("Conversations");
+				LoadPhraseClass loadPhraseClass = conversations.GetComponent<LoadPhraseClass>();
+				ConversationWarehouseMain conversationWarehouseMainScript = conversations.GetComponent<ConversationWarehouseMain>();
 				// The conversation text must be defined before StartConversation reads
 				// areaGlobal.WarehouseConversation, starting at phrase "0".
 				conversationWarehouseMainScript.DefineWarehouseTextConversation();
