@@ -43,18 +43,18 @@ public class ObjCaptainSafeKeypadOutScript: MonoBehaviour
         
         //Find the name of room, look for it in MediumAreas array, and get script attached to it
         string areaToLoad = "areaCaptainQuarters";
-        GameObject tempAreaScript = new GameObject();
+        GameObject areaCaptainQuarters = new GameObject();
 
         //Go through all of the MediumAreas, and get the area object I need
         foreach (GameObject area in areaContainerScript.MediumAreas)
         {
             if (area.name == areaToLoad)
             {
-                tempAreaScript = area;
+                areaCaptainQuarters = area;
             }
         }
         //Get the script on the area
-        AreaCaptainQuartersMainScript areaCaptainQuartersMainScript = tempAreaScript.GetComponent<AreaCaptainQuartersMainScript>();
+        AreaCaptainQuartersMainScript areaCaptainQuartersMainScript = areaCaptainQuarters.GetComponent<AreaCaptainQuartersMainScript>();
 
         // The transition runs before ActivateArea and LoadMe, the same order as after unlocking.
         areaContainerScript.AreaTransition();
