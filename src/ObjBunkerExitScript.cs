@@ -54,14 +54,14 @@ public class ObjBunkerExitScript : MonoBehaviour
 
         } else
         {
-            string l = "areaTrashPit";
-            string s = "AreaTrashPitScript";
+            string areaName = "areaTrashPit";
+            string scriptName = "AreaTrashPitScript";
 
             // Takes the last area whose name matches; if none matches, area stays the blank object
             // created above and AreaMain below is null.
             foreach (GameObject x in AreaContainer.MediumAreas)
             {
-                if (x.name == l)
+                if (x.name == areaName)
                 {
                     area = x;
                 }
@@ -71,7 +71,7 @@ public class ObjBunkerExitScript : MonoBehaviour
             // The transition runs before the area is activated, and LoadMe runs after, so the
             // target area is active when it loads.
             AreaContainer.AreaTransition();
-            AreaContainer.ActivateArea(l);
+            AreaContainer.ActivateArea(areaName);
            
             AreaMain.LoadMe();
 
