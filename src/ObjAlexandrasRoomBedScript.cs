@@ -580,11 +580,11 @@ public class ObjAlexandrasRoomDoorScript : MonoBehaviour
         AreaContainerScript areaContainerScript = (AreaContainerScript)areaContainer.GetComponent("AreaContainerScript");
         InventoryVisual inventoryVisual = (InventoryVisual)Inventory.GetComponent("InventoryVisual");
         string areaToLoad = "areaUpperDeck";
-        foreach(GameObject i in areaContainerScript.MediumAreas)
+        foreach(GameObject area in areaContainerScript.MediumAreas)
         {
-            if(i.name == areaToLoad)
+            if(area.name == areaToLoad)
             {
-                areaUpperDeck = i;
+                areaUpperDeck = area;
             }
         }
         GlobalVariables globalVariables = (GlobalVariables)areaContainer.GetComponent("GlobalVariables");

@@ -91,12 +91,12 @@ public class ObjBridgeOutScript : MonoBehaviour
         string areaName = "areaMainHall";
         string areaScriptName = "AreaMainHallMainScript";
         // Try to find an area in MediumAreas list, when changing the area
-        foreach(GameObject da in acs.MediumAreas)
+        foreach(GameObject area in acs.MediumAreas)
         {
             // There is no break, so if names repeat the last match wins.
-            if(da.name == areaName)
+            if(area.name == areaName)
             {
-                areaRoom = da;
+                areaRoom = area;
             }
         }
         

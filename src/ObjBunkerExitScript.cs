@@ -59,11 +59,11 @@ public class ObjBunkerExitScript : MonoBehaviour
 
             // Takes the last area whose name matches; if none matches, area stays the blank object
             // created above and AreaMain below is null.
-            foreach (GameObject x in AreaContainer.MediumAreas)
+            foreach (GameObject mediumArea in AreaContainer.MediumAreas)
             {
-                if (x.name == areaName)
+                if (mediumArea.name == areaName)
                 {
-                    area = x;
+                    area = mediumArea;
                 }
             }
             AreaTrashPitMainScript AreaMain = area.GetComponent<AreaTrashPitMainScript>();

@@ -56,9 +56,9 @@ public class ObjGardenOutScript : MonoBehaviour {
         string script_Name = "AreaUpperDeckMainScript";
 
         // The loop does not break, so the last area with a matching name is used.
-        foreach (GameObject n in ctlAreaContainer.MediumAreas) {
-            if (n.name == dst_Name) {
-                destination = n;
+        foreach (GameObject area in ctlAreaContainer.MediumAreas) {
+            if (area.name == dst_Name) {
+                destination = area;
             }
         }
 
