@@ -77,8 +77,8 @@ public class ObjEastBedroomPaperScript : MonoBehaviour
 	/// </summary>
 	public void sndEastBedroom_Paper_note_picked_upMediaEnded ()
 	{
-		GameObject areaContainerCommonSounds = GameObject.Find ("Common_Sounds");
-		DefineAllAudioScript theDefineAllAudio = areaContainerCommonSounds.GetComponent<DefineAllAudioScript> ();
+		GameObject theCommonSounds = GameObject.Find ("Common_Sounds");
+		DefineAllAudioScript theDefineAllAudio = theCommonSounds.GetComponent<DefineAllAudioScript> ();
 		GameObject areaContainer = GameObject.Find ("areaContainer");
 		GameObject thePlayer = GameObject.Find ("Inventory");
 		GlobalVariables gblVar = areaContainer.GetComponent<GlobalVariables> ();

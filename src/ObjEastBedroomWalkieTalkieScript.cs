@@ -83,8 +83,8 @@ public class ObjEastBedroomWalkieTalkieScript : MonoBehaviour
 
 	public void sndEastBedroom_Walkie_talkie_picked_up_from_bedMediaEnded ()
 	{
-		GameObject areaContainerCommonSounds = GameObject.Find ("Common_Sounds");
-		DefineAllAudioScript theDefineAllAudio = areaContainerCommonSounds.GetComponent<DefineAllAudioScript> ();
+		GameObject theCommonSounds = GameObject.Find ("Common_Sounds");
+		DefineAllAudioScript theDefineAllAudio = theCommonSounds.GetComponent<DefineAllAudioScript> ();
 		GameObject areaContainer = GameObject.Find ("areaContainer");
 		GameObject thePlayer = GameObject.Find ("Inventory");
 		GlobalVariables gblVar = areaContainer.GetComponent<GlobalVariables> ();
