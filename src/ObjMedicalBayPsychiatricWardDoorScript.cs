@@ -8,39 +8,39 @@ public class ObjMedicalBayPsychiatricWardDoorScript : MonoBehaviour
     public void OnMouseOver()
     {
         GameObject areaContainer = GameObject.Find("areaContainer");
-        GlobalVariables script1 = areaContainer.GetComponent<GlobalVariables>();
-        AreaContainerScript script2 = areaContainer.GetComponent<AreaContainerScript>();
-        GetObjectScript script3 = areaContainer.GetComponent<GetObjectScript>();
-        TextUpdateScript script4 = script3.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
-        BooleansScript script5 = areaContainer.GetComponent<BooleansScript>();
+        GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
+        AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
+        GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+        TextUpdateScript textUpdateScript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+        BooleansScript booleansScript = areaContainer.GetComponent<BooleansScript>();
 
-        if (script1.Act == "Examine")
+        if (globalVariables.Act == "Examine")
         {
-            script4.ShowTextOutput("Examine the door");
+            textUpdateScript.ShowTextOutput("Examine the door");
         }
-        else if (script1.Act == "Use")
+        else if (globalVariables.Act == "Use")
         {
-            script4.ShowTextOutput("Use the door");
+            textUpdateScript.ShowTextOutput("Use the door");
         }
-        else if (script1.Act == "Take")
+        else if (globalVariables.Act == "Take")
         {
-            script4.ShowTextOutput("Take the door");
+            textUpdateScript.ShowTextOutput("Take the door");
         }
-        else if (script1.Act == "OpenClose")
+        else if (globalVariables.Act == "OpenClose")
         {
-            script4.ShowTextOutput("Open the door");
+            textUpdateScript.ShowTextOutput("Open the door");
         }
-        else if (script1.Act == "UseWith")
+        else if (globalVariables.Act == "UseWith")
         {
-            if (script1.Language == "English")
+            if (globalVariables.Language == "English")
             {
                 // English places the item text before "the door"; Russian appends a translated
                 // phrase directly, so ItemsUsedText must already end with its own spacing.
-                script4.ShowTextOutput(script1.ItemsUsedText + " the door");
+                textUpdateScript.ShowTextOutput(globalVariables.ItemsUsedText + " the door");
             }
-            else if (script1.Language == "Russian")
+            else if (globalVariables.Language == "Russian")
             {
-                script4.ShowTranslation(script1.ItemsUsedText + "на дверь");
+                textUpdateScript.ShowTranslation(globalVariables.ItemsUsedText + "на дверь");
             }
         }
     }
@@ -53,60 +53,60 @@ public class ObjMedicalBayPsychiatricWardDoorScript : MonoBehaviour
         GameObject gameObjCommonSounds = GameObject.Find("Common_Sounds");
 
         // Define scripts, take them from previously defined gameObjects
-        GlobalVariables script1 = areaContainer.GetComponent<GlobalVariables>();
-        AreaContainerScript script2 = areaContainer.GetComponent<AreaContainerScript>();
-        GetObjectScript script3 = areaContainer.GetComponent<GetObjectScript>();
-        TextUpdateScript script4 = script3.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
-        BooleansScript script5 = areaContainer.GetComponent<BooleansScript>();
-        GenericPhraseScript script6 = areaContainer.GetComponent<GenericPhraseScript>();
-        DefineAllAudioScript script7 = gameObjCommonSounds.GetComponent<DefineAllAudioScript>();
+        GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
+        AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
+        GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+        TextUpdateScript textUpdateScript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+        BooleansScript booleansScript = areaContainer.GetComponent<BooleansScript>();
+        GenericPhraseScript genericPhraseScript = areaContainer.GetComponent<GenericPhraseScript>();
+        DefineAllAudioScript defineAllAudioScript = gameObjCommonSounds.GetComponent<DefineAllAudioScript>();
 
         // If "Examine" is used on the object
-        if (script1.Act == "Examine")
+        if (globalVariables.Act == "Examine")
         {
-            script4.ShowTextOutput("This is the door to Psychiatric Ward");
-            script7.PlayVoiceover("vcoInteract__Medical_bay_This_is_the_door_to_Psychiatric_Ward");
+            textUpdateScript.ShowTextOutput("This is the door to Psychiatric Ward");
+            defineAllAudioScript.PlayVoiceover("vcoInteract__Medical_bay_This_is_the_door_to_Psychiatric_Ward");
         }
         // If "Use" is used on the object
-        else if (script1.Act == "Use")
+        else if (globalVariables.Act == "Use")
         {
-            script4.ShowTextOutput("For some reason, I think that opening it will be smarter");
-            script7.PlayVoiceover("vcoInteract__Medical_bay_For_some_reason_I_think_that_opening_it_will_be_smarter");
+            textUpdateScript.ShowTextOutput("For some reason, I think that opening it will be smarter");
+            defineAllAudioScript.PlayVoiceover("vcoInteract__Medical_bay_For_some_reason_I_think_that_opening_it_will_be_smarter");
         }
         // If "Take" is used on the object
-        else if (script1.Act == "Take")
+        else if (globalVariables.Act == "Take")
         {
-            script6.GenericPhrase();
+            genericPhraseScript.GenericPhrase();
         }
         // If "Open/Close" is used on the object
-        else if (script1.Act == "OpenClose")
+        else if (globalVariables.Act == "OpenClose")
         {
             // The door stays shut only while one or two blood packs are taken but not the third;
             // with none taken or all three taken it opens.
-            if ((script5.CheckStoryElements("OneBloodPackTaken") == true || script5.CheckStoryElements("TwoBloodPackTaken") == true) && script5.CheckStoryElements("ThreeBloodPackTaken") == false)
+            if ((booleansScript.CheckStoryElements("OneBloodPackTaken") == true || booleansScript.CheckStoryElements("TwoBloodPackTaken") == true) && booleansScript.CheckStoryElements("ThreeBloodPackTaken") == false)
             {
-                script4.ShowTextOutput("I think I should take remaining blood packs");
+                textUpdateScript.ShowTextOutput("I think I should take remaining blood packs");
             }
             else
             {
-                script3.GetObjectRoom("areaMedicalBay", "imgMedicalBayPsychiatricWardDoor").SetActive(false); // Hide door
+                getObjectScript.GetObjectRoom("areaMedicalBay", "imgMedicalBayPsychiatricWardDoor").SetActive(false); // Hide door
                 // The cursor is locked and hidden for the half-second opening delay so the player
                 // cannot click anything else mid-transition.
                 Cursor.lockState = CursorLockMode.Locked;
                 Cursor.visible = false;
                 // Marks the Psychiatric Ward as entered from here, so its loader can treat this as
                 // an arrival rather than a reload.
-                script1.CameFrom["PsychiatricWard"] = "MedicalBay";
-                script7.PlaySoundOrVoice("sndDoorOpens");
+                globalVariables.CameFrom["PsychiatricWard"] = "MedicalBay";
+                defineAllAudioScript.PlaySoundOrVoice("sndDoorOpens");
                 // The delay lets the door sound start before the area switch; the name must match
                 // the method below exactly, as Invoke looks it up by string.
                 Invoke("tmrMedicalBayPsychiatricWardDoorOpening", 0.5f);
             }
         }
         // If "Use{...}With" is used on the object
-        else if (script1.Act == "UseWith")
+        else if (globalVariables.Act == "UseWith")
         {
-            script6.GenericPhrase();
+            genericPhraseScript.GenericPhrase();
         }
     }
     /// <summary>
