@@ -64,7 +64,7 @@ public class ObjPantryOutsideScript : MonoBehaviour
         GameObject inventory = GameObject.Find("Inventory");
         // Starts as an empty placeholder; if no area named "areaKitchen" exists, GetComponent
         // below returns null and LoadMe throws.
-        GameObject AreaToClose = new GameObject();
+        GameObject nextArea = new GameObject();
         AreaContainerScript areaScript = areaContainer.GetComponent<AreaContainerScript>();
         InventoryVisual invVisual = inventory.GetComponent<InventoryVisual>();
 
@@ -77,12 +77,12 @@ public class ObjPantryOutsideScript : MonoBehaviour
         {
             if (Area.name == AreaToLoad)
             {
-                AreaToClose = Area;
+                nextArea = Area;
             }
         }
 
         GlobalVariables globals = areaContainer.GetComponent<GlobalVariables>();
-        AreaKitchenMainScript LoadNewArea = AreaToClose.GetComponent<AreaKitchenMainScript>();
+        AreaKitchenMainScript LoadNewArea = nextArea.GetComponent<AreaKitchenMainScript>();
         // The transition and activation run before LoadMe so the kitchen's objects are active when
         // it sets them up.
         areaScript.AreaTransition();

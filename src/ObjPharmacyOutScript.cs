@@ -38,7 +38,7 @@ public class ObjPharmacyOutScript : MonoBehaviour
 
         GameObject inventory = GameObject.Find("Inventory");
         // Placeholder; a missing "areaMedicalBay" area leaves LoadNewArea null and LoadMe throws.
-        GameObject AreaToClose = new GameObject();
+        GameObject nextArea = new GameObject();
         InventoryVisual invVisual = inventory.GetComponent<InventoryVisual>();
 
 
@@ -49,13 +49,13 @@ public class ObjPharmacyOutScript : MonoBehaviour
         {
             if (Area.name == AreaToLoad)
             {
-                AreaToClose = Area;
+                nextArea = Area;
             }
         }
 
         // Set before LoadMe so the medical bay sees the pharmacy as the entry point.
         globals.CameFrom["MedicalBay"] = "Pharmacy";
-        AreaMedicalBayMainScript LoadNewArea = AreaToClose.GetComponent<AreaMedicalBayMainScript>();
+        AreaMedicalBayMainScript LoadNewArea = nextArea.GetComponent<AreaMedicalBayMainScript>();
         // The transition and activation come before LoadMe so the target room's objects exist when
         // it configures them.
         areaScript.AreaTransition();

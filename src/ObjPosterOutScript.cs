@@ -44,15 +44,15 @@ public class ObjPosterOutScript : MonoBehaviour
         //Finding object to transition
         string AreaToMove = "areaCaptainQuarters";
         // Placeholder; a missing "areaCaptainQuarters" leaves areaToLoad null and LoadMe throws.
-        GameObject AreaToClose = new GameObject();
+        GameObject nextArea = new GameObject();
         foreach (GameObject Areas in areaScript.MediumAreas)
         {
             if (Areas.name == AreaToMove)
             {
-                AreaToClose = Areas;
+                nextArea = Areas;
             }
         }
-        AreaCaptainQuartersMainScript areaToLoad = AreaToClose.GetComponent<AreaCaptainQuartersMainScript>();
+        AreaCaptainQuartersMainScript areaToLoad = nextArea.GetComponent<AreaCaptainQuartersMainScript>();
         // The transition and activation come before LoadMe so the room's objects are active when
         // it is set up.
         areaScript.AreaTransition();
