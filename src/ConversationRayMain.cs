@@ -50,8 +50,8 @@ public class ConversationRayMain : MonoBehaviour
         {
             if (globalVars.EnglishToRussianConversations.ContainsKey(globalVars.Answer1))
             {
-                var key = globalVars.EnglishToRussianConversations[globalVars.Answer1];
-                reply1Text.text = key;
+                var russianText = globalVars.EnglishToRussianConversations[globalVars.Answer1];
+                reply1Text.text = russianText;
             }
             else
             {
@@ -66,8 +66,8 @@ public class ConversationRayMain : MonoBehaviour
         {
             if (globalVars.EnglishToRussianConversations.ContainsKey(globalVars.Answer2))
             {
-                var key = globalVars.EnglishToRussianConversations[globalVars.Answer2];
-                reply2Text.text = key;
+                var russianText = globalVars.EnglishToRussianConversations[globalVars.Answer2];
+                reply2Text.text = russianText;
             }
             else
             {
@@ -82,8 +82,8 @@ public class ConversationRayMain : MonoBehaviour
         {
             if (globalVars.EnglishToRussianConversations.ContainsKey(globalVars.Answer3))
             {
-                var key = globalVars.EnglishToRussianConversations[globalVars.Answer3];
-                reply3Text.text = key;
+                var russianText = globalVars.EnglishToRussianConversations[globalVars.Answer3];
+                reply3Text.text = russianText;
             }
             else
             {
@@ -98,8 +98,8 @@ public class ConversationRayMain : MonoBehaviour
         {
             if (globalVars.EnglishToRussianConversations.ContainsKey(globalVars.Answer4))
             {
-                var key = globalVars.EnglishToRussianConversations[globalVars.Answer4];
-                reply4Text.text = key;
+                var russianText = globalVars.EnglishToRussianConversations[globalVars.Answer4];
+                reply4Text.text = russianText;
             }
             else
             {
@@ -114,8 +114,8 @@ public class ConversationRayMain : MonoBehaviour
         {
             if (globalVars.EnglishToRussianConversations.ContainsKey(globalVars.Answer5))
             {
-                var key = globalVars.EnglishToRussianConversations[globalVars.Answer5];
-                reply5Text.text = key;
+                var russianText = globalVars.EnglishToRussianConversations[globalVars.Answer5];
+                reply5Text.text = russianText;
             }
             else
             {
@@ -130,8 +130,8 @@ public class ConversationRayMain : MonoBehaviour
         {
             if (globalVars.EnglishToRussianConversations.ContainsKey(globalVars.Answer6))
             {
-                var key = globalVars.EnglishToRussianConversations[globalVars.Answer6];
-                reply6Text.text = key;
+                var russianText = globalVars.EnglishToRussianConversations[globalVars.Answer6];
+                reply6Text.text = russianText;
             }
             else
             {
@@ -146,8 +146,8 @@ public class ConversationRayMain : MonoBehaviour
         {
             if (globalVars.EnglishToRussianConversations.ContainsKey(globalVars.Answer7))
             {
-                var key = globalVars.EnglishToRussianConversations[globalVars.Answer7];
-                reply7Text.text = key;
+                var russianText = globalVars.EnglishToRussianConversations[globalVars.Answer7];
+                reply7Text.text = russianText;
             }
             else
             {
@@ -162,8 +162,8 @@ public class ConversationRayMain : MonoBehaviour
         {
             if (globalVars.EnglishToRussianConversations.ContainsKey(globalVars.SpeakedText))
             {
-                var key = globalVars.EnglishToRussianConversations[globalVars.SpeakedText];
-                reply8Text.text = key;
+                var russianText = globalVars.EnglishToRussianConversations[globalVars.SpeakedText];
+                reply8Text.text = russianText;
             }
             else
             {
