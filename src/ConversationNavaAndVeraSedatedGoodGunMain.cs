@@ -36,8 +36,8 @@ public class ConversationNavaAndVeraSedatedGoodGunMain : MonoBehaviour
             // entry makes that line show in English.
             if (gv.EnglishToRussianConversations.ContainsKey(gv.Answer1))
             {
-                string n = gv.EnglishToRussianConversations[gv.Answer1];
-                text1.text = n;
+                string russianText = gv.EnglishToRussianConversations[gv.Answer1];
+                text1.text = russianText;
             }
             else
             {
@@ -53,8 +53,8 @@ public class ConversationNavaAndVeraSedatedGoodGunMain : MonoBehaviour
         {
             if (gv.EnglishToRussianConversations.ContainsKey(gv.Answer2))
             {
-                string n2 = gv.EnglishToRussianConversations[gv.Answer2];
-                text2.text = n2;
+                string russianText = gv.EnglishToRussianConversations[gv.Answer2];
+                text2.text = russianText;
             }
             else
             {
@@ -70,8 +70,8 @@ public class ConversationNavaAndVeraSedatedGoodGunMain : MonoBehaviour
         {
             if (gv.EnglishToRussianConversations.ContainsKey(gv.Answer3))
             {
-                string n3 = gv.EnglishToRussianConversations[gv.Answer3];
-                text3.text = n3;
+                string russianText = gv.EnglishToRussianConversations[gv.Answer3];
+                text3.text = russianText;
             }
             else
             {
@@ -87,8 +87,8 @@ public class ConversationNavaAndVeraSedatedGoodGunMain : MonoBehaviour
         {
             if (gv.EnglishToRussianConversations.ContainsKey(gv.Answer4))
             {
-                string n4 = gv.EnglishToRussianConversations[gv.Answer4];
-                text4.text = n4;
+                string russianText = gv.EnglishToRussianConversations[gv.Answer4];
+                text4.text = russianText;
             }
             else
             {
@@ -104,8 +104,8 @@ public class ConversationNavaAndVeraSedatedGoodGunMain : MonoBehaviour
         {
             if (gv.EnglishToRussianConversations.ContainsKey(gv.Answer5))
             {
-                string n5 = gv.EnglishToRussianConversations[gv.Answer5];
-                text5.text = n5;
+                string russianText = gv.EnglishToRussianConversations[gv.Answer5];
+                text5.text = russianText;
             }
             else
             {
@@ -121,8 +121,8 @@ public class ConversationNavaAndVeraSedatedGoodGunMain : MonoBehaviour
         {
             if (gv.EnglishToRussianConversations.ContainsKey(gv.Answer6))
             {
-                string n6 = gv.EnglishToRussianConversations[gv.Answer6];
-                text6.text = n6;
+                string russianText = gv.EnglishToRussianConversations[gv.Answer6];
+                text6.text = russianText;
             }
             else
             {
@@ -138,8 +138,8 @@ public class ConversationNavaAndVeraSedatedGoodGunMain : MonoBehaviour
         {
             if (gv.EnglishToRussianConversations.ContainsKey(gv.Answer7))
             {
-                string n7 = gv.EnglishToRussianConversations[gv.Answer7];
-                text7.text = n7;
+                string russianText = gv.EnglishToRussianConversations[gv.Answer7];
+                text7.text = russianText;
             }
             else
             {
@@ -155,8 +155,8 @@ public class ConversationNavaAndVeraSedatedGoodGunMain : MonoBehaviour
         {
             if (gv.EnglishToRussianConversations.ContainsKey(gv.SpeakedText))
             {
-                string n = gv.EnglishToRussianConversations[gv.SpeakedText];
-                textSpeaked.text = n;
+                string russianText = gv.EnglishToRussianConversations[gv.SpeakedText];
+                textSpeaked.text = russianText;
             }
             else
             {
