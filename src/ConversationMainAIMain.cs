@@ -259,12 +259,12 @@ public partial class ConversationMainAIMain : MonoBehaviour
     /// </summary>
     public void EndMainAIConversation()
     {
-        GameObject theWorldObject = GameObject.Find("areaContainer");
-        GlobalVariables globalMy = theWorldObject.GetComponent<GlobalVariables>();
+        GameObject areaContainer = GameObject.Find("areaContainer");
+        GlobalVariables globalVariables = areaContainer.GetComponent<GlobalVariables>();
 
-        GetObjectScript GetObjectScriptObject = theWorldObject.GetComponent<GetObjectScript>();
-        TextUpdateScript TextUpdateScriptvariables = GetObjectScriptObject.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
-        BooleansScript booleansScript = theWorldObject.GetComponent<BooleansScript>();
+        GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript>();
+        TextUpdateScript textUpdateScript = getObjectScript.GetUIObject("lblTextOutput").GetComponent<TextUpdateScript>();
+        BooleansScript booleansScript = areaContainer.GetComponent<BooleansScript>();
 
         // Inventory object
         GameObject inventoryObject = GameObject.Find("Inventory");
@@ -275,7 +275,7 @@ public partial class ConversationMainAIMain : MonoBehaviour
         // LoadMe is called on nothing.
         GameObject gameObjectMedium = new GameObject();
 
-        AreaContainerScript areaContainer = theWorldObject.GetComponent<AreaContainerScript>();
+        AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript>();
 
         InventoryVisual inventoryVisual = inventoryObject.GetComponent<InventoryVisual>();
         LoadPhraseClass phraseClass = loadPhraseClassObject.GetComponent<LoadPhraseClass>();
@@ -289,7 +289,7 @@ public partial class ConversationMainAIMain : MonoBehaviour
             // when the console area is activated.
             phraseClass.EndConversation("areaMainAIConversation");
 
-            foreach (GameObject area in areaContainer.MediumAreas)
+            foreach (GameObject area in areaContainerScript.MediumAreas)
             {
                 // No break, so if several areas share the target name, the last one wins.
                 if (area.name == targetName)
@@ -303,8 +303,8 @@ public partial class ConversationMainAIMain : MonoBehaviour
             // AreaTransition runs before ActivateArea and LoadMe, so the console loads only after
             // the switch has begun. Inventory actions are reset last, so leftover selections from
             // before the dialogue do not carry over.
-            areaContainer.AreaTransition();
-            areaContainer.ActivateArea(targetName);
+            areaContainerScript.AreaTransition();
+            areaContainerScript.ActivateArea(targetName);
             AreaMainConsoleScript.LoadMe();
             inventoryVisual.ActionsReset();
         }
@@ -313,11 +313,11 @@ public partial class ConversationMainAIMain : MonoBehaviour
             // The flag is removed before the medical dialogue starts. Without this, ending the
             // main dialogue a later time would send the player back to the medical computer again
             // instead of to the console.
-            globalMy.StoryElements.Remove("ConnectedToMainFromMedical");
+            globalVariables.StoryElements.Remove("ConnectedToMainFromMedical");
             phraseClass.EndConversation("areaMainAIConversation");
             // The medical dialogue restarts at phrase "0" with the medical phrase list, not at the
             // phrase where the player left it.
-            phraseClass.StartConversation("areaConversationMedicalAI", "0", globalMy.MedicalAIConversation);
+            phraseClass.StartConversation("areaConversationMedicalAI", "0", globalVariables.MedicalAIConversation);
         }
     }
 }
