@@ -10,13 +10,13 @@ public class ConversationWarehouseMain : MonoBehaviour
 	/// </summary>
 	public void ShowWarehouseText()
 	{
-		GameObject arrayFiles = GameObject.Find ("Conversations");
-		LoadPhraseClass loadPhraseScript = arrayFiles.GetComponent<LoadPhraseClass>();
-		GameObject globalVar = GameObject.Find("areaContainer");
-		GlobalVariables globalVariablesScript = globalVar.GetComponent<GlobalVariables> ();
-		GetObjectScript getObjectScript = globalVar.GetComponent<GetObjectScript> ();
+		GameObject conversations = GameObject.Find ("Conversations");
+		LoadPhraseClass loadPhraseScript = conversations.GetComponent<LoadPhraseClass>();
+		GameObject areaContainer = GameObject.Find("areaContainer");
+		GlobalVariables globalVariablesScript = areaContainer.GetComponent<GlobalVariables> ();
+		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript> ();
 		TextUpdateScript textUpdateScript = getObjectScript.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();		
-		BooleansScript booleansScript = globalVar.GetComponent<BooleansScript> ();
+		BooleansScript booleansScript = areaContainer.GetComponent<BooleansScript> ();
 
 		GameObject outputConversation1 = getObjectScript.GetObjectConversation ("areaConversationWarehouse","convWarehouse1");
 		Text output1 = outputConversation1.GetComponent<Text>();
@@ -135,13 +135,13 @@ public class ConversationWarehouseMain : MonoBehaviour
 	/// </summary>
 	public void ConversationWarehouseGeneric()
 	{
-		GameObject arrayFiles = GameObject.Find ("Conversations");
-		LoadPhraseClass loadPhraseScript = arrayFiles.GetComponent<LoadPhraseClass>();
-		GameObject globalVar = GameObject.Find("areaContainer");
-		GlobalVariables globalVariablesScript = globalVar.GetComponent<GlobalVariables> ();
-		GetObjectScript getObjectScript = globalVar.GetComponent<GetObjectScript> ();
+		GameObject conversations = GameObject.Find ("Conversations");
+		LoadPhraseClass loadPhraseScript = conversations.GetComponent<LoadPhraseClass>();
+		GameObject areaContainer = GameObject.Find("areaContainer");
+		GlobalVariables globalVariablesScript = areaContainer.GetComponent<GlobalVariables> ();
+		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript> ();
 		TextUpdateScript textUpdateScript = getObjectScript.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();		
-		BooleansScript booleansScript = globalVar.GetComponent<BooleansScript> ();
+		BooleansScript booleansScript = areaContainer.GetComponent<BooleansScript> ();
 		GameObject outputConversation1 = getObjectScript.GetObjectConversation ("areaConversationWarehouse","convWarehouse1");
 		Text output1 = outputConversation1.GetComponent<Text>();
         GameObject outputConversation2 = getObjectScript.GetObjectConversation("areaConversationWarehouse", "convWarehouse2");
@@ -195,15 +195,15 @@ public class ConversationWarehouseMain : MonoBehaviour
 	/// </summary>
 	public void EndWarehouseConversation()
 	{
-		GameObject globalVar = GameObject.Find ("areaContainer");
-		GlobalVariables globalVariablesScript = globalVar.GetComponent<GlobalVariables> ();
-		GetObjectScript getObjectScript = globalVar.GetComponent<GetObjectScript> ();
+		GameObject areaContainer = GameObject.Find ("areaContainer");
+		GlobalVariables globalVariablesScript = areaContainer.GetComponent<GlobalVariables> ();
+		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript> ();
 		TextUpdateScript textUpdateScript = getObjectScript.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();		
-		BooleansScript booleansScript = globalVar.GetComponent<BooleansScript> ();
+		BooleansScript booleansScript = areaContainer.GetComponent<BooleansScript> ();
 		GameObject inventoryObject = GameObject.Find("Inventory");
 		GameObject mediumArea = new GameObject();
 		GameObject conversations = GameObject.Find("Conversations");
-		AreaContainerScript areaContainerScript = globalVar.GetComponent<AreaContainerScript> ();
+		AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript> ();
 		InventoryVisual inventoryVisualScript = inventoryObject.GetComponent<InventoryVisual>();
 		InventoryActions inventoryActionsScript = inventoryObject.GetComponent<InventoryActions>();
 		LoadPhraseClass loadPhraseScript = conversations.GetComponent<LoadPhraseClass>();
@@ -304,17 +304,17 @@ public class ConversationWarehouseMain : MonoBehaviour
     // </summary>
     public void DefineWarehouseTextConversation()
 	{
-		GameObject arrayFiles = GameObject.Find ("Conversations");
-		LoadPhraseClass loadPhraseScript = arrayFiles.GetComponent<LoadPhraseClass>();
-		GameObject globalVar = GameObject.Find("areaContainer");
+		GameObject conversations = GameObject.Find ("Conversations");
+		LoadPhraseClass loadPhraseScript = conversations.GetComponent<LoadPhraseClass>();
+		GameObject areaContainer = GameObject.Find("areaContainer");
 		GameObject inventoryObject = GameObject.Find("Inventory");
 		GameObject audioCommonObject = GameObject.Find("Common_Sounds");
-		GlobalVariables globalVariablesScript = globalVar.GetComponent<GlobalVariables> ();
-		AreaContainerScript areaContainerScript = globalVar.GetComponent<AreaContainerScript> ();
-		GetObjectScript getObjectScript = globalVar.GetComponent<GetObjectScript> ();
+		GlobalVariables globalVariablesScript = areaContainer.GetComponent<GlobalVariables> ();
+		AreaContainerScript areaContainerScript = areaContainer.GetComponent<AreaContainerScript> ();
+		GetObjectScript getObjectScript = areaContainer.GetComponent<GetObjectScript> ();
 		TextUpdateScript textUpdateScript = getObjectScript.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();		
-		BooleansScript booleansScript = globalVar.GetComponent<BooleansScript> ();
-		GenericPhraseScript genericScript = globalVar.GetComponent<GenericPhraseScript> ();
+		BooleansScript booleansScript = areaContainer.GetComponent<BooleansScript> ();
+		GenericPhraseScript genericScript = areaContainer.GetComponent<GenericPhraseScript> ();
 		DefineAllAudioScript audioCommonSoundsScript = audioCommonObject.GetComponent<DefineAllAudioScript>();
 		InventoryVisual inventoryVisualScript = inventoryObject.GetComponent<InventoryVisual>();
 		InventoryActions inventoryActionsScript = inventoryObject.GetComponent<InventoryActions>();
