@@ -341,11 +341,11 @@ public class ConversationNavaAndVeraOblivionMain : MonoBehaviour
 
         // This is a match by exact object name. If several areas share the name, the last one in
         // MediumAreas wins.
-        foreach (GameObject conv in areaContainerScript.MediumAreas)
+        foreach (GameObject area in areaContainerScript.MediumAreas)
         {
-            if (conv.name == areaCaptainQuarters)
+            if (area.name == areaCaptainQuarters)
             {
-                captainQuartersMainObject = conv;
+                captainQuartersMainObject = area;
             }
         }
 
