@@ -487,7 +487,7 @@ public partial class MergeItemsScript : MonoBehaviour {
 		var getObjectScript = areaContainer.GetComponent<GetObjectScript> ();
 		var textUpdate = getObjectScript.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();
 		var voiceOvers = commonSounds.GetComponent<DefineAllAudioScript>();
-		var areaContScript = areaContainer.GetComponent<BooleansScript> ();
+		var booleansScript = areaContainer.GetComponent<BooleansScript> ();
 		var inventoryPanel = GameObject.Find ("Inventory");
 		var inventoryActions = inventoryPanel.GetComponent<InventoryActions> ();
 		var gameData = areaContainer.GetComponent<GlobalVariables> ();
@@ -496,7 +496,7 @@ public partial class MergeItemsScript : MonoBehaviour {
 
 		// Without "SpacesuitOn" this combination leads to the acid death video, and the inventory
 		// is left untouched. Only the suited branch consumes the items and records story progress.
-		if ( ! areaContScript.CheckStoryElements ("SpacesuitOn") ) {
+		if ( ! booleansScript.CheckStoryElements ("SpacesuitOn") ) {
 
 			// The main area is deactivated before the video area is activated, so the two never
 			// show at the same time.
@@ -553,7 +553,7 @@ public partial class MergeItemsScript : MonoBehaviour {
 		var getObjectScript = areaContainer.GetComponent<GetObjectScript> ();
 		var textUpdate = getObjectScript.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();
 		var voiceOvers = commonSounds.GetComponent<DefineAllAudioScript>();
-		var areaContScript = areaContainer.GetComponent<BooleansScript> ();
+		var booleansScript = areaContainer.GetComponent<BooleansScript> ();
 		var inventoryPanel = GameObject.Find ("Inventory");
 		var inventoryActions = inventoryPanel.GetComponent<InventoryActions> ();
 		var gameData = areaContainer.GetComponent<GlobalVariables> ();
@@ -562,7 +562,7 @@ public partial class MergeItemsScript : MonoBehaviour {
 
 		// This mirrors the damaged-fuel handler but plays the "Good" videos. Without the suit it
 		// plays a different death video, and nothing is consumed.
-		if ( ! areaContScript.CheckStoryElements ("SpacesuitOn") ) {
+		if ( ! booleansScript.CheckStoryElements ("SpacesuitOn") ) {
 
 			areaContCtrl.DeactivateArea ("areaMain");
 
@@ -619,7 +619,7 @@ public partial class MergeItemsScript : MonoBehaviour {
 		var getObjectScript = areaContainer.GetComponent<GetObjectScript> ();
 		var textUpdate = getObjectScript.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();
 		var voiceOvers = commonSounds.GetComponent<DefineAllAudioScript>();
-		var areaContScript = areaContainer.GetComponent<BooleansScript> ();
+		var booleansScript = areaContainer.GetComponent<BooleansScript> ();
 		var inventoryPanel = GameObject.Find ("Inventory");
 		var inventoryActions = inventoryPanel.GetComponent<InventoryActions> ();
 		var gameData = areaContainer.GetComponent<GlobalVariables> ();
@@ -628,7 +628,7 @@ public partial class MergeItemsScript : MonoBehaviour {
 		var defineItemScript = inventoryPanel.GetComponent<DefineItemScript> ();
 
 
-		if ( areaContScript.CheckStoryElements ("PrisonWindowBroken") ) {
+		if ( booleansScript.CheckStoryElements ("PrisonWindowBroken") ) {
 			textUpdate.ShowTextOutput ("If I take a few bits from one of matresses, I can tie them together");
 			// DefineItems runs before the swap, so the item definitions are set up before
 			// AddItemToInventory is asked for itm_mirror_on_pole.
@@ -665,7 +665,7 @@ public partial class MergeItemsScript : MonoBehaviour {
 		var getObjectScript = areaContainer.GetComponent<GetObjectScript> ();
 		var textUpdate = getObjectScript.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();
 		var voiceOvers = commonSounds.GetComponent<DefineAllAudioScript>();
-		var areaContScript = areaContainer.GetComponent<BooleansScript> ();
+		var booleansScript = areaContainer.GetComponent<BooleansScript> ();
 		var inventoryPanel = GameObject.Find ("Inventory");
 		var inventoryActions = inventoryPanel.GetComponent<InventoryActions> ();
 		var gameData = areaContainer.GetComponent<GlobalVariables> ();
@@ -696,7 +696,7 @@ public partial class MergeItemsScript : MonoBehaviour {
 		var getObjectScript = areaContainer.GetComponent<GetObjectScript> ();
 		var textUpdate = getObjectScript.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();
 		var voiceOvers = commonSounds.GetComponent<DefineAllAudioScript>();
-		var areaContScript = areaContainer.GetComponent<BooleansScript> ();
+		var booleansScript = areaContainer.GetComponent<BooleansScript> ();
 		var inventoryPanel = GameObject.Find ("Inventory");
 		var inventoryActions = inventoryPanel.GetComponent<InventoryActions> ();
 		var gameData = areaContainer.GetComponent<GlobalVariables> ();
@@ -724,7 +724,7 @@ public partial class MergeItemsScript : MonoBehaviour {
 		var getObjectScript = areaContainer.GetComponent<GetObjectScript> ();
 		var textUpdate = getObjectScript.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();
 		var voiceOvers = commonSounds.GetComponent<DefineAllAudioScript>();
-		var areaContScript = areaContainer.GetComponent<BooleansScript> ();
+		var booleansScript = areaContainer.GetComponent<BooleansScript> ();
 		var inventoryPanel = GameObject.Find ("Inventory");
 		var inventoryActions = inventoryPanel.GetComponent<InventoryActions> ();
 		var gameData = areaContainer.GetComponent<GlobalVariables> ();
@@ -754,7 +754,7 @@ public partial class MergeItemsScript : MonoBehaviour {
 		var getObjectScript = areaContainer.GetComponent<GetObjectScript> ();
 		var textUpdate = getObjectScript.GetUIObject ("lblTextOutput").GetComponent<TextUpdateScript> ();
 		var voiceOvers = commonSounds.GetComponent<DefineAllAudioScript>();
-		var areaContScript = areaContainer.GetComponent<BooleansScript> ();
+		var booleansScript = areaContainer.GetComponent<BooleansScript> ();
 		var inventoryPanel = GameObject.Find ("Inventory");
 		var inventoryActions = inventoryPanel.GetComponent<InventoryActions> ();
 		var gameData = areaContainer.GetComponent<GlobalVariables> ();
