@@ -183,7 +183,7 @@ foreach (Transform a in Rus.transform) {
 
 		}
 }
-
+}
 
 
 
@@ -227,7 +227,6 @@ if (GameObject.Find (keyValueRus) != null)
 }
 }
 
-}
 }
 /// <summary>
 /// Reloads the active scene by name, so every Start runs again. GlobalVariables.GameReset, read in
