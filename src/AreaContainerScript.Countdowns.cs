@@ -60,7 +60,7 @@ public partial class AreaContainerScript : MonoBehaviour
                     Cursor.lockState = CursorLockMode.None;
                     Cursor.visible = true;
                     // Only English and Russian have death screens. For any other Language value,
-                    // the main area is switched off and nothing is shown in its place.
+                    // only the English death area above is shown, with no death screen in it.
                     if (GlobalVariablesScript.Language == "English")
                     {
                         AreaContainerScript.ActivateArea("areaDeath");
