@@ -1707,7 +1707,7 @@ public partial class ConversationMainAIMain : MonoBehaviour
                     GV.MainAIConversation.Add(new Phrase(returnAddress, speech, replies));
                 }
 
-                else if (!Boolean.CheckStoryElements("DeadAlexandraDubrovMoved") && Boolean.CheckStoryElements("DeadLauraNevernightMoved") &&
+                else if (Boolean.CheckStoryElements("DeadAlexandraDubrovMoved") && Boolean.CheckStoryElements("DeadLauraNevernightMoved") &&
                         !Boolean.CheckStoryElements("DeadMaxSmithMoved") && !Boolean.CheckStoryElements("DeadRupaNakaliMoved") &&
                         !Boolean.CheckStoryElements("DeadMastNakaliMoved"))
                 {

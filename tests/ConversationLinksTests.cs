@@ -2,6 +2,17 @@ using Xunit;
 
 public class ConversationLinksTests
 {
+    /// <summary>The main AI's list of the murdered, reached from its console with these bodies moved.</summary>
+    static void MainAIMurders(params string[] story)
+    {
+        Game.NewGame();
+        Game.Vars.StoryElements.Add("ServersFixed");
+        Game.Vars.StoryElements.AddRange(story);
+        Game.Room("areaMainConsole");
+        Game.Do("click BtnUseScript", "click ObjMainConsoleConsoleScript", "click BtnMainAIReply2Script", "click BtnMainAIReply2Script");
+        Assert.Equal("4", Game.Vars.CurrentPhrase.id);
+    }
+
     [Fact]
     public void TheConsoleTalkSavedAfterTheCableOpensAfterALoad()
     {
@@ -38,5 +49,13 @@ public class ConversationLinksTests
         Game.Do("click BtnMainAIReply7Script");
         Assert.Equal("16", Game.Vars.CurrentPhrase.id);
         Assert.Equal(Game.Vars.CurrentPhrase.text, Game.Label("areaConversationMainAI", "convMainAIConversation"));
+    }
+
+    [Fact]
+    public void TheMainAIOffersAlexandraAmongTheMurderedOnceHerBodyIsMoved()
+    {
+        MainAIMurders("DeadAlexandraDubrovMoved", "DeadLauraNevernightMoved");
+        Assert.Equal("Laura Nevernight", Game.Label("areaConversationMainAI", "convMainAI1"));
+        Assert.Equal("Alexandra Dubrov", Game.Label("areaConversationMainAI", "convMainAI2"));
     }
 }
