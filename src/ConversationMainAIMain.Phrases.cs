@@ -1716,7 +1716,7 @@ public partial class ConversationMainAIMain : MonoBehaviour
                     GV.MainAIConversation.Add(new Phrase(returnAddress, speech, replies));
                 }
 
-                if (!Boolean.CheckStoryElements("DeadLauraNevernightMoved") && Boolean.CheckStoryElements("DeadMaxSmithMoved") &&
+                else if (!Boolean.CheckStoryElements("DeadLauraNevernightMoved") && Boolean.CheckStoryElements("DeadMaxSmithMoved") &&
                     !Boolean.CheckStoryElements("DeadRupaNakaliMoved") && !Boolean.CheckStoryElements("DeadMastNakaliMoved"))
                 {
                     replies[1] = new Reply("Max Smith", "4.1");
@@ -1724,7 +1724,7 @@ public partial class ConversationMainAIMain : MonoBehaviour
                     GV.MainAIConversation.Add(new Phrase(returnAddress, speech, replies));
                 }
 
-                if (!Boolean.CheckStoryElements("DeadLauraNevernightMoved") && !Boolean.CheckStoryElements("DeadMaxSmithMoved") &&
+                else if (!Boolean.CheckStoryElements("DeadLauraNevernightMoved") && !Boolean.CheckStoryElements("DeadMaxSmithMoved") &&
                     Boolean.CheckStoryElements("DeadRupaNakaliMoved") && !Boolean.CheckStoryElements("DeadMastNakaliMoved"))
                 {
                     replies[1] = new Reply("Rupa Nakali", "4.4");
@@ -1732,7 +1732,7 @@ public partial class ConversationMainAIMain : MonoBehaviour
                     GV.MainAIConversation.Add(new Phrase(returnAddress, speech, replies));
                 }
 
-                if (!Boolean.CheckStoryElements("DeadLauraNevernightMoved") && !Boolean.CheckStoryElements("DeadMaxSmithMoved") &&
+                else if (!Boolean.CheckStoryElements("DeadLauraNevernightMoved") && !Boolean.CheckStoryElements("DeadMaxSmithMoved") &&
                     !Boolean.CheckStoryElements("DeadRupaNakaliMoved") && Boolean.CheckStoryElements("DeadMastNakaliMoved"))
                 {
                     replies[1] = new Reply("Mast Nakali", "4.3");
@@ -1740,7 +1740,7 @@ public partial class ConversationMainAIMain : MonoBehaviour
                     GV.MainAIConversation.Add(new Phrase(returnAddress, speech, replies));
                 }
 
-                if (Boolean.CheckStoryElements("DeadLauraNevernightMoved") && Boolean.CheckStoryElements("DeadMaxSmithMoved") &&
+                else if (Boolean.CheckStoryElements("DeadLauraNevernightMoved") && Boolean.CheckStoryElements("DeadMaxSmithMoved") &&
                     !Boolean.CheckStoryElements("DeadRupaNakaliMoved") && !Boolean.CheckStoryElements("DeadMastNakaliMoved"))
                 {
                     replies[1] = new Reply("Laura Nevernight", "4.2");
@@ -1749,7 +1749,7 @@ public partial class ConversationMainAIMain : MonoBehaviour
                     GV.MainAIConversation.Add(new Phrase(returnAddress, speech, replies));
                 }
 
-                if (Boolean.CheckStoryElements("DeadLauraNevernightMoved") && !Boolean.CheckStoryElements("DeadMaxSmithMoved") &&
+                else if (Boolean.CheckStoryElements("DeadLauraNevernightMoved") && !Boolean.CheckStoryElements("DeadMaxSmithMoved") &&
                     Boolean.CheckStoryElements("DeadRupaNakaliMoved") && !Boolean.CheckStoryElements("DeadMastNakaliMoved"))
                 {
                     replies[1] = new Reply("Laura Nevernight", "4.2");
@@ -1758,7 +1758,7 @@ public partial class ConversationMainAIMain : MonoBehaviour
                     GV.MainAIConversation.Add(new Phrase(returnAddress, speech, replies));
                 }
 
-                if (Boolean.CheckStoryElements("DeadLauraNevernightMoved") && !Boolean.CheckStoryElements("DeadMaxSmithMoved") &&
+                else if (Boolean.CheckStoryElements("DeadLauraNevernightMoved") && !Boolean.CheckStoryElements("DeadMaxSmithMoved") &&
                     !Boolean.CheckStoryElements("DeadRupaNakaliMoved") && Boolean.CheckStoryElements("DeadMastNakaliMoved"))
                 {
                     replies[1] = new Reply("Laura Nevernight", "4.2");
@@ -1767,7 +1767,7 @@ public partial class ConversationMainAIMain : MonoBehaviour
                     GV.MainAIConversation.Add(new Phrase(returnAddress, speech, replies));
                 }
 
-                if (!Boolean.CheckStoryElements("DeadLauraNevernightMoved") && Boolean.CheckStoryElements("DeadMaxSmithMoved") &&
+                else if (!Boolean.CheckStoryElements("DeadLauraNevernightMoved") && Boolean.CheckStoryElements("DeadMaxSmithMoved") &&
                     Boolean.CheckStoryElements("DeadRupaNakaliMoved") && !Boolean.CheckStoryElements("DeadMastNakaliMoved"))
                 {
                     replies[1] = new Reply("Max Smith", "4.1");
@@ -1776,7 +1776,7 @@ public partial class ConversationMainAIMain : MonoBehaviour
                     GV.MainAIConversation.Add(new Phrase(returnAddress, speech, replies));
                 }
 
-                if (!Boolean.CheckStoryElements("DeadLauraNevernightMoved") && Boolean.CheckStoryElements("DeadMaxSmithMoved") &&
+                else if (!Boolean.CheckStoryElements("DeadLauraNevernightMoved") && Boolean.CheckStoryElements("DeadMaxSmithMoved") &&
                     !Boolean.CheckStoryElements("DeadRupaNakaliMoved") && Boolean.CheckStoryElements("DeadMastNakaliMoved"))
                 {
                     replies[1] = new Reply("Max Smith", "4.1");
@@ -1785,7 +1785,7 @@ public partial class ConversationMainAIMain : MonoBehaviour
                     GV.MainAIConversation.Add(new Phrase(returnAddress, speech, replies));
                 }
 
-                if (!Boolean.CheckStoryElements("DeadLauraNevernightMoved") && !Boolean.CheckStoryElements("DeadMaxSmithMoved") &&
+                else if (!Boolean.CheckStoryElements("DeadLauraNevernightMoved") && !Boolean.CheckStoryElements("DeadMaxSmithMoved") &&
                     Boolean.CheckStoryElements("DeadRupaNakaliMoved") && Boolean.CheckStoryElements("DeadMastNakaliMoved"))
                 {
                     replies[1] = new Reply("Rupa Nakali", "4.4");
@@ -1794,7 +1794,7 @@ public partial class ConversationMainAIMain : MonoBehaviour
                     GV.MainAIConversation.Add(new Phrase(returnAddress, speech, replies));
                 }
 
-                if (Boolean.CheckStoryElements("DeadLauraNevernightMoved") && Boolean.CheckStoryElements("DeadMaxSmithMoved") &&
+                else if (Boolean.CheckStoryElements("DeadLauraNevernightMoved") && Boolean.CheckStoryElements("DeadMaxSmithMoved") &&
                     Boolean.CheckStoryElements("DeadRupaNakaliMoved") && !Boolean.CheckStoryElements("DeadMastNakaliMoved"))
                 {
                     replies[1] = new Reply("Laura Nevernight", "4.2");
@@ -1804,7 +1804,7 @@ public partial class ConversationMainAIMain : MonoBehaviour
                     GV.MainAIConversation.Add(new Phrase(returnAddress, speech, replies));
                 }
 
-                if (Boolean.CheckStoryElements("DeadLauraNevernightMoved") && Boolean.CheckStoryElements("DeadMaxSmithMoved") &&
+                else if (Boolean.CheckStoryElements("DeadLauraNevernightMoved") && Boolean.CheckStoryElements("DeadMaxSmithMoved") &&
                     !Boolean.CheckStoryElements("DeadRupaNakaliMoved") && Boolean.CheckStoryElements("DeadMastNakaliMoved"))
                 {
                     replies[1] = new Reply("Laura Nevernight", "4.2");
@@ -1814,7 +1814,7 @@ public partial class ConversationMainAIMain : MonoBehaviour
                     GV.MainAIConversation.Add(new Phrase(returnAddress, speech, replies));
                 }
 
-                if (!Boolean.CheckStoryElements("DeadLauraNevernightMoved") && Boolean.CheckStoryElements("DeadMaxSmithMoved") &&
+                else if (!Boolean.CheckStoryElements("DeadLauraNevernightMoved") && Boolean.CheckStoryElements("DeadMaxSmithMoved") &&
                     Boolean.CheckStoryElements("DeadRupaNakaliMoved") && Boolean.CheckStoryElements("DeadMastNakaliMoved"))
                 {
                     replies[1] = new Reply("Max Smith", "4.1");
@@ -1824,7 +1824,7 @@ public partial class ConversationMainAIMain : MonoBehaviour
                     GV.MainAIConversation.Add(new Phrase(returnAddress, speech, replies));
                 }
 
-                if (Boolean.CheckStoryElements("DeadLauraNevernightMoved") && Boolean.CheckStoryElements("DeadMaxSmithMoved") &&
+                else if (Boolean.CheckStoryElements("DeadLauraNevernightMoved") && Boolean.CheckStoryElements("DeadMaxSmithMoved") &&
                     Boolean.CheckStoryElements("DeadRupaNakaliMoved") && Boolean.CheckStoryElements("DeadMastNakaliMoved"))
                 {
                     replies[1] = new Reply("Laura Nevernight", "4.2");
@@ -1836,7 +1836,7 @@ public partial class ConversationMainAIMain : MonoBehaviour
                 }
 
                 // With none of the four flagged, this block offers only the "4.5" reply.
-                if (!Boolean.CheckStoryElements("DeadLauraNevernightMoved") && !Boolean.CheckStoryElements("DeadMaxSmithMoved") &&
+                else if (!Boolean.CheckStoryElements("DeadLauraNevernightMoved") && !Boolean.CheckStoryElements("DeadMaxSmithMoved") &&
                     !Boolean.CheckStoryElements("DeadRupaNakaliMoved") && !Boolean.CheckStoryElements("DeadMastNakaliMoved"))
                 {
                     replies[1] = new Reply("Alexandra Dubrov", "4.5");

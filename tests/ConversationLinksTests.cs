@@ -52,10 +52,14 @@ public class ConversationLinksTests
     }
 
     [Fact]
-    public void TheMainAIOffersAlexandraAmongTheMurderedOnceHerBodyIsMoved()
+    public void TheMainAIOffersAlexandraAmongTheMurderedOnlyOnceHerBodyIsMoved()
     {
         MainAIMurders("DeadAlexandraDubrovMoved", "DeadLauraNevernightMoved");
         Assert.Equal("Laura Nevernight", Game.Label("areaConversationMainAI", "convMainAI1"));
         Assert.Equal("Alexandra Dubrov", Game.Label("areaConversationMainAI", "convMainAI2"));
+
+        MainAIMurders("DeadMaxSmithMoved");
+        Assert.Equal("Max Smith", Game.Label("areaConversationMainAI", "convMainAI1"));
+        Assert.Equal("", Game.Label("areaConversationMainAI", "convMainAI2"));
     }
 }
