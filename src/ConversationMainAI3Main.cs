@@ -652,7 +652,7 @@ public class ConversationMainAI3Main : MonoBehaviour
                 linksList[1] = new Reply("Traps on Lower Deck", "5.1.1");
                 linksList[2] = new Reply("Traps on Main Deck", "5.1.2");
                 linksList[3] = new Reply("Traps on Upper Deck", "5.1.3");
-                linksList[4] = new Reply("Maybe I missed something?", "5.1.4");
+                linksList[4] = new Reply("Maybe I missed something?", "5");
                 linksList[5] = new Reply("Not about traps, but something strange", "5.2");
                 linksList[6] = new Reply("No, but let's talk about something else", "0");
                 linksList[7] = new Reply("I better ask the 'Veles' board. Help me get out of here!", "13");
@@ -665,7 +665,7 @@ public class ConversationMainAI3Main : MonoBehaviour
                 linksList[1] = new Reply("The radiation", "5.1.1.1");
                 linksList[2] = new Reply("The jettison room", "5.1.1.2");
                 linksList[3] = new Reply("Being trapped without power", "5.1.1.3");
-                linksList[4] = new Reply("Maybe I missed something?", "5.1.4");
+                linksList[4] = new Reply("Maybe I missed something?", "5");
                 linksList[5] = new Reply("Something else about traps", "5.1");
                 linksList[6] = new Reply("About all this weirdness going on", "5.2");
                 linksList[7] = new Reply("No, but let's talk about something else", "0");

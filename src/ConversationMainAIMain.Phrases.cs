@@ -2735,7 +2735,7 @@ public partial class ConversationMainAIMain : MonoBehaviour
             {
                 returnAddress = "6.1.4.1.1.2.1";
                 speech = "Maybe you had such access in the past and forgot.";
-                replies[1] = new Reply("I didn't!", "6.1.4.1.1.2.1.1");
+                replies[1] = new Reply("I didn't!", "6.1.4.1.1");
                 GV.MainAIConversation.Add(new Phrase(returnAddress, speech, replies));
             }
 
@@ -2751,7 +2751,7 @@ public partial class ConversationMainAIMain : MonoBehaviour
             {
                 returnAddress = "6.1.4.1.1.3";
                 speech = "Maybe you had one, and now use amnesia as alibi.";
-                replies[1] = new Reply("No!", "6.1.4.1.1.3.1");
+                replies[1] = new Reply("No!", "6.1.4.1.1");
                 GV.MainAIConversation.Add(new Phrase(returnAddress, speech, replies));
             }
 

@@ -62,4 +62,31 @@ public class ConversationLinksTests
         Assert.Equal("Max Smith", Game.Label("areaConversationMainAI", "convMainAI1"));
         Assert.Equal("", Game.Label("areaConversationMainAI", "convMainAI2"));
     }
+
+    [Fact]
+    public void ADenialAndTheMissedTrapsQuestionLeadBackToTheirTopics()
+    {
+        Game.NewGame();
+        Game.Vars.StoryElements.Add("ServersFixed");
+        Game.Room("areaMainConsole");
+        Game.Do("click BtnUseScript", "click ObjMainConsoleConsoleScript", "click BtnMainAIReply2Script",
+            "click BtnMainAIReply4Script", "click BtnMainAIReply1Script", "click BtnMainAIReply1Script",
+            "click BtnMainAIReply4Script", "click BtnMainAIReply1Script", "click BtnMainAIReply1Script",
+            "click BtnMainAIReply2Script", "click BtnMainAIReply1Script", "click BtnMainAIReply1Script");
+        Assert.Equal("6.1.4.1.1", Game.Vars.CurrentPhrase.id);
+        Game.Do("click BtnMainAIReply3Script", "click BtnMainAIReply1Script");
+        Assert.Equal("6.1.4.1.1", Game.Vars.CurrentPhrase.id);
+
+        Game.NewGame();
+        Game.Vars.StoryElements.AddRange(new[] { "ServersFixed", "MayaOnTheRun", "LearnedAboutRealityIncognita" });
+        Game.Room("areaMainConsole");
+        Game.Do("click BtnUseScript", "click ObjMainConsoleConsoleScript", "click BtnMainAIReply31Script",
+            "click BtnMainAIReply31Script", "click BtnMainAIReply31Script", "click BtnMainAIReply31Script",
+            "click BtnMainAIReply31Script", "click BtnMainAIReply35Script", "click BtnMainAIReply31Script",
+            "click BtnMainAIReply34Script");
+        Assert.Equal("5", Game.Vars.CurrentPhrase.id);
+        Game.Do("click BtnMainAIReply31Script", "click BtnMainAIReply31Script", "click BtnMainAIReply34Script");
+        Assert.Equal("5", Game.Vars.CurrentPhrase.id);
+        Assert.Equal(Game.Vars.CurrentPhrase.text, Game.Label("areaConversationMainAI3", "convMainAI3Conversation"));
+    }
 }
