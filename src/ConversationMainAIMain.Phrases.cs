@@ -2280,8 +2280,8 @@ public partial class ConversationMainAIMain : MonoBehaviour
                 returnAddress = "5.3";
                 speech = "I received data from Robot Butler, that the electric box supporting the door was damaged. Only someone familiar with such electric devices could do it. Usually, only the Butler works with the electricity, no human being on board could potentially know what to do.";
                 replies[1] = new Reply("Could Robot Butler sabotage the electric box?", "5.3.1");
-                replies[2] = new Reply("Maybe we have someone from outside?", "5.3.2");
-                replies[3] = new Reply("I think you are hiding something...", "5.3.3");
+                replies[2] = new Reply("Maybe we have someone from outside?", "5.3.1.3");
+                replies[3] = new Reply("I think you are hiding something...", "5.3.1.2");
                 replies[4] = new Reply("There were more sabotage cases", "5");
                 replies[5] = new Reply("More about overall situation", "2");
                 GV.MainAIConversation.Add(new Phrase(returnAddress, speech, replies));
@@ -2770,7 +2770,7 @@ public partial class ConversationMainAIMain : MonoBehaviour
                 replies[1] = new Reply("When I left hibernation room, she was already dead", "6.1.4.1.2.1");
                 replies[2] = new Reply("There is no murder weapon anywhere", "6.1.4.1.2.2");
                 replies[3] = new Reply("Robot Butler would see me", "6.1.4.1.2.3");
-                replies[4] = new Reply("I guess I can't prove that", "6.1.4.1.2.4");
+                replies[4] = new Reply("I guess I can't prove that", "6.1.4.1.1.4");
 
                 GV.MainAIConversation.Add(new Phrase(returnAddress, speech, replies));
             }

@@ -64,7 +64,7 @@ public class ConversationLinksTests
     }
 
     [Fact]
-    public void ADenialAndTheMissedTrapsQuestionLeadBackToTheirTopics()
+    public void MainAIRepliesThatLedToNoPhraseLeadToTheirAnswers()
     {
         Game.NewGame();
         Game.Vars.StoryElements.Add("ServersFixed");
@@ -76,6 +76,17 @@ public class ConversationLinksTests
         Assert.Equal("6.1.4.1.1", Game.Vars.CurrentPhrase.id);
         Game.Do("click BtnMainAIReply3Script", "click BtnMainAIReply1Script");
         Assert.Equal("6.1.4.1.1", Game.Vars.CurrentPhrase.id);
+        Game.Do("click BtnMainAIReply4Script", "click BtnMainAIReply1Script", "click BtnMainAIReply2Script", "click BtnMainAIReply4Script");
+        Assert.Equal("6.1.4.1.1.4", Game.Vars.CurrentPhrase.id);
+
+        Game.NewGame();
+        Game.Vars.StoryElements.Add("ServersFixed");
+        Game.Room("areaMainConsole");
+        Game.Do("click BtnUseScript", "click ObjMainConsoleConsoleScript", "click BtnMainAIReply2Script",
+            "click BtnMainAIReply3Script", "click BtnMainAIReply3Script", "click BtnMainAIReply3Script");
+        Assert.Equal("5.3.1.2", Game.Vars.CurrentPhrase.id);
+        Game.Do("click BtnMainAIReply1Script", "click BtnMainAIReply1Script", "click BtnMainAIReply2Script");
+        Assert.Equal("5.3.1.3", Game.Vars.CurrentPhrase.id);
 
         Game.NewGame();
         Game.Vars.StoryElements.AddRange(new[] { "ServersFixed", "MayaOnTheRun", "LearnedAboutRealityIncognita" });
