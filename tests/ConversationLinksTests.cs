@@ -2,14 +2,21 @@ using Xunit;
 
 public class ConversationLinksTests
 {
-    /// <summary>The main AI's list of the murdered, reached from its console with these bodies moved.</summary>
-    static void MainAIMurders(params string[] story)
+    /// <summary>A new game with the servers fixed and these story elements, talking to the main console.</summary>
+    static void MainConsole(params string[] story)
     {
         Game.NewGame();
         Game.Vars.StoryElements.Add("ServersFixed");
         Game.Vars.StoryElements.AddRange(story);
         Game.Room("areaMainConsole");
-        Game.Do("click BtnUseScript", "click ObjMainConsoleConsoleScript", "click BtnMainAIReply2Script", "click BtnMainAIReply2Script");
+        Game.Do("click BtnUseScript", "click ObjMainConsoleConsoleScript");
+    }
+
+    /// <summary>The main AI's list of the murdered, reached from its console with these bodies moved.</summary>
+    static void MainAIMurders(params string[] story)
+    {
+        MainConsole(story);
+        Game.Do("click BtnMainAIReply2Script", "click BtnMainAIReply2Script");
         Assert.Equal("4", Game.Vars.CurrentPhrase.id);
     }
 
@@ -39,10 +46,8 @@ public class ConversationLinksTests
         Game.Do("click BtnRobotButlerReply1Script");
         Assert.Equal("1.2.2", Game.Vars.CurrentPhrase.id);
 
-        Game.NewGame();
-        Game.Vars.StoryElements.Add("ServersFixed");
-        Game.Room("areaMainConsole");
-        Game.Do("click BtnUseScript", "click ObjMainConsoleConsoleScript", "click BtnMainAIReply2Script",
+        MainConsole();
+        Game.Do("click BtnMainAIReply2Script",
             "click BtnMainAIReply4Script", "click BtnMainAIReply1Script", "click BtnMainAIReply1Script",
             "click BtnMainAIReply4Script", "click BtnMainAIReply1Script", "click BtnMainAIReply5Script");
         Assert.Equal("6.1.4.10", Game.Vars.CurrentPhrase.id);
@@ -66,10 +71,8 @@ public class ConversationLinksTests
     [Fact]
     public void MainAIRepliesThatLedToNoPhraseLeadToTheirAnswers()
     {
-        Game.NewGame();
-        Game.Vars.StoryElements.Add("ServersFixed");
-        Game.Room("areaMainConsole");
-        Game.Do("click BtnUseScript", "click ObjMainConsoleConsoleScript", "click BtnMainAIReply2Script",
+        MainConsole();
+        Game.Do("click BtnMainAIReply2Script",
             "click BtnMainAIReply4Script", "click BtnMainAIReply1Script", "click BtnMainAIReply1Script",
             "click BtnMainAIReply4Script", "click BtnMainAIReply1Script", "click BtnMainAIReply1Script",
             "click BtnMainAIReply2Script", "click BtnMainAIReply1Script", "click BtnMainAIReply1Script");
@@ -79,20 +82,15 @@ public class ConversationLinksTests
         Game.Do("click BtnMainAIReply4Script", "click BtnMainAIReply1Script", "click BtnMainAIReply2Script", "click BtnMainAIReply4Script");
         Assert.Equal("6.1.4.1.1.4", Game.Vars.CurrentPhrase.id);
 
-        Game.NewGame();
-        Game.Vars.StoryElements.Add("ServersFixed");
-        Game.Room("areaMainConsole");
-        Game.Do("click BtnUseScript", "click ObjMainConsoleConsoleScript", "click BtnMainAIReply2Script",
+        MainConsole();
+        Game.Do("click BtnMainAIReply2Script",
             "click BtnMainAIReply3Script", "click BtnMainAIReply3Script", "click BtnMainAIReply3Script");
         Assert.Equal("5.3.1.2", Game.Vars.CurrentPhrase.id);
         Game.Do("click BtnMainAIReply1Script", "click BtnMainAIReply1Script", "click BtnMainAIReply2Script");
         Assert.Equal("5.3.1.3", Game.Vars.CurrentPhrase.id);
 
-        Game.NewGame();
-        Game.Vars.StoryElements.AddRange(new[] { "ServersFixed", "MayaOnTheRun", "LearnedAboutRealityIncognita" });
-        Game.Room("areaMainConsole");
-        Game.Do("click BtnUseScript", "click ObjMainConsoleConsoleScript", "click BtnMainAIReply31Script",
-            "click BtnMainAIReply31Script", "click BtnMainAIReply31Script", "click BtnMainAIReply31Script",
+        MainConsole("MayaOnTheRun", "LearnedAboutRealityIncognita");
+        Game.Do("click BtnMainAIReply31Script", "click BtnMainAIReply31Script", "click BtnMainAIReply31Script", "click BtnMainAIReply31Script",
             "click BtnMainAIReply31Script", "click BtnMainAIReply35Script", "click BtnMainAIReply31Script",
             "click BtnMainAIReply34Script");
         Assert.Equal("5", Game.Vars.CurrentPhrase.id);
